@@ -1,0 +1,11 @@
+using System;
+
+namespace SydaLor.Sop
+{
+        public class VersionChecker
+        {
+        #region Version 44
+        public static int Version = 44;
+        #endregion
+    }
+}
