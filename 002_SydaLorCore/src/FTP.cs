@@ -1,5 +1,6 @@
 using Renci.SshNet;
 using RestSharp;
+using RestSharp.Authenticators;
 using System;
 using System.Linq;
 using System.IO;

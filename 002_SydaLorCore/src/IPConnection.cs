@@ -10,7 +10,7 @@ namespace SydaLor.Core
             TcpClient tcpClient = new TcpClient();
             try
             {
-                tcpClient.Connect("192.168.100.130", 3306);
+                tcpClient.Connect(PublicVariables.DatabaseProbeHost, PublicVariables.DatabaseProbePort);
                 return true;
             }
             catch (Exception ex)

@@ -5,7 +5,8 @@ using System.Linq;
 
 using Newtonsoft.Json;
 using RestSharp;
-using RestSharp.Contrib;
+using RestSharp.Authenticators;
+using System.Web;
 namespace SydaLor.Dal
 {
     public class Errlog

@@ -3,6 +3,7 @@ namespace SydaLor.Dal
     using MySql.Data.MySqlClient;
     using SydaLor.Core;
     using RestSharp;
+    using RestSharp.Authenticators;
     using System;
     using System.Data;
     using System.Net;

@@ -5,6 +5,7 @@ using System.Linq;
 using SydaLor.Core;
 using RestSharp;
 using RestSharp.Authenticators;
+using RestSharp.Authenticators;
 
 
 namespace SydaLor.Dal

@@ -4,6 +4,7 @@ using System.Linq;
 using SydaLor.Core;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 
 namespace SydaLor.Dal
 {

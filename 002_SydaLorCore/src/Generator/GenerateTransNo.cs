@@ -43,7 +43,7 @@ namespace SydaLor.Core.Generator
                 else
                 {
                     var client = new RestSharp.RestClient(PublicVariables.APIBaseURL + @"dg/generate/get_transNo/" + year);
-                    client.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    client.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var request = new RestSharp.RestRequest(RestSharp.Method.GET); ;
                     request.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                     RestSharp.IRestResponse response = client.Execute(request);

@@ -4,6 +4,7 @@ using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using System.Windows.Forms;
 using RestSharp;
+using RestSharp.Authenticators;
 using System.Net;
 using Environment = System.Environment;
 

@@ -4,6 +4,7 @@ namespace SydaLor.Dal.AccountingDomains
     using Newtonsoft.Json;
     using SydaLor.Core;
     using RestSharp;
+    using RestSharp.Authenticators;
     using System;
     using System.Data;
     using System.Net;

@@ -4,6 +4,7 @@ using System.Data;
 using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 
 namespace SydaLor.Dal.AccountingDomains

@@ -5,6 +5,7 @@ using MySql.Data.MySqlClient;
 using SydaLor.Core;
 
 using RestSharp;
+using RestSharp.Authenticators;
 using System.Net;
 using Newtonsoft.Json;
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using RestSharp;
+using RestSharp.Authenticators;
 
 namespace SydaLor.Dal.Domains
 {

@@ -3,6 +3,7 @@ using System.Data;
 using SydaLor.Core;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.Net;

@@ -56,7 +56,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transooe/get_transooe/" + Id);
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.GET);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
 
@@ -121,7 +121,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/get_accounts_by_office");
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
 
@@ -236,7 +236,7 @@ namespace SydaLor.Dal.Domains
                         else
                         {
                             var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transrespo/add_respo");
-                            ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                            ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                             var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                             ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                             ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -299,7 +299,7 @@ namespace SydaLor.Dal.Domains
                     {
                         {
                             var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transrespo/delete_respo");
-                            ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                            ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                             var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                             ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                             ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -364,7 +364,7 @@ namespace SydaLor.Dal.Domains
                     else
                     {
                         var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transrespo/add_respo");
-                        ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                        ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                         var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                         ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                         ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -467,11 +467,11 @@ namespace SydaLor.Dal.Domains
                         else
                         {
                             var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/add_accounts");
-                            ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                            ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                             var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                             ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                             ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
-                            ExecRequest.AddParameter("Values", RestSharp.Contrib.HttpUtility.UrlEncode(NewPart));
+                            ExecRequest.AddParameter("Values", System.Web.HttpUtility.UrlEncode(NewPart));
                             
                             var response = ExecClient.Execute(ExecRequest);
 
@@ -525,7 +525,7 @@ namespace SydaLor.Dal.Domains
                     else
                     {
                         var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/delete_accounts");
-                        ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                        ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                         var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                         ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                         ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -609,12 +609,12 @@ namespace SydaLor.Dal.Domains
                                                         "\"";
 
                             var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/edit_accounts");
-                            ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                            ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                             var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                             ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                             ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
                             ExecRequest.AddParameter("Id", DTModified.Rows[x]["Id"].ToString());
-                            ExecRequest.AddParameter("Values", RestSharp.Contrib.HttpUtility.UrlEncode(NewPart));
+                            ExecRequest.AddParameter("Values", System.Web.HttpUtility.UrlEncode(NewPart));
 
                             var response = ExecClient.Execute(ExecRequest);
 
@@ -687,11 +687,11 @@ namespace SydaLor.Dal.Domains
                     else
                     {
                         var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/add_accounts");
-                        ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                        ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                         var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                         ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                         ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
-                        ExecRequest.AddParameter("Values", RestSharp.Contrib.HttpUtility.UrlEncode(NewPart));
+                        ExecRequest.AddParameter("Values", System.Web.HttpUtility.UrlEncode(NewPart));
 
                         var response = ExecClient.Execute(ExecRequest);
 
@@ -727,7 +727,7 @@ namespace SydaLor.Dal.Domains
                     else
                     {
                         var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/delete_all_accounts");
-                        ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                        ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                         var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                         ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                         ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -776,7 +776,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transaccounts/delete_all_accounts");
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                     ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -829,7 +829,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transwfp/edit_finalized/");
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.POST);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                     ExecRequest.AddHeader("content-type", "application/x-www-form-urlencoded");
@@ -886,7 +886,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/transrespo/get_transrespo/" + TransId);
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.GET);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
 
@@ -950,7 +950,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/obr/get_obr/" + Id);
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.GET);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
 
@@ -1017,7 +1017,7 @@ namespace SydaLor.Dal.Domains
                 {
                 
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/disbvoucher/get_disbvoucher/" + Id);
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.GET);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
 
@@ -1082,7 +1082,7 @@ namespace SydaLor.Dal.Domains
                 {
 
                     var ExecClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/disbvoucher/get_disbvoucher2/" + Id);
-                    ExecClient.Authenticator = new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
+                    ExecClient.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var ExecRequest = new RestSharp.RestRequest(RestSharp.Method.GET);
                     ExecRequest.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
 

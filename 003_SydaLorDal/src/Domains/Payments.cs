@@ -7,6 +7,7 @@ using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using Newtonsoft.Json;
 using RestSharp;
+using RestSharp.Authenticators;
 using System.Net;
 
 namespace SydaLor.Dal.Domains

@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.Linq;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using SydaLor.Core;
 
 namespace SydaLor.Dal.Domains

@@ -3,6 +3,7 @@ using System.Data;
 using MySql.Data.MySqlClient;
 using System.Net;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 using SydaLor.Core;
 

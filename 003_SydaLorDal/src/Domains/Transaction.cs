@@ -1,13 +1,14 @@
 using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using Newtonsoft.Json;
-using RestSharp.Contrib;
+using System.Web;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Data;
 using System.Linq;
 using System.Net;
 using RestSharp;
+using RestSharp.Authenticators;
 
 namespace SydaLor.Dal.Domains
 {

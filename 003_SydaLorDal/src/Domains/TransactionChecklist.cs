@@ -5,6 +5,7 @@ using System.Net;
 using System.Linq;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using SydaLor.Core;
 using System.Windows.Forms;
 using Newtonsoft.Json;

@@ -2,6 +2,7 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using SydaLor.Core;
 using RestSharp;
+using RestSharp.Authenticators;
 using System;
 using System.Data;
 using System.Net;

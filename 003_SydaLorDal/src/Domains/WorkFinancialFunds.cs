@@ -1,5 +1,6 @@
 using SydaLor.Core;
 using RestSharp;
+using RestSharp.Authenticators;
 using System;
 using System.Data;
 using System.Linq;
@@ -1547,7 +1548,7 @@ namespace SydaLor.Dal.Domains
                     using (MySql.Data.MySqlClient.MySqlConnection cnn = new MySql.Data.MySqlClient.MySqlConnection(ConnectionString()))
                     {
                         cnn.Open();
-                        MySql.Data.MySqlClient.MySqlCommand cmd = new MySql.Data.MySqlClient.MySqlCommand("sp_wfp_office_get_not_finalized;", cnn);
+                        MySql.Data.MySqlClient.MySqlCommand cmd = new MySql.Data.MySqlClient.MySqlCommand("sp_wfp_office_get_not_finalized", cnn);
                         cmd.CommandType = System.Data.CommandType.StoredProcedure;
                        
                         cmd.Parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("_office_id", OfficeId));

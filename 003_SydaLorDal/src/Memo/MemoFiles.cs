@@ -8,7 +8,8 @@ using System.Linq;
 using System.Net;
 using Newtonsoft.Json;
 using RestSharp;
-using RestSharp.Contrib;
+using RestSharp.Authenticators;
+using System.Web;
 #endregion
 namespace SydaLor.Dal.Memo
 {

@@ -94,7 +94,7 @@ namespace SydaLor.Dal.Memo
                     var apiClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/memo_offices/get_memo");
 
                     apiClient.Authenticator =
-                        new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
+                        new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
                                                              PublicVariables.APIAuthPassword);
                     // The client's own proxy is cleared as well as the default, so the request
                     // goes straight to the service address.
@@ -191,7 +191,7 @@ namespace SydaLor.Dal.Memo
                     var apiClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/memo_offices/mark_as_received_memo");
 
                     apiClient.Authenticator =
-                        new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
+                        new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
                                                              PublicVariables.APIAuthPassword);
 
                     apiClient.Proxy = null;
@@ -261,7 +261,7 @@ namespace SydaLor.Dal.Memo
                     var apiClient = new RestSharp.RestClient(PublicVariables.APIBaseURL + "dg/memo_offices/mark_as_opened_memo");
 
                     apiClient.Authenticator =
-                        new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
+                        new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
                                                              PublicVariables.APIAuthPassword);
 
                     apiClient.Proxy = null;
@@ -340,7 +340,7 @@ namespace SydaLor.Dal.Memo
                     var apiClient = new RestSharp.RestClient(PublicVariables.APIBaseURL ?? "");
 
                     apiClient.Authenticator =
-                        new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
+                        new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
                                                              PublicVariables.APIAuthPassword);
                     apiClient.Proxy = null;
 
@@ -460,7 +460,7 @@ namespace SydaLor.Dal.Memo
                     var apiClient = new RestSharp.RestClient(PublicVariables.APIBaseURL ?? "");
 
                     apiClient.Authenticator =
-                        new RestSharp.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
+                        new RestSharp.Authenticators.HttpBasicAuthenticator(PublicVariables.APIAuthUsername,
                                                              PublicVariables.APIAuthPassword);
                     apiClient.Proxy = null;
 

@@ -5,6 +5,7 @@ using SydaLor.Core;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 
 namespace SydaLor.Dal.Payroll

@@ -1,6 +1,7 @@
 using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using RestSharp;
+using RestSharp.Authenticators;
 using System;
 using System.Data;
 using System.Linq;

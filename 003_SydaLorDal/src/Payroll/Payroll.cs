@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 
 namespace SydaLor.Dal.Payroll
@@ -12,7 +13,7 @@ namespace SydaLor.Dal.Payroll
 
         private string ConnectionString()
         {
-            return "Server = 192.168.100.2; Database = hris; Uid = db_user; Pwd = <password>; Port = 3306;";
+            return "Server = " + SydaLor.Core.PublicVariables.HRISServer + "; Database = hris; Uid = db_user; Pwd = <password>; Port = " + SydaLor.Core.PublicVariables.HRISPort + ";";
         }
         public string GetErrorMessage = string.Empty;
         public DataTable Get(int officeId, DateTime date, int groupId, string tableName, string extraQuery)

@@ -7,7 +7,8 @@ using System.Data;
 
 using Newtonsoft.Json;
 using RestSharp;
-using RestSharp.Contrib;
+using RestSharp.Authenticators;
+using System.Web;
 #endregion
 
 namespace SydaLor.Dal.Payroll

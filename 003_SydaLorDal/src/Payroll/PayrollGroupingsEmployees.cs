@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 using SydaLor.Core;
 
@@ -87,7 +88,7 @@ namespace SydaLor.Dal.Payroll
                     var request = new RestRequest(Method.POST);
                     request.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                     request.AddHeader("content-type", "application/x-www-form-urlencoded");
-                    request.AddParameter("command", RestSharp.Contrib.HttpUtility.UrlEncode(mysqlquery));
+                    request.AddParameter("command", System.Web.HttpUtility.UrlEncode(mysqlquery));
                     IRestResponse response = client.Execute(request);
 
                     string results = response.Content;

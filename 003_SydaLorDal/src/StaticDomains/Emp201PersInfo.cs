@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using SydaLor.Core;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 using System.Net;
 

@@ -4,6 +4,7 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using System.Data;
 using RestSharp;
+using RestSharp.Authenticators;
 using System.Net;
 using System.Windows.Forms;
 

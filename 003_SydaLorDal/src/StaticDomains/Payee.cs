@@ -5,6 +5,7 @@ using MySql.Data.MySqlClient;
 using SydaLor.Core;
 using System.Windows.Forms;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 
 namespace SydaLor.Dal.StaticDomains

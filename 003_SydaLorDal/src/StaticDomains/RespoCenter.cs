@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using SydaLor.Core;
 using MySql.Data.MySqlClient;
 using RestSharp;
+using RestSharp.Authenticators;
 using Newtonsoft.Json;
 
 namespace SydaLor.Dal.StaticDomains
