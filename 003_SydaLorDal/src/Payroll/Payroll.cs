@@ -32,6 +32,7 @@ namespace SydaLor.Dal.Payroll
                         strcmd += extraQuery;
                         strcmd += tableName.Equals("payroll") ? "" : " AND group_id = ?_group_id";
                         if (tableName.Equals("payroll")) strcmd += tableName.Equals("payroll") ? " AND e.separation_status = 'Active'" : "";
+                        strcmd += tableName.Equals("payroll") ? " AND (e.office_id2 = ?_office_id OR e.office_id = ?_office_id)" : " AND p.office_id = ?_office_id";
                         strcmd += " ORDER BY `name` ASC;";
 
                         db.Open();
