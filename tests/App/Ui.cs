@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace SydaLor.Tests.App
+{
+    /// <summary>
+    /// Test helper: runs the program's own code on the test thread with a message loop, answers the message boxes
+    /// it shows (recording their text), and pumps until the forms' background workers are done.
+    /// </summary>
+    public static class Ui
+    {
+        static Ui()
+        {
+            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
+        /// <summary>The texts of the message boxes shown so far; each is closed with the next answer.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>How the next questions are answered (true: Yes); when empty, Yes.</summary>
+        public static readonly Queue<bool> Answers = new Queue<bool>();
+
+        private static System.Windows.Forms.Timer closer;
+
+        public static void Start()
+        {
+            Messages.Clear();
+            Answers.Clear();
+            if (closer != null) return;
+            closer = new System.Windows.Forms.Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Messages.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { box.Text }).Where(t => !string.IsNullOrEmpty(t))));
+                    bool yes = Answers.Count == 0 || Answers.Dequeue();
+                    box.DialogResult = yes ? (HasButton(box, DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK) : (HasButton(box, DialogResult.No) ? DialogResult.No : DialogResult.OK);
+                    box.Close();
+                }
+            };
+            closer.Start();
+        }
+
+        private static bool HasButton(Form box, DialogResult result)
+        {
+            return box.Controls.OfType<Button>().Any(b => b.DialogResult == result);
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool Pump(Func<bool> until, int milliseconds = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!until())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>Pumps for a while, letting workers and timers run.</summary>
+        public static void Wait(int milliseconds)
+        {
+            Pump(() => false, milliseconds);
+        }
+
+        /// <summary>True when some message shown so far contains the text.</summary>
+        public static bool Shown(string text)
+        {
+            return Messages.Any(m => m.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+        }
+    }
+}
