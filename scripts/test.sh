@@ -3,5 +3,6 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 if [ -f scripts/db.sh ]; then bash scripts/db.sh; fi
+bash scripts/ftp.sh
 export MONO_IOMAP=all
 xvfb-run -a dotnet test SydaLor.sln

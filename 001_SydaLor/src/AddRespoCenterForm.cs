@@ -32,9 +32,9 @@ namespace SydaLor
             Convert.ToDecimal(NewNoWFPTransactionsForm.total.ToString()) :
             NewNoWFPTransactionsForm.FinalBalance : 
 
-            NewWithWFPTransactionFormRedesigned.hasRespoCounter == 0 ? 
-            Convert.ToDecimal(NewWithWFPTransactionFormRedesigned.total.ToString()) :
-            NewWithWFPTransactionFormRedesigned.FinalBalance;
+            NewNoWFPTransactionsForm.hasRespoCounter == 0 ? 
+            Convert.ToDecimal(NewWithWFPTransactionRedesignedForm.total.ToString()) :
+            NewNoWFPTransactionsForm.FinalBalance;
 
         public static string RespoType = string.Empty;
 
@@ -57,8 +57,8 @@ namespace SydaLor
             }
             else
             {
-                lblAmountTotal.Text = NewWithWFPTransactionFormRedesigned.total.ToString().ToCurrencyCase();
-                txtAmount.Text = NewWithWFPTransactionFormRedesigned.total.ToString().ToCurrencyCase();
+                lblAmountTotal.Text = NewWithWFPTransactionRedesignedForm.total.ToString().ToCurrencyCase();
+                txtAmount.Text = NewWithWFPTransactionRedesignedForm.total.ToString().ToCurrencyCase();
             }
 
             InitializeDataTable();
@@ -72,7 +72,7 @@ namespace SydaLor
             txtAmount.Enabled = false;
             ckRemainingBalance.Enabled = false;
 
-            if (NewWithWFPTransactionFormRedesigned.IsReset || NewNoWFPTransactionsForm.IsReset)
+            if (NewNoWFPTransactionsForm.IsReset)
                 ClearAllRow();
 
             // Pre-fills the find box with the user's office name, so the list opens filtered to
@@ -96,9 +96,9 @@ namespace SydaLor
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Resets the with-WFP form's counter to the row count of its own unchanged table. This
+            // Resets the respo counter to the row count of its own unchanged table. This
             // discards the increments made while the dialog was open.
-            NewWithWFPTransactionFormRedesigned.hasRespoCounter = NewWithWFPTransactionFormRedesigned.RespoDataTable.Rows.Count;
+            NewNoWFPTransactionsForm.hasRespoCounter = NewNoWFPTransactionsForm.RespoDataTable.Rows.Count;
             Close();
         }
 
@@ -159,7 +159,7 @@ namespace SydaLor
 
         private void AddRespo()
         {
-            decimal finalBalance = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.FinalBalance : NewWithWFPTransactionFormRedesigned.FinalBalance;
+            decimal finalBalance = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.FinalBalance : NewNoWFPTransactionsForm.FinalBalance;
 
             // The amount may not exceed what is left. An amount equal to the caller's stored
             // FinalBalance also ends in the warning below.
@@ -192,7 +192,7 @@ namespace SydaLor
                     if(NewNoWFPTransactionsForm.IsNonWFPTransaction)
                     NewNoWFPTransactionsForm.hasRespoCounter++;
                     else
-                    NewWithWFPTransactionFormRedesigned.hasRespoCounter++;
+                    NewNoWFPTransactionsForm.hasRespoCounter++;
                 }
             }
             else
@@ -209,7 +209,7 @@ namespace SydaLor
             gvSelectedRespo.Columns.Clear();
             // This works on a copy, so closing without Finalize leaves the caller's table
             // untouched. Only Finalize copies the rows back.
-            dataTableSelRespo = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.RespoDataTable.Copy() : NewWithWFPTransactionFormRedesigned.RespoDataTable.Copy();
+            dataTableSelRespo = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.RespoDataTable.Copy() : NewNoWFPTransactionsForm.RespoDataTable.Copy();
             dtSelectedRespo.DataSource = dataTableSelRespo;
 
             gvSelectedRespo.RefreshData();
@@ -227,7 +227,7 @@ namespace SydaLor
             {
                 if (gvSelectedRespo.DataRowCount > 0)
                 {
-                    double total = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.total : NewWithWFPTransactionFormRedesigned.total;
+                    double total = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.total : NewWithWFPTransactionRedesignedForm.total;
 
                     // Finalizes only when the sum of the selected amounts equals the transaction
                     // total rounded to two decimals.
@@ -246,10 +246,10 @@ namespace SydaLor
                         }
                         else
                         {
-                            NewWithWFPTransactionFormRedesigned.IsReset = false;
-                            NewWithWFPTransactionFormRedesigned.FinalBalance = RemainingBalance;
-                            NewWithWFPTransactionFormRedesigned.RespoDataTable = dataTableSelRespo.Copy();
-                            NewWithWFPTransactionFormRedesigned.RespoSummaryDataTable = dataTableSelRespo.Copy();
+                            NewNoWFPTransactionsForm.IsReset = false;
+                            NewNoWFPTransactionsForm.FinalBalance = RemainingBalance;
+                            NewNoWFPTransactionsForm.RespoDataTable = dataTableSelRespo.Copy();
+                            NewNoWFPTransactionsForm.RespoSummaryDataTable = dataTableSelRespo.Copy();
                         }
 
                         Close();
@@ -276,7 +276,7 @@ namespace SydaLor
                 if (selected.SelectedIndex == 0)
                 {
                     txtAmount.Enabled = false;
-                    txtAmount.Text = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.total.ToString().ToCurrencyCase() : NewWithWFPTransactionFormRedesigned.total.ToString().ToCurrencyCase();
+                    txtAmount.Text = NewNoWFPTransactionsForm.IsNonWFPTransaction ? NewNoWFPTransactionsForm.total.ToString().ToCurrencyCase() : NewWithWFPTransactionRedesignedForm.total.ToString().ToCurrencyCase();
                     ckRemainingBalance.Enabled = false;
                 }
 
@@ -347,7 +347,7 @@ namespace SydaLor
                             if(NewNoWFPTransactionsForm.IsNonWFPTransaction)
                             NewNoWFPTransactionsForm.hasRespoCounter--;
                             else
-                            NewWithWFPTransactionFormRedesigned.hasRespoCounter--;
+                            NewNoWFPTransactionsForm.hasRespoCounter--;
                         }
 
                         for (int i = 0; i < drow.Length; i++)

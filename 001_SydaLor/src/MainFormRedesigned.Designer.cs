@@ -124,6 +124,7 @@ namespace SydaLor
             this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
             this.lbllMemoNotif = new DevExpress.XtraEditors.LabelControl();
             this.btnPayrollMonitoring = new DevExpress.XtraBars.BarButtonItem();
+            this.bntWorkAndFinancialPlan = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentManager)).BeginInit();
@@ -210,7 +211,8 @@ namespace SydaLor
             this.btnOfficeCategories,
             this.btnMemoCategories,
             this.btnOfficeMemo,
-            this.btnPayrollMonitoring});
+            this.btnPayrollMonitoring,
+            this.bntWorkAndFinancialPlan});
             this.ribbon.Location = new System.Drawing.Point(0, 0);
             this.ribbon.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ribbon.MaxItemId = 48;
@@ -813,6 +815,7 @@ namespace SydaLor
             // rpgBackEnd2
             // 
             this.rpgBackEnd2.ItemLinks.Add(this.btnAccountsBalances);
+            this.rpgBackEnd2.ItemLinks.Add(this.bntWorkAndFinancialPlan);
             this.rpgBackEnd2.ItemLinks.Add(this.btnWFPBreakdown);
             this.rpgBackEnd2.ItemLinks.Add(this.btnClaimsChecklist);
             this.rpgBackEnd2.ItemLinks.Add(this.btnChecklist);
@@ -1236,6 +1239,13 @@ namespace SydaLor
             this.btnPayrollMonitoring.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.btnPayrollMonitoring.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnPayrollMonitoring_ItemClick);
             // 
+            // bntWorkAndFinancialPlan
+            // 
+            this.bntWorkAndFinancialPlan.Caption = "Work and Financial Plan";
+            this.bntWorkAndFinancialPlan.Id = 50;
+            this.bntWorkAndFinancialPlan.Name = "bntWorkAndFinancialPlan";
+            this.bntWorkAndFinancialPlan.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bntWorkAndFinancialPlan_ItemClick);
+            // 
             // MainFormRedesigned
             // 
             this.Appearance.Options.UseFont = true;
@@ -1392,5 +1402,6 @@ namespace SydaLor
         private DevExpress.XtraEditors.HyperLinkEdit lnkMemoNotif;
         private DevExpress.XtraEditors.LabelControl lbllMemoNotif;
         private DevExpress.XtraBars.BarButtonItem btnPayrollMonitoring;
+        private DevExpress.XtraBars.BarButtonItem bntWorkAndFinancialPlan;
     }
 }

@@ -184,6 +184,7 @@ namespace SydaLor
             btnClaimsChecklist.Visibility = PublicVariables.CanManageClaimsChecklist ? BarItemVisibility.Always : BarItemVisibility.Never;
             btnChecklist.Visibility = PublicVariables.CanManageChecklist ? BarItemVisibility.Always : BarItemVisibility.Never;
             btnSignatories.Visibility = PublicVariables.CanManageSignatories ? BarItemVisibility.Always : BarItemVisibility.Never;
+            bntWorkAndFinancialPlan.Visibility = PublicVariables.CanManageWff ? BarItemVisibility.Always : BarItemVisibility.Never;
             btnWFPBreakdown.Visibility = PublicVariables.CanViewWFFUsage ? BarItemVisibility.Always : BarItemVisibility.Never;
             btnPAASTagging.Visibility = PublicVariables.CanManagePAAS ? BarItemVisibility.Always : BarItemVisibility.Never;
             // The back-end group shows when any one of these privileges is held.

@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using SydaLor.Core;
 using SydaLor.Dal;
 using SydaLor.Sop;
-using SydaLor.Core.Entities.PayType;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 
 namespace SydaLor

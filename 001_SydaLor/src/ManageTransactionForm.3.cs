@@ -7,11 +7,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using SydaLor.Dal.Domains;
 using DevExpress.XtraReports.UI;
-using XtraReportCreator.Generator;
-using PelriVanCRMS;
 using SydaLor.Core;
-using DevExpress.XtraExport.Helpers;
 using SydaLor.Dal;
+using StaticDomains = SydaLor.Dal.StaticDomains;
 
 namespace SydaLor {
     public partial class ManageTransactionForm : XtraForm {
@@ -232,13 +230,6 @@ namespace SydaLor {
                 this.Close();
             }
         }
-
-        /// <summary>
-        /// This is shared by the three status buttons and holds the most recently requested target
-        /// status.
-        /// </summary>
-        private string devStatus;
-        private string dev_selectedRefNo;
 
         private void bwDeveloperChangeStat_DoWork(object sender, DoWorkEventArgs e) {
             int TransactionID = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"));

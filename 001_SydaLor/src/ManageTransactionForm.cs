@@ -30,6 +30,10 @@ namespace SydaLor
         DataTable FinalOb = new DataTable();
         WorkFinancialFunds wfp = new WorkFinancialFunds();
         string selectedRefNo = string.Empty;
+        /// <summary>
+        /// This is shared by the three status buttons and holds the most recently requested target
+        /// status.
+        /// </summary>
         string devStatus = string.Empty;
         string dev_selectedRefNo = string.Empty;
 

@@ -16,13 +16,11 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPdfViewer;
@@ -31,13 +29,11 @@ using DevExpress.Office.Utils;
 using SydaLor.Core;
 using SydaLor.Core.Generator;
 using SydaLor.Dal;
-using SydaLor.Dal.Models;
 using SydaLor.Dal.Domains;
 using SydaLor.Dal.StaticDomains;
 using SydaLor.Dal.AccountingDomains;
 using SydaLor.Dal.BudgetDomains;
 using SydaLor.Reports;
-using SydaLor.Reports.Layouts;
 using DevExpress.BarCodes;
 using DocumentFormat.OpenXml.Packaging;
 
@@ -1802,7 +1798,7 @@ namespace SydaLor
 
             // The PNG is named after the code text and kept inside temp_paas, so ClonePaasFile and
             // DeleteAllFiles clear it with the rest.
-            BarcodePath = Path.Combine(base_path + "\\temp_paas", Salted + ".png");
+            BarcodePath = Path.Combine(base_path, "temp_paas", Salted + ".png");
             BarCode opati = new BarCode();
             opati.Symbology = DevExpress.BarCodes.Symbology.Code128B;
 

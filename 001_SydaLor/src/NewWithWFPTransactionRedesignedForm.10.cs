@@ -1,5 +1,3 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

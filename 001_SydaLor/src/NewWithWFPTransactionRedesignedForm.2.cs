@@ -1,7 +1,4 @@
-using CefSharp;
-using CefSharp.WinForms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Drawing;
 using SydaLor.Core;
 using SydaLor.Dal;
 using SydaLor.Sop;
@@ -12,7 +9,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;

@@ -23,7 +23,6 @@ namespace SydaLor
     {
         #region VARIABLES (START)
 
-        private System.ComponentModel.IContainer components = null;
 
         //local variables
         private Transaction trans = new Transaction();

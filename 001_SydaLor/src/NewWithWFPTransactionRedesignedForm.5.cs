@@ -14,9 +14,6 @@ using SydaLor.Dal;
 using SydaLor.Dal.AccountingDomains;
 using SydaLor.Dal.Domains;
 using SydaLor.Dal.StaticDomains;
-using SydaLor.Dal.SystemAdminDomain;
-using SydaLor.Lib;
-using SydaLor.Main;
 using SydaLor.Properties;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

@@ -284,7 +284,7 @@ namespace SydaLor
 			catch { }
 
 			// The barcode file is named after the transaction number and overwritten on each call.
-			BarcodePath = Path.Combine(base_path + "\\temp_paas", Salted + ".png");
+			BarcodePath = Path.Combine(base_path, "temp_paas", Salted + ".png");
 
 			BarCode barcode = new BarCode();
 			barcode.Symbology = DevExpress.BarCodes.Symbology.Code128;

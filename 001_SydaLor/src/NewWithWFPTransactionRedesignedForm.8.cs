@@ -3,18 +3,12 @@ using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using SydaLor.Core;
-using SydaLor.Core.Data;
 using SydaLor.Core.Generator;
-using SydaLor.Core.Menus;
 using SydaLor.Dal.Domains;
-using DevExpress.Charts.Model;
 using DevExpress.XtraEditors;
-using SydaLor.Core.Enums;
 using SydaLor.Sop;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Paint;
-using AForge.Imaging;
 using DevExpress.XtraEditors.Repository;
 
 namespace SydaLor

@@ -9,16 +9,13 @@ using SydaLor.Core;
 using SydaLor.Dal;
 using SydaLor.Dal.Domains;
 using SydaLor.Dal.StaticDomains;
-using SydaLor.Mac;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Type = System.Type;
 using Microsoft.Win32;
 using Path = System.IO.Path;
 using DevExpress.XtraPrinting;
-using DevExpress.Office.History;
 using DevExpress.XtraGrid;
-using ConvertRTFtoHTMLv2_Sample_CS.CodeExamples;
 using System.Threading.Tasks;
 
 namespace SydaLor
@@ -679,7 +676,7 @@ namespace SydaLor
             lblViewBalance.Visible = true;
 
             string respo_ppa = PublicVariables.UsersFPPCode.ToString();
-            gvAccountSource.Columns["allot_balance"].Visible = true;
+            searchLookUpEdit1View.Columns["allot_balance"].Visible = true;
 
             try
             {
@@ -704,7 +701,7 @@ namespace SydaLor
                             {
                                 // When another office is searched with the "Office" source type,
                                 // its allotment balance column is hidden and IsOtherOffice is set.
-                                gvAccountSource.Columns["allot_balance"].Visible = false;
+                                searchLookUpEdit1View.Columns["allot_balance"].Visible = false;
                                 IsOtherOffice = true;
                             }
                             else

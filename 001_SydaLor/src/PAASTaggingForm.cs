@@ -12,7 +12,6 @@ using SydaLor.Dal.AccountingDomains;
 using SydaLor.Dal.Domains;
 using SydaLor.Core;
 using SydaLor.Sop;
-using DevExpress.Docs;
 
 namespace SydaLor
 {

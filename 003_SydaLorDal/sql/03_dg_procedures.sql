@@ -99,7 +99,9 @@ END$$
 DROP PROCEDURE IF EXISTS sp_software_revisions_get$$
 CREATE PROCEDURE sp_software_revisions_get()
 BEGIN
-  SELECT * FROM software_revisions ORDER BY id ASC;
+  -- The login's update check reads islatest as "Yes"/"No".
+  SELECT id, date_update, remarks, IF(islatest = 'Y', 'Yes', 'No') AS islatest, project_link, paas_link
+  FROM software_revisions ORDER BY id ASC;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_software_revisions_edit_all_to_inactive$$

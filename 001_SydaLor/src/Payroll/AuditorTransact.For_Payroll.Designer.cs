@@ -2,26 +2,6 @@ namespace SydaLor.Payroll
 {
     partial class AuditorTransactForPayrollForm
     {
-        private DevExpress.XtraGrid.Columns.GridColumn w_holding_tax;
-        private DevExpress.XtraGrid.Columns.GridColumn total_day_wop;
-        private DevExpress.XtraGrid.Columns.GridColumn total_deductions;
-        private DevExpress.XtraGrid.Columns.GridColumn total_net_pay;
-        private DevExpress.XtraGrid.Columns.GridColumn quincena_1st;
-        private DevExpress.XtraGrid.Columns.GridColumn quincena_2nd;
-        private DevExpress.XtraGrid.Columns.GridColumn station;
-        private DevExpress.XtraGrid.Columns.GridColumn status;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
-        private DevExpress.XtraEditors.PictureEdit pbxNoData;
-        private System.ComponentModel.BackgroundWorker bwLoadOffices;
-        private DevExpress.XtraEditors.PictureEdit pbxLoading;
-        private System.ComponentModel.BackgroundWorker bwLoadCurrentData;
-        private System.ComponentModel.BackgroundWorker bwInsertIndexItemJO;
-        private System.ComponentModel.BackgroundWorker bwInsertIndexItemCOS;
-        private System.ComponentModel.BackgroundWorker bwInsertIndexItemRegular;
-        private System.ComponentModel.BackgroundWorker bwGetPaymentsOnetime;
-        private System.ComponentModel.BackgroundWorker bwGetPayrollMakers;
-        private DevExpress.XtraEditors.GroupControl groupControl2;
-        private DevExpress.XtraEditors.CheckEdit chkType;
 
 
 

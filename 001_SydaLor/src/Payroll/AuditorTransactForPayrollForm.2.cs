@@ -1,6 +1,4 @@
-using CefSharp;
 using DevExpress.XtraEditors;
-using SydaLor.Core.Utils;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -9,6 +9,7 @@ namespace SydaLor.Payroll
         private System.ComponentModel.IContainer components = null;
         private DataTable dataOffices = new DataTable();
         private DataTable dataHrPayroll = new DataTable();
+        private DataTable dataHRPayroll => dataHrPayroll;
         private bool loadingIsAlreadyShowing = false;
         private int selectedOfficeId = 0;
         private string selectedQuincena = string.Empty;
@@ -21,6 +22,7 @@ namespace SydaLor.Payroll
         public string OfficeId = string.Empty;
         public DataTable dataTransPayments = new DataTable();
         private string paymentDescription = string.Empty;
+        private string paymentDescriptions => paymentDescription;
         private string paymentName = string.Empty;
         private string paymentOperation = string.Empty;
         private int insertIndexItemRecordCounter = 0;
@@ -53,9 +55,9 @@ namespace SydaLor.Payroll
             // The claim type is matched by substring, ignoring case. "contract" is tested before
             // "job order", so a claim type containing both becomes Contractual. Anything else
             // falls back to Regular.
-            if (NewWithWFPTransactionFormRedesigned.SelectedClaimType.ToLower().Contains("contract"))
+            if (NewWithWFPTransactionRedesignedForm.SelectedClaimType.ToLower().Contains("contract"))
                 cmbEmpType.Text = "Contractual";
-            else if (NewWithWFPTransactionFormRedesigned.SelectedClaimType.ToLower().Contains("job order"))
+            else if (NewWithWFPTransactionRedesignedForm.SelectedClaimType.ToLower().Contains("job order"))
                 cmbEmpType.Text = "Job Order";
             else
                 cmbEmpType.Text = "Regular";

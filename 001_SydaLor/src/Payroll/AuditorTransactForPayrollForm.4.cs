@@ -6,26 +6,9 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 
-using DevExpress.XtraCharts;
 using SydaLor.Dal;
-using SydaLor.Dal.Procurement;
 using SydaLor.Sop;
-using SydaLor.Sop.Contracts; 
-using SydaLor.Sop.Procurement;
-using SydaLor.Sop.Biometrics;
-using SydaLor.Sop.DisbursementVoucher;
-using SydaLor.Sop.OtherVoucher;
-using SydaLor.Sop.PayrollVoucher;
-using SydaLor.Sop.Payroll;
-using SydaLor.Sop.HRManagement;
 
-using SydaLor.Core.ReportModels;
-using SydaLor.Core.Services;
-using SydaLor.Core.ReportModels.Budget;
-using SydaLor.Core.ReportModels.Payroll;
-using SydaLor.Core.ReportModels.Financials;
-using SydaLor.Core.ReportModels.PayrollVoucher;
-using SydaLor.Core.ReportModels.LGU;
 
 
 

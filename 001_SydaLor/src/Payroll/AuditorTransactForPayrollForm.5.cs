@@ -6,24 +6,17 @@ using SydaLor.Core;
 using SydaLor.Sop;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.RichEdit.Model;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using SydaLor.Core.DataSets;
 using SydaLor.Dal;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Printing;
-using SydaLor.Core.Grid.Print;
-using SydaLor.Presentation.RichEdittControl;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using SydaLor.Core.DataModel;
-using i = SydaLor.Core.Interface;
 
 namespace SydaLor.Payroll
 {

@@ -6,15 +6,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using SydaLor.Dal;
-using SydaLor.Dal.Tables;
 using SydaLor.Core;
 using SydaLor.Dal.Payroll;
 using DevExpress.XtraGrid.Views.Base;
-using System.Deployment.Application;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using AForge.Imaging;
 
 namespace SydaLor.Payroll
 {

@@ -1790,7 +1790,7 @@ namespace SydaLor.Dal.Domains
                     using (MySql.Data.MySqlClient.MySqlConnection cnn = new MySql.Data.MySqlClient.MySqlConnection(ConnectionString()))
                     {
                         cnn.Open();
-                        string Values = "SELECT SUM(transaction_ooe.amount), wfp_particulars, transaction_ooe.transdate FROM transaction_ooe INNER JOIN transactions ON transaction_ooe.`transaction_id`= transactions.id WHERE transactions.office_id=?_date_from AND transactions.transdate >= ?_date_to AND transactions.transdate < CONCAT(?_office_id, ' 23:59:59.999') GROUP BY wfp_particulars ORDER BY SUM(transaction_ooe.amount) ASC";                        
+                        string Values = "SELECT SUM(transaction_ooe.amount), wfp_particulars, transaction_ooe.transdate FROM transaction_ooe INNER JOIN transactions ON transaction_ooe.`transaction_id`= transactions.id WHERE transactions.office_id=?_office_id AND transactions.transdate >= ?_date_from AND transactions.transdate < CONCAT(?_date_to, ' 23:59:59.999') GROUP BY wfp_particulars ORDER BY SUM(transaction_ooe.amount) ASC";                        
                         MySql.Data.MySqlClient.MySqlCommand cmd = new MySql.Data.MySqlClient.MySqlCommand(Values, cnn);
                         cmd.Parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("_date_from", datefrom));
                         cmd.Parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("_date_to", dateto));
@@ -1799,7 +1799,7 @@ namespace SydaLor.Dal.Domains
                         adapt.Fill(dts);
                         cnn.Close();
 
-                        GetIsSuccessfull = true;
+                        WFPUsageGraphIsSuccessful = true;
                         GetErrorMessage = string.Empty;
 
                         return dts.Tables[0];
@@ -1810,7 +1810,7 @@ namespace SydaLor.Dal.Domains
                 else
                 {
                     // Executed through API
-                    string command = "SELECT SUM(transaction_ooe.amount), wfp_particulars, transaction_ooe.transdate FROM transaction_ooe INNER JOIN transactions ON transaction_ooe.`transaction_id`= transactions.id WHERE transactions.office_id='" + EscapeLiteral(datefrom) + "' AND transactions.transdate >= '" + EscapeLiteral(dateto) + "' AND transactions.transdate < '" + EscapeLiteral(officeid) + " 23:59:59.999' GROUP BY wfp_particulars ORDER BY SUM(transaction_ooe.amount) ASC";
+                    string command = "SELECT SUM(transaction_ooe.amount), wfp_particulars, transaction_ooe.transdate FROM transaction_ooe INNER JOIN transactions ON transaction_ooe.`transaction_id`= transactions.id WHERE transactions.office_id='" + EscapeLiteral(officeid) + "' AND transactions.transdate >= '" + EscapeLiteral(datefrom) + "' AND transactions.transdate < '" + EscapeLiteral(dateto) + " 23:59:59.999' GROUP BY wfp_particulars ORDER BY SUM(transaction_ooe.amount) ASC";
 
                     var client = new RestClient(PublicVariables.APIBaseURL + "dg/wfp/data_for_wfp_graph");
                     client.Authenticator = new HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);

@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using SydaLor.Core;
+
+namespace SydaLor
+{
+    static class Program
+    {
+        /// <summary>
+        /// Gives Core the values it takes from the user settings, then opens the login window.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            Properties.Settings settings = Properties.Settings.Default;
+            PublicVariables.sysEncryptionSecurityCode = settings.EncryptionSecurityCode;
+            PublicVariables.serverDG = settings.ServerInfoDG;
+            PublicVariables.serverPACCO = settings.ServerInfoPACCO;
+            PublicVariables.serverBudget = settings.ServerInfoPBMO;
+            PublicVariables.serverStatic = settings.ServerInfoSTATIC;
+            PublicVariables.DatabaseProbeHost = settings.DatabaseProbeHost;
+            PublicVariables.DatabaseProbePort = settings.DatabaseProbePort;
+            PublicVariables.HRISServer = settings.HRISServer;
+            PublicVariables.HRISPort = settings.HRISPort;
+
+            Application.Run(new LoginReMaster());
+        }
+    }
+}

@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Starts the private database, builds the program and runs it under Mono (on a virtual display where there is none).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+bash scripts/db.sh
+dotnet build 001_SydaLor/SydaLor.csproj -v q -nologo
+export MONO_IOMAP=all
+cd 001_SydaLor/bin/Debug/net48
+if [ -n "${DISPLAY:-}" ]; then exec mono SydaLor.exe; else exec xvfb-run -a mono SydaLor.exe; fi
