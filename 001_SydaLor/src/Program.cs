@@ -16,6 +16,9 @@ namespace SydaLor
             Application.SetCompatibleTextRenderingDefault(false);
 
             Properties.Settings settings = Properties.Settings.Default;
+            // Under Mono a setting still at its default value is saved empty; setting each one keeps its value.
+            foreach (System.Configuration.SettingsProperty property in settings.Properties)
+                settings[property.Name] = settings[property.Name];
             PublicVariables.sysEncryptionSecurityCode = settings.EncryptionSecurityCode;
             PublicVariables.serverDG = settings.ServerInfoDG;
             PublicVariables.serverPACCO = settings.ServerInfoPACCO;

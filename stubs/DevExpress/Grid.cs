@@ -643,7 +643,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int DataRowCount { get { EnsureRows(); return rows.Count; } }
         public int RowCount { get { EnsureRows(); return rows.Count + groups.Count; } }
 
-        bool IsGroupRow(int rowHandle) { EnsureRows(); return rowHandle < 0 && -rowHandle <= groups.Count; }
+        bool IsGroupRow(int rowHandle) { EnsureRows(); return rowHandle < 0 && rowHandle != GridControl.InvalidRowHandle && -rowHandle <= groups.Count; }
         bool IsValidRowHandle(int rowHandle) { EnsureRows(); return rowHandle >= 0 && rowHandle < rows.Count || IsGroupRow(rowHandle); }
 
         public object GetRowCellValue(int rowHandle, string fieldName)

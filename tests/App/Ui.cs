@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -35,18 +36,15 @@ namespace SydaLor.Tests.App
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    Messages.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { box.Text }).Where(t => !string.IsNullOrEmpty(t))));
+                    // Mono's message box draws its text (kept in msgbox_text) and answers through its buttons.
+                    Messages.Add(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as string ?? box.Text);
                     bool yes = Answers.Count == 0 || Answers.Dequeue();
-                    box.DialogResult = yes ? (HasButton(box, DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK) : (HasButton(box, DialogResult.No) ? DialogResult.No : DialogResult.OK);
-                    box.Close();
+                    Button[] buttons = box.Controls.OfType<Button>().ToArray();
+                    Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == (yes ? "Yes" : "No")) ?? buttons.FirstOrDefault();
+                    if (button != null) button.PerformClick(); else box.Close();
                 }
             };
             closer.Start();
-        }
-
-        private static bool HasButton(Form box, DialogResult result)
-        {
-            return box.Controls.OfType<Button>().Any(b => b.DialogResult == result);
         }
 
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
