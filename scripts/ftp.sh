@@ -22,11 +22,6 @@ if [ "${1:-}" = "stop" ]; then
   exit 0
 fi
 
-if listening; then
-  echo "An FTP server already listens on 127.0.0.1:21."
-  exit 0
-fi
-
 command -v vsftpd >/dev/null || { echo "vsftpd is missing: apt-get install -y vsftpd"; exit 1; }
 
 # The FTP user: no shell, its home is the folder the program's files go to (the code's FTP paths are relative to it).
@@ -43,6 +38,11 @@ cat > /etc/pam.d/sydalor-ftp <<'PAM'
 @include common-auth
 @include common-account
 PAM
+
+if listening; then
+  echo "An FTP server already listens on 127.0.0.1:21."
+  exit 0
+fi
 
 cat > "$DIR/vsftpd.conf" <<CONF
 listen=YES

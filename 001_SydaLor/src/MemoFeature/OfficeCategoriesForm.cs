@@ -102,7 +102,9 @@ namespace SydaLor.MemoFeature
             }
 
             string name = txtCategoryName.Text.Trim();
-            DataTable saved = MemoOfficeCategory.Save(selectedId, name, out DataTable savedOffices);
+            // Rebinding the list below focuses its first row, which changes selectedId.
+            int id = selectedId;
+            DataTable saved = MemoOfficeCategory.Save(id, name, out DataTable savedOffices);
 
             if (MemoOfficeCategory.SaveIsSuccessful)
             {
@@ -111,7 +113,7 @@ namespace SydaLor.MemoFeature
                 dtOfficeCategories.DataSource = dtCategories;
 
                 // Focuses the saved group (a new one has the highest id of that name), so its offices can be ticked.
-                FocusCategory(selectedId != 0 ? selectedId : dtCategories.AsEnumerable()
+                FocusCategory(id != 0 ? id : dtCategories.AsEnumerable()
                     .Where(r => r["category_name"].ToString() == name).Max(r => Convert.ToInt32(r["id"])));
 
                 MsgBox.Information("Office category saved.");
