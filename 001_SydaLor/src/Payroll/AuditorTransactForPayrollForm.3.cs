@@ -43,6 +43,7 @@ namespace SydaLor.Payroll
         private void AuditorTransactForPayrollForm_Load(object sender, EventArgs e)
         {
             TransactionIsSuccessfull = false;
+            TypeByPassIsSuccessfull = false;
             cmbYear.Text = Core.PublicVariables.ServerDate.Year.ToString();
             cmbMonth.SelectedIndex = Core.PublicVariables.ServerDate.Month - 1;
             if (Core.PublicVariables.ServerDate.Day > 15)

@@ -378,7 +378,7 @@ namespace SydaLor.Payroll
         }
         /// <summary>
         /// Static, so the value is shared by all instances and persists after the form closes until
-        /// it is reset.
+        /// the next dialog's Load resets it.
         /// </summary>
         public static bool TypeByPassIsSuccessfull = false;
         /// <summary>

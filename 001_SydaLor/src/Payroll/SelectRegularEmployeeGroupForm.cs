@@ -127,9 +127,12 @@ namespace SydaLor.Payroll
             {
                 ChooseEmployees(true, groupId, null);
 
-                // A group left without employees is not kept.
+                // A group whose employees were not saved is not kept.
                 if (!AuditorChooseRegularEmployeeForm.TransactionIsSuccessfull)
+                {
+                    pe.Delete(groupId);
                     g.Delete(groupId);
+                }
 
                 ViewGroups();
             }
