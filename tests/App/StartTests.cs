@@ -1,0 +1,438 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using SydaLor.Core;
+using SydaLor.Properties;
+using SydaLor.Sop;
+using Xunit;
+
+namespace SydaLor.Tests.App
+{
+    /// <summary>
+    /// Issue 6: first run, login, change password and the main window's settings dialogs, through the forms' own
+    /// handlers against the private database. Each test starts behind the Sop expiry check; a login sets ServerDate
+    /// from the server (today), after which Sop refuses.
+    /// </summary>
+    public class StartTests
+    {
+        private const string Key = "start-tests-key";
+
+        private static void Begin()
+        {
+            Ui.Start();
+            Db.Use();
+            PublicVariables.ServerDate = new DateTime(2024, 12, 1);
+            PublicVariables.SecurityKey = Key;
+        }
+
+        private static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static void Click(object form, string handler, EventArgs args = null)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, args ?? EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action once on the first open form of type TForm (a dialog that some handler shows modally).</summary>
+        private static Func<bool> WhenOpen<TForm>(Action<TForm> action) where TForm : Form
+        {
+            bool done = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                TForm form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+                done = true;
+            };
+            timer.Start();
+            return () => done;
+        }
+
+        /// <summary>A user of the seeded office, with the given role and account state; returns its username.</summary>
+        private static string NewUser(string password, int roleId = 1, string isActive = "Y")
+        {
+            string username = Db.Unique("user");
+            Db.Query("INSERT INTO users (username, `password`, firstname, lastname, middlename, contactinfo, user_role_id, emp_id, office_id, isactive) " +
+                "VALUES (?u, SHA1(?p), 'Test', 'User', '', '', ?r, 0, 1, ?a);", "?u", username, "?p", password, "?r", roleId, "?a", isActive);
+            return username;
+        }
+
+        /// <summary>
+        /// The login window as Program.Main opens it once the security code and the connections are saved: its probe
+        /// finds the private database and the saved (encrypted) connection strings are used.
+        /// </summary>
+        private static LoginReMaster OpenLogin()
+        {
+            Begin();
+            Settings.Default.EncryptionSecurityCode = Key;
+            Settings.Default.ConnectionType = "local";
+            PublicVariables.sysEncryptionSecurityCode = Key;
+            PublicVariables.serverDG = SecurityOperation.EncryptedString(Db.ConnectionString("dg"));
+            PublicVariables.serverPACCO = SecurityOperation.EncryptedString(Db.ConnectionString("pacco"));
+            PublicVariables.serverBudget = SecurityOperation.EncryptedString(Db.ConnectionString("pbmo"));
+            PublicVariables.serverStatic = SecurityOperation.EncryptedString(Db.ConnectionString("obnetec_static_data"));
+
+            LoginReMaster login = new LoginReMaster();
+            login.Show();
+            BackgroundWorker probe = Get<BackgroundWorker>(login, "bwCheckLocalConnetion");
+            Assert.True(Ui.Pump(() => !probe.IsBusy));
+            return login;
+        }
+
+        private static void LogIn(LoginReMaster login, string username, string password)
+        {
+            Get<TextEdit>(login, "txtUsername").Text = username;
+            Get<TextEdit>(login, "txtPassword").Text = password;
+            Click(login, "btnLogin_Click");
+            BackgroundWorker worker = Get<BackgroundWorker>(login, "bwLoadDatas");
+            Assert.True(Ui.Pump(() => !worker.IsBusy));
+        }
+
+        private static void CloseLogin(LoginReMaster login)
+        {
+            if (!login.IsDisposed) login.Close();
+        }
+
+        [Fact]
+        public void FirstRunAsksForTheSecurityCodeAndSavesIt()
+        {
+            Begin();
+            Settings.Default.EncryptionSecurityCode = "";
+            PublicVariables.sysEncryptionSecurityCode = "";
+            PublicVariables.SecurityKey = "";
+            string code = Db.Unique("key");
+            Func<bool> saved = WhenOpen<AddSecurityKeyForm>(f =>
+            {
+                Get<TextEdit>(f, "txtSecurityCode").Text = code;
+                Click(f, "btnSave_Click");
+            });
+
+            LoginReMaster login = new LoginReMaster();
+            login.Show();
+            BackgroundWorker probe = Get<BackgroundWorker>(login, "bwCheckLocalConnetion");
+            Ui.Pump(() => !probe.IsBusy);
+            CloseLogin(login);
+
+            Assert.True(saved());
+            Settings.Default.Reload();
+            Assert.Equal(code, Settings.Default.EncryptionSecurityCode);
+            Assert.Equal(code, PublicVariables.SecurityKey);
+            Assert.True(Ui.Shown("Security code has been saved"));
+        }
+
+        [Fact]
+        public void SecurityKeyDialogRefusesAnEmptyCode()
+        {
+            Begin();
+            Settings.Default.EncryptionSecurityCode = Key;
+            AddSecurityKeyForm form = new AddSecurityKeyForm();
+            form.Show();
+
+            Get<TextEdit>(form, "txtSecurityCode").Text = "   ";
+            Click(form, "btnSave_Click");
+
+            Assert.True(Ui.Shown("Please enter the security code"));
+            Assert.Equal(Key, Settings.Default.EncryptionSecurityCode);
+            Assert.True(form.Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void DefaultPasswordLoginLeadsToTheChangePasswordDialog()
+        {
+            LoginReMaster login = OpenLogin();
+            Func<bool> asked = WhenOpen<ChangePasswordFormRedesigned>(f => f.Close());
+
+            LogIn(login, "admin", "password");
+
+            Assert.True(asked());
+            Assert.True(Ui.Shown("default password"));
+            Assert.Equal(1, PublicVariables.UserId);
+            Assert.Equal("PADMO", PublicVariables.UsersOfficeName);
+            Assert.True(PublicVariables.ServerDate.Year >= 2026);
+            Assert.Equal("admin", Settings.Default.LastUser);
+            Assert.True(login.Visible);
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void GoodLoginOpensTheMainWindowWithTheRolesRibbonAndLogoutReturns()
+        {
+            string role = Db.Unique("Users clerk ");
+            Db.Query("INSERT INTO user_role (name, can_manage_users) VALUES (?n, 'Y');", "?n", role);
+            int roleId = Convert.ToInt32(Db.Scalar("SELECT id FROM user_role WHERE name = ?n;", "?n", role));
+            string username = NewUser("secret-4", roleId);
+            LoginReMaster login = OpenLogin();
+            BarItemVisibility users = BarItemVisibility.Never, revisions = BarItemVisibility.Always;
+            Func<bool> opened = WhenOpen<MainFormRedesigned>(main =>
+            {
+                users = Get<BarButtonItem>(main, "btnUsersManagement").Visibility;
+                revisions = Get<BarButtonItem>(main, "btnSoftwareRevision").Visibility;
+                Click(main, "btnLogout_ItemClick", new ItemClickEventArgs(null, null));
+            });
+
+            LogIn(login, username, "secret-4");
+
+            Assert.True(opened());
+            Assert.Equal(BarItemVisibility.Always, users);
+            Assert.Equal(BarItemVisibility.Never, revisions);
+            Assert.True(LoginReMaster.UserLogOut);
+            Assert.True(login.Visible);
+            Assert.Equal("", Get<TextEdit>(login, "txtPassword").Text);
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void LoginRefusesAWrongPassword()
+        {
+            LoginReMaster login = OpenLogin();
+
+            LogIn(login, "admin", "not-the-password");
+
+            Assert.True(Ui.Shown("Invalid username or password"));
+            Assert.True(login.Visible);
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void LoginRefusesEmptyFields()
+        {
+            LoginReMaster login = OpenLogin();
+            Get<TextEdit>(login, "txtUsername").Text = "admin";
+            Get<TextEdit>(login, "txtPassword").Text = "";
+
+            Click(login, "btnLogin_Click");
+
+            Assert.Equal("Please fill all the required fields.", Get<LabelControl>(login, "lblInputStatus").Text);
+            Assert.False(Get<BackgroundWorker>(login, "bwLoadDatas").IsBusy);
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void LoginAsksForAConnectionType()
+        {
+            LoginReMaster login = OpenLogin();
+            Get<CheckEdit>(login, "rbLocal").Checked = false;
+            Get<TextEdit>(login, "txtUsername").Text = "admin";
+            Get<TextEdit>(login, "txtPassword").Text = "password";
+
+            Click(login, "btnLogin_Click");
+
+            Assert.Equal("Please select a connection type: Local or Remote.", Get<LabelControl>(login, "lblInputStatus").Text);
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void LoginRefusesABlockedAccount()
+        {
+            string username = NewUser("secret-1", isActive: "N");
+            LoginReMaster login = OpenLogin();
+
+            LogIn(login, username, "secret-1");
+
+            Assert.True(Ui.Shown("Your acount is blocked"));
+            Assert.True(login.Visible);
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void LoginRefusesAnExpiredRole()
+        {
+            string role = Db.Unique("Expired ");
+            Db.Query("INSERT INTO user_role (name, expiry_date) VALUES (?n, CURDATE() - INTERVAL 1 DAY);", "?n", role);
+            int roleId = Convert.ToInt32(Db.Scalar("SELECT id FROM user_role WHERE name = ?n;", "?n", role));
+            string username = NewUser("secret-2", roleId);
+            LoginReMaster login = OpenLogin();
+
+            // The code then restarts the program; the test host has no entry assembly to restart, so
+            // Application.Restart throws there and the login's catch closes the window instead.
+            LogIn(login, username, "secret-2");
+
+            Assert.True(Ui.Shown("User role [" + role + "] expired"));
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void ChangePasswordAfterTheDefaultPasswordLogin()
+        {
+            string username = NewUser("password");
+            LoginReMaster login = OpenLogin();
+            Func<bool> changed = WhenOpen<ChangePasswordFormRedesigned>(f =>
+            {
+                Get<TextEdit>(f, "txtOldPassword").Text = "password";
+                Get<TextEdit>(f, "txtNewPassword").Text = "N3w-secret";
+                Get<TextEdit>(f, "txtConfirmPassword").Text = "N3w-secret";
+                Click(f, "btnSave_Click");
+            });
+
+            LogIn(login, username, "password");
+            CloseLogin(login);
+
+            Assert.True(changed());
+            Assert.True(Ui.Shown("Password has been changed successfully"));
+            Assert.Equal("N3w-secret", PublicVariables.UserPassword);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM users WHERE username = ?u AND `password` = SHA1(?p);", "?u", username, "?p", "N3w-secret")));
+        }
+
+        [Theory]
+        [InlineData("wrong-old", "N3w-secret", "N3w-secret", "Old password is incorrect")]
+        [InlineData("old-secret", "N3w-secret", "N3w-other", "do not match")]
+        [InlineData("old-secret", "password", "password", "default password cannot be used")]
+        [InlineData("old-secret", "", "", "Please fill all the required fields")]
+        public void ChangePasswordRefuses(string oldPassword, string newPassword, string confirm, string message)
+        {
+            Begin();
+            string username = NewUser("old-secret");
+            PublicVariables.UserId = Convert.ToInt32(Db.Scalar("SELECT id FROM users WHERE username = ?u;", "?u", username));
+            PublicVariables.UserPassword = "old-secret";
+            ChangePasswordFormRedesigned form = new ChangePasswordFormRedesigned();
+            form.Show();
+
+            Get<TextEdit>(form, "txtOldPassword").Text = oldPassword;
+            Get<TextEdit>(form, "txtNewPassword").Text = newPassword;
+            Get<TextEdit>(form, "txtConfirmPassword").Text = confirm;
+            Click(form, "btnSave_Click");
+
+            Assert.True(Ui.Shown(message));
+            Assert.Equal("old-secret", PublicVariables.UserPassword);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM users WHERE username = ?u AND `password` = SHA1('old-secret');", "?u", username)));
+            form.Close();
+        }
+
+        [Fact]
+        public void UpdateCheckOffersANewerRevisionAndStopsAfterThreeDeclines()
+        {
+            Begin();
+            Settings.Default.UpdateOnRestart = false;
+            SydaLor.Dal.SoftwareRevisions.EditAllToInactive();
+            string remarks = Db.Unique("release ");
+            int id = Convert.ToInt32(Db.Scalar("SELECT GREATEST(IFNULL(MAX(id), 0), 44) + 1 FROM software_revisions;"));
+            Db.Query("INSERT INTO software_revisions (id, islatest, remarks) VALUES (?i, 'Y', ?r);", "?i", id, "?r", remarks);
+            int offers = 0;
+            string note = null, latest = null;
+            Timer decline = new Timer { Interval = 50 };
+            decline.Tick += (s, e) =>
+            {
+                ViewNewUpdateNoteForm form = Application.OpenForms.OfType<ViewNewUpdateNoteForm>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                offers++;
+                note = form.txtUpdateNote.Text;
+                latest = form.lblLatestVersion.Text;
+                Click(form, "btnLater_Click");
+            };
+            decline.Start();
+            try
+            {
+                LoginReMaster login = OpenLogin();
+                Assert.True(Ui.Pump(() => offers == 3, 15000));
+                Ui.Wait(2500);
+                CloseLogin(login);
+            }
+            finally
+            {
+                decline.Dispose();
+                Db.Query("DELETE FROM software_revisions WHERE id = ?i;", "?i", id);
+            }
+
+            Assert.Equal(3, offers);
+            Assert.Equal(id.ToString(), latest);
+            Assert.Contains("V" + id + " - ", note);
+            Assert.Contains(remarks, note);
+            Assert.Equal(id, PublicVariables.UpdatedSoftwareId);
+            Assert.Equal(id, Settings.Default.ServerLatestVersion);
+        }
+
+        [Fact]
+        public void SoftwareRevisionManagerListsAndDeletesARevision()
+        {
+            Begin();
+            string remarks = Db.Unique("revision ");
+            int id = Convert.ToInt32(Db.Scalar("INSERT INTO software_revisions (islatest, remarks) VALUES ('N', ?r); SELECT LAST_INSERT_ID();", "?r", remarks));
+            SoftwareRevisionManager form = new SoftwareRevisionManager();
+            form.Show();
+            GridView view = Get<GridView>(form, "gvRevisions");
+            int row = Enumerable.Range(0, view.DataRowCount).First(i => Convert.ToInt32(view.GetRowCellValue(i, "id")) == id);
+            Assert.Equal(remarks, view.GetRowCellValue(row, "remarks"));
+
+            view.FocusedRowHandle = row;
+            Ui.Answers.Enqueue(true);
+            Click(form, "btnDelete_Click");
+
+            Assert.True(Ui.Shown("deleted successfully"));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions WHERE id = ?i;", "?i", id)));
+            Assert.DoesNotContain(Enumerable.Range(0, view.DataRowCount), i => Convert.ToInt32(view.GetRowCellValue(i, "id")) == id);
+            form.Close();
+        }
+
+        [Fact]
+        public void SoftwareSettingsSavesThemeAndChat()
+        {
+            Begin();
+            Settings.Default.LookAndFeel = "Office 2013";
+            Settings.Default.EnableChat = false;
+            SoftwareSettingsForm form = new SoftwareSettingsForm();
+            form.Show();
+
+            Get<ComboBox>(form, "cboLookAndFeel").Text = "Metropolis Dark";
+            Get<CheckEdit>(form, "chkEnableChat").Checked = true;
+            Click(form, "btnSave_Click");
+
+            Settings.Default.Reload();
+            Assert.Equal("Metropolis Dark", Settings.Default.LookAndFeel);
+            Assert.True(Settings.Default.EnableChat);
+            Settings.Default.LookAndFeel = "Office 2013";
+            Settings.Default.EnableChat = false;
+            Settings.Default.Save();
+        }
+
+        [Fact]
+        public void FTPSettingsSaveThePasswordEncrypted()
+        {
+            Begin();
+            FTPSettingForm form = new FTPSettingForm();
+            form.Show();
+
+            Get<TextEdit>(form, "txtFTPUri").Text = "ftp://127.0.0.1/updates/";
+            Get<TextEdit>(form, "txtFTPUsername").Text = "sydalor";
+            Get<TextEdit>(form, "txtFTPPassword").Text = "ftp-secret";
+            Get<TextEdit>(form, "txtFTPSourceFolder").Text = "source";
+            Click(form, "btnSave_Click");
+
+            Settings.Default.Reload();
+            Assert.Equal("ftp://127.0.0.1/updates/", Settings.Default.FTPUri);
+            Assert.Equal("sydalor", Settings.Default.FTPUsername);
+            Assert.NotEqual("ftp-secret", Settings.Default.FTPPassword);
+            Assert.Equal("ftp-secret", SecurityOperation.DecryptedString(Settings.Default.FTPPassword));
+            Assert.Equal("source", Settings.Default.FTPSourceFolder);
+        }
+
+        [Theory]
+        [InlineData("sydalor", "FTP connection is good")]
+        [InlineData("wrong-password", "Unable to connect to the FTP server")]
+        public void FTPSettingsTestTheConnectionToTheFileServer(string password, string message)
+        {
+            // The file server that scripts/ftp.sh starts on 127.0.0.1:21.
+            Begin();
+            FTPSettingForm form = new FTPSettingForm();
+            form.Show();
+
+            Get<TextEdit>(form, "txtFTPUri").Text = "ftp://127.0.0.1/";
+            Get<TextEdit>(form, "txtFTPUsername").Text = "sydalor";
+            Get<TextEdit>(form, "txtFTPPassword").Text = password;
+            Click(form, "btnTestConnection_Click");
+
+            Assert.True(Ui.Shown(message), string.Join(" | ", Ui.Messages));
+            form.Close();
+        }
+    }
+}
