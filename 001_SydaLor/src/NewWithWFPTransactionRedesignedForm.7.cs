@@ -702,6 +702,7 @@ namespace SydaLor
                                 OfficeIdFromPayroll = payroll.OfficeId;
 
                                 AddAccountForPayroll();
+                                AddPaymentsForPayroll();
                                 #endregion
 
                                 CheckMultiFundingSource();

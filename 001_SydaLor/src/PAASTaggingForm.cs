@@ -255,8 +255,9 @@ namespace SydaLor
             MsgBox.Question("No PAAS tagged for this claim [" + selectedClaim + "]! Do you want to set it up?");
             if (MsgBox.IsYes)
             {
-                // Choosing Yes opens edit mode and the template picker through btnChange_Click.
-                btnChange.PerformClick();
+                // Choosing Yes opens edit mode and the template picker through btnChange_Click
+                // (called directly: btnChange starts disabled, and a disabled button ignores PerformClick).
+                btnChange_Click(btnChange, EventArgs.Empty);
             }
             else
             {

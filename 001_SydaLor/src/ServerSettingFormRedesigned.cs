@@ -129,7 +129,7 @@ namespace SydaLor
 
             // Only the DG save also stores the server and database names as separately encrypted
             // settings. The other three stores keep just the combined string.
-            Properties.Settings.Default.ServerInfoDG = encryptedConnectionString;
+            Properties.Settings.Default.ServerInfoDG = PublicVariables.serverDG = encryptedConnectionString;
             Properties.Settings.Default.ServerName = SecurityOperation.EncryptedString(txtServerDG.Text);
             Properties.Settings.Default.DatabaseName = SecurityOperation.EncryptedString(txtDatabaseDG.Text);
             Properties.Settings.Default.ConnectLocalHostDG = chkUseLocalhostDG.Checked;
@@ -419,7 +419,7 @@ namespace SydaLor
 
             string encryptedConnectionString = SecurityOperation.EncryptedString(connectionString);
 
-            Properties.Settings.Default.ServerInfoPACCO = encryptedConnectionString;
+            Properties.Settings.Default.ServerInfoPACCO = PublicVariables.serverPACCO = encryptedConnectionString;
             Properties.Settings.Default.ConnectLocalHostPACCO = chkUseLocalhostPACCO.Checked;
 
             Properties.Settings.Default.Save();
@@ -436,7 +436,7 @@ namespace SydaLor
 
             string encryptedConnectionString = SecurityOperation.EncryptedString(connectionString);
 
-            Properties.Settings.Default.ServerInfoPBMO = encryptedConnectionString;
+            Properties.Settings.Default.ServerInfoPBMO = PublicVariables.serverBudget = encryptedConnectionString;
             // The key name uses PMBO while the controls use PBMO. Keep it matched to the Load
             // handler.
             Properties.Settings.Default.ConnectLocalHostPMBO = chkUseLocalhostPBMO.Checked;
@@ -459,7 +459,7 @@ namespace SydaLor
 
             string encryptedConnectionString = SecurityOperation.EncryptedString(connectionString);
 
-            Properties.Settings.Default.ServerInfoSTATIC = encryptedConnectionString;
+            Properties.Settings.Default.ServerInfoSTATIC = PublicVariables.serverStatic = encryptedConnectionString;
             Properties.Settings.Default.ConnectLocalHostStatic = chkUseLocalhostStatic.Checked;
             
             Properties.Settings.Default.Save();

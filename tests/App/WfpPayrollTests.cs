@@ -10,8 +10,9 @@ using Xunit;
 namespace SydaLor.Tests.App
 {
     /// <summary>
-    /// WFP usage, the work and financial plan's guards, the HR employee picker, payroll groups, the payroll of a
-    /// transaction and payroll monitoring, each through the forms' own handlers on data the test inserts.
+    /// WFP usage, the work and financial plan's guards, PAAS tagging, account code - HR column tagging, request payee
+    /// (with the HR employee picker), payroll groups, the payroll of a transaction and payroll monitoring, each through
+    /// the forms' own handlers on data the test inserts.
     /// </summary>
     public class WfpPayrollTests
     {
@@ -273,6 +274,257 @@ namespace SydaLor.Tests.App
             form.Close();
         }
 
+        // ---- PAAS tagging ----------------------------------------------------------------------------------------
+
+        /// <summary>A claim type of the accounting office; returns its id.</summary>
+        static int ClaimType(string name)
+        {
+            int parent = Id("INSERT INTO pacco.claim_types_parent (description) VALUES (@n)", "@n", name);
+            return Id("INSERT INTO pacco.claim_types (parent_id, description) VALUES (@p, @n)", "@p", parent, "@n", name);
+        }
+
+        /// <summary>A PAAS template holding one paragraph of text.</summary>
+        static void Template(string folder, string file, string text)
+        {
+            using (var doc = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Create(System.IO.Path.Combine(folder, file), DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+            {
+                doc.AddMainDocumentPart().Document = new DocumentFormat.OpenXml.Wordprocessing.Document(new DocumentFormat.OpenXml.Wordprocessing.Body(
+                    new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.Wordprocessing.Run(new DocumentFormat.OpenXml.Wordprocessing.Text(text)))));
+            }
+        }
+
+        static void PickTemplate(string file)
+        {
+            OnDialog<SelectPAASForm>(f => Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvPAAS").DataRowCount == 2, f =>
+            {
+                var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvPAAS");
+                view.FocusedRowHandle = RowOf(view, "paas_file", file);
+                Click(f, "btnSelect_Click");
+            });
+        }
+
+        [Fact]
+        public void PaasTaggingTagsAClaimWithAPickedTemplateAndRetagsIt()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Db.Unique("paas"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "source_paas"));
+            Template(System.IO.Path.Combine(folder, "source_paas"), "Voucher A.docx", "Template A text");
+            Template(System.IO.Path.Combine(folder, "source_paas"), "Voucher B.docx", "Template B text");
+            string current = SelectPAASForm.base_path;
+            SelectPAASForm.base_path = folder;
+            PAASTaggingForm.base_path = folder;
+            int claim = ClaimType(Db.Unique("Claim "));
+            try
+            {
+                PAASTaggingForm form = new PAASTaggingForm();
+                form.Show();
+                var claims = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvClaims");
+                Assert.True(Ui.Pump(() => Idle(form) && RowOf(claims, "id", claim) >= 0));
+                claims.FocusedRowHandle = RowOf(claims, "id", claim);
+                var label = Get<DevExpress.XtraEditors.LabelControl>(form, "lblTagPAAS");
+                var getPaas = Get<System.ComponentModel.BackgroundWorker>(form, "bwGetPAAS");
+
+                // Untagged: the form offers to set it up (Yes) and the picker gives the template.
+                PickTemplate("Voucher A.docx");
+                Click(form, "btnLoadData_Click");
+                Assert.True(Ui.Pump(() => !getPaas.IsBusy && label.Text == "Voucher A.docx"), string.Join(" | ", Ui.Messages));
+                Assert.True(Ui.Shown("No PAAS tagged for this claim"));
+                Get<DevExpress.XtraEditors.CheckEdit>(form, "rbEmp").Checked = true;
+                Get<DevExpress.XtraEditors.CheckEdit>(form, "chkIsPayroll").Checked = true;
+                Get<ComboBox>(form, "cmbIncludedType").SelectedItem = "Certifications";
+                Click(form, "btnAddIncludedType_Click");
+                Get<RichTextBox>(form, "txtCertificateContents").Text = "Certified correct.";
+                Click(form, "btnSaveSelectedPAAS_Click");
+                Assert.True(Ui.Pump(() => Idle(form) && Ui.Shown("Changes are saved")), string.Join(" | ", Ui.Messages));
+
+                // Tagged: the tag and its template's preview show; a new pick re-tags the claim.
+                Click(form, "btnLoadData_Click");
+                Assert.True(Ui.Pump(() => Idle(form) && !getPaas.IsBusy));
+                Assert.Equal("Voucher A.docx", label.Text);
+                Assert.True(Get<DevExpress.XtraEditors.CheckEdit>(form, "chkIsPayroll").Checked);
+                Assert.Equal("Certified correct.", Get<RichTextBox>(form, "txtCertificateContents").Text);
+                Assert.Contains("Template A text", Get<DevExpress.XtraRichEdit.RichEditControl>(form, "richEditControl1").Text);
+                PickTemplate("Voucher B.docx");
+                Click(form, "btnChange_Click");
+                Assert.Equal("Voucher B.docx", label.Text);
+                Get<DevExpress.XtraEditors.CheckEdit>(form, "rbOth").Checked = true;
+                Click(form, "btnSaveSelectedPAAS_Click");
+                Assert.True(Ui.Pump(() => Idle(form) && Ui.Messages.Count(m => m.Contains("Changes are saved")) == 2), string.Join(" | ", Ui.Messages));
+
+                DataTable tag = Db.Query("SELECT * FROM paas_tagging WHERE claims_id = @c", "@c", claim);
+                Assert.Equal(1, tag.Rows.Count);
+                Assert.Equal("Voucher B.docx", tag.Rows[0]["paas_docs"]);
+                Assert.Equal("Others", tag.Rows[0]["claims_type"]);
+                Assert.Equal("Yes", tag.Rows[0]["is_payroll"]);
+                Assert.Equal("Certifications", tag.Rows[0]["included_type"]);
+                Assert.Equal("Certified correct.", tag.Rows[0]["certification_contents"]);
+                form.Close();
+            }
+            finally
+            {
+                SelectPAASForm.base_path = current;
+                PAASTaggingForm.base_path = current;
+            }
+        }
+
+        // ---- Account code - HR column tagging --------------------------------------------------------------------
+
+        static void EnterPassword()
+        {
+            OnDialog<ReenterPasswordForm>(f => true, f =>
+            {
+                Get<DevExpress.XtraEditors.TextEdit>(f, "txtPassword").Text = "password";
+                Click(f, "btnProceed_Click");
+            });
+        }
+
+        [Fact]
+        public void HrTaggingAddsHrColumnsToAnAccountLoadsThemDeletesOneAndClearsAll()
+        {
+            int claim = ClaimType(Db.Unique("WAGES - CONTRACT OF SERVICES "));
+            Db.Query("INSERT INTO paas_tagging (claims_id, paas_docs, claims_type, is_payroll) VALUES (@c, 'Payroll.docx', 'Employee', 'Yes')", "@c", claim);
+            string account = Db.Unique("5-01-");
+            Db.Query("INSERT INTO accounts_balances (account_code, account_particulars, respo_code, ra_status) VALUES (@a, @p, '1011', 'Y')", "@a", account, "@p", account + " Wages");
+            string key = claim.ToString();
+            Func<DataTable> tags = () => Db.Query("SELECT * FROM wfp_hr_tagging WHERE claims_id = @c ORDER BY hr_column", "@c", claim);
+
+            WfpHRTaggingForm form = new WfpHRTaggingForm();
+            form.Show();
+            Assert.True(Ui.Pump(() => Idle(form)));
+
+            // Add: account, claim type, payment and employee type, then the HR columns picked from the COS payroll.
+            Click(form, "btnAdd_Click");
+            Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cmbSelectWFP").EditValue = account;
+            Get<ComboBox>(form, "cmbSelectClaimType").SelectedValue = key;
+            Get<ComboBox>(form, "cmbPaymentType").SelectedIndex = 0;
+            Get<ComboBox>(form, "cmbSelectEmpType").Text = "COS";
+            var columns = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvSelectHrCol");
+            Assert.True(columns.DataRowCount > 0);
+            columns.ClearSelection();
+            columns.SelectRow(RowOf(columns, "COLUMN_NAME", "net_pay"));
+            columns.SelectRow(RowOf(columns, "COLUMN_NAME", "gross"));
+            Ui.Answers.Enqueue(false); // do not add again
+            Click(form, "btnSave_Click");
+            Assert.Equal(new[] { "gross", "net_pay" }, tags().Rows.Cast<DataRow>().Select(r => r["hr_column"].ToString()));
+            Assert.All(tags().Rows.Cast<DataRow>(), r => { Assert.Equal(account, r["reference_codes"]); Assert.Equal("COS", r["emp_type"]); Assert.Equal("N/A", r["payment_code"]); });
+
+            // Load the tags of the claim type, account and employee type.
+            Get<ComboBox>(form, "cmbClaimType").SelectedValue = key;
+            Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cmbSearchWFP").EditValue = account;
+            Get<ComboBox>(form, "cmbEmpType").Text = "COS";
+            Click(form, "btnLoad_Click");
+            var loaded = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvHrCol");
+            Assert.True(Ui.Pump(() => Idle(form) && loaded.DataRowCount == 2), string.Join(" | ", Ui.Messages));
+
+            // Delete one.
+            loaded.FocusedRowHandle = RowOf(loaded, "hr_column", "gross");
+            form.GetType().GetMethod("btnDelete_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, null });
+            Assert.True(Ui.Pump(() => Idle(form) && loaded.DataRowCount == 1), string.Join(" | ", Ui.Messages));
+            Assert.Equal("net_pay", tags().Rows.Cast<DataRow>().Single()["hr_column"]);
+
+            // Clear all, after the password.
+            EnterPassword();
+            Click(form, "lblClear_Click");
+            Assert.True(Ui.Pump(() => Idle(form) && loaded.DataRowCount == 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal(0, tags().Rows.Count);
+            form.Close();
+        }
+
+        // ---- Request payee: requests and the payee list ------------------------------------------------------------
+
+        static bool Busy(object form, params string[] workers)
+        {
+            return workers.Any(w => Get<System.ComponentModel.BackgroundWorker>(form, w).IsBusy);
+        }
+
+        static RequestPayeeForm OpenRequestPayee()
+        {
+            PublicVariables.PrivilegeName = "Developer";
+            RequestPayeeForm form = new RequestPayeeForm();
+            form.Show();
+            Assert.True(Ui.Pump(() => Idle(form) && !Busy(form, "bwLoadRequested", "bwLoadPayeeList", "bwLoadOffice")));
+            return form;
+        }
+
+        static bool Settled(RequestPayeeForm form)
+        {
+            return Idle(form) && !Busy(form, "bwLoadRequested", "bwLoadPayeeList", "bwAddRequested", "bwEditRequested", "bwDeleteRequested",
+                "bwAddPayee", "bwEditPayee", "bwgetCountEmpId", "bwGetCountPayeeName");
+        }
+
+        [Fact]
+        public void RequestPayeeRequestsAPayeeRenamesTheRequestAndDeletesIt()
+        {
+            int office = NewOfficeId();
+            PublicVariables.UsersOfficeId = office;
+            string name = Db.Unique("REQUESTED "), renamed = name + " INC";
+            Func<DataTable> request = () => Db.Query("SELECT * FROM payee_requested WHERE office_requester_id = @o", "@o", office);
+            RequestPayeeForm form = OpenRequestPayee();
+            var requests = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvRequestedPayee");
+            var text = Get<DevExpress.XtraEditors.TextEdit>(form, "txtRequestedPayee");
+
+            Click(form, "btnAdd_Click");
+            text.Text = name;
+            Click(form, "btnSave_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(requests, "payee_name", name) >= 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal("None", request().Rows[0]["payee_type"]);
+            Assert.Equal("0", request().Rows[0]["emp_id"]);
+
+            requests.FocusedRowHandle = RowOf(requests, "payee_name", name);
+            Click(form, "btnEdit_Click");
+            text.Text = renamed;
+            Click(form, "btnSave_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(requests, "payee_name", renamed) >= 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal(renamed, request().Rows.Cast<DataRow>().Single()["payee_name"]);
+
+            requests.FocusedRowHandle = RowOf(requests, "payee_name", renamed);
+            Click(form, "btnDelete_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(requests, "payee_name", renamed) < 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal(0, request().Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void RequestPayeeGrantsARequestAndAddsAndEditsPayeesDirectly()
+        {
+            string granted = Db.Unique("GRANTED "), supplier = Db.Unique("SUPPLIER "), edited = supplier + " CORP";
+            int requestId = Id("INSERT INTO payee_requested (payee_name, office_id, emp_id, payee_type, office_requester_id) VALUES (@n, 0, '0', 'None', 1)", "@n", granted);
+            Func<string, DataTable> payee = n => Db.Query("SELECT * FROM obnetec_static_data.payee_names WHERE payee_name = @n", "@n", n);
+            RequestPayeeForm form = OpenRequestPayee();
+            var requests = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvRequestedPayee");
+            var payees = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvPayee");
+            var name = Get<DevExpress.XtraEditors.TextEdit>(form, "txtPayeeTobeAdded");
+
+            // Grant the request: it enters the payee list and leaves the requests.
+            requests.FocusedRowHandle = RowOf(requests, "id", requestId);
+            Assert.Equal(granted, name.Text);
+            Click(form, "btnAddPayee_Click");
+            Get<DevExpress.XtraEditors.CheckEdit>(form, "chkOthers").Checked = true;
+            Click(form, "btnSavePayee_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(payees, "payee_name", granted) >= 0 && RowOf(requests, "id", requestId) < 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal("Others", payee(granted).Rows[0]["payee_type"]);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM payee_requested WHERE id = @i", "@i", requestId)));
+
+            // Add a supplier straight to the list, then edit it.
+            Click(form, "btnAddToStatic_Click");
+            name.Text = supplier;
+            Get<DevExpress.XtraEditors.CheckEdit>(form, "chkSupplier").Checked = true;
+            Click(form, "btnSavePayee_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(payees, "payee_name", supplier) >= 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal("Supplier", payee(supplier).Rows[0]["payee_type"]);
+
+            payees.FocusedRowHandle = RowOf(payees, "payee_name", supplier);
+            Click(form, "btnEditStatic_Click");
+            name.Text = edited;
+            Get<DevExpress.XtraEditors.TextEdit>(form, "txtSupplierId").Text = "77";
+            Click(form, "btnSavePayee_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(payees, "payee_name", edited) >= 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal(0, payee(supplier).Rows.Count);
+            Assert.Equal(77, Convert.ToInt32(payee(edited).Rows[0]["supplier_id"]));
+            Assert.Equal("Supplier", payee(edited).Rows[0]["payee_type"]);
+            form.Close();
+        }
+
         // ---- Regular-employee groups -----------------------------------------------------------------------------
 
         static void OpenGroups(int office)
@@ -489,7 +741,14 @@ namespace SydaLor.Tests.App
             DataTable rows = Get<DataTable>(form, "dataHrPayroll");
             Assert.Equal(2, rows.Rows.Count);
             Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(makerA, r["user_id"].ToString()));
-            form.Close();
+
+            // The payroll has the columns the form expects, so it proceeds and the transaction gets its payments.
+            Assert.True(Get<DevExpress.XtraEditors.SimpleButton>(form, "btnProceedToIndex").Enabled);
+            Click(form, "btnProceedToIndex_Click");
+            Assert.True(Ui.Pump(() => form.TransactionIsSuccessfull), string.Join(" | ", Ui.Messages));
+            Assert.Equal(office.ToString(), form.OfficeId);
+            Assert.Equal(15000m, Amount(form.dataTransPayments, "net_pay"));
+            Assert.Equal(16000m, Amount(form.dataTransPayments, "gross"));
         }
 
         [Fact]
@@ -518,6 +777,98 @@ namespace SydaLor.Tests.App
             {
                 Db.Query("SET SESSION lock_wait_timeout = 10; ALTER TABLE hris.payroll_jo_whole_month DROP COLUMN test_extra");
             }
+        }
+
+        [Fact]
+        public void ContractOfServicePayrollGivesTheWithWfpTransactionTheAccountTaggedForItsNetPay()
+        {
+            int office = NewOfficeId();
+            Office(office);
+            PublicVariables.UsersOfficeId = office;
+            PublicVariables.ServerDate = new DateTime(2020, 3, 20); // the payroll dialog opens on March 2020, 2nd quincena
+            PublicVariables.UsersRespoCode = "1011";
+            string claimName = Db.Unique("WAGES - CONTRACT OF SERVICES ");
+            int claim = ClaimType(claimName);
+            Db.Query("INSERT INTO paas_tagging (claims_id, paas_docs, claims_type, is_payroll, included_type) VALUES (@c, 'Payroll.docx', 'Employee', 'Yes', 'Payments')", "@c", claim);
+            string account = Db.Unique("5-01-02-");
+            Db.Query("INSERT INTO accounts_balances (account_code, account_particulars, ppa_code, ra_year, ra_flag_current, respo_code, ra_status) VALUES (@a, 'Wages - Contract of Services', '101109', '2020', 'Current', '1011', 'Y')", "@a", account);
+            Db.Query("INSERT INTO wfp_hr_tagging (claims_id, reference_codes, hr_column, emp_type, payment_code) VALUES (@c, @a, 'net_pay', 'COS', 'N/A')", "@c", claim, "@a", account);
+            string maker = Db.Unique("M");
+            Employee(office, maker, Db.Unique("MAKER"), "Contract of Services");
+            foreach (string e in new[] { Db.Unique("E"), Db.Unique("E") })
+            {
+                Employee(office, e, Db.Unique("COS"), "Contract of Services");
+                Db.Query("INSERT INTO hris.payroll_cos_2nd_quincena (emp_id, `date`, office_id, group_id, user_id, salary, gross, net_pay) VALUES (@e, '2020-03-01', @o, 1, @m, 8000, 8000, 7500)",
+                    "@e", e, "@o", office, "@m", maker);
+            }
+            // The form starts once the PAAS templates are on this computer.
+            string templates = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "source_paas");
+            System.IO.Directory.CreateDirectory(templates);
+            Template(templates, "Payroll.docx", "Payroll");
+            Db.Query("INSERT IGNORE INTO pacco.payments (id, name, description, operation, category) VALUES (1, 'SALARY', 'Salary', 'ADD', 'ALL')");
+            NewWithWFPTransactionRedesignedForm form = new NewWithWFPTransactionRedesignedForm { IsAdding = true };
+            form.Show();
+            Assert.True(Ui.Pump(() => !Busy(form, "bwGetSourcePaas", "bwInitialize") && Get<bool>(form, "LoadFirst")));
+            // The payment types, as choosing an employee payee loads them.
+            form.GetType().GetMethod("RetrievePayments", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "EMPLOYEE" });
+            OnDialog<SelectClaimPayeeForm>(f => RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv"), "id", claim) >= 0, f =>
+            {
+                var claims = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv");
+                claims.FocusedRowHandle = RowOf(claims, "id", claim);
+                Get<DevExpress.XtraEditors.TextEdit>(f, "txtSelectedClaimType").Text = claimName;
+                Click(f, "btnSave_Click");
+            });
+            bool proceeded = false;
+            OnDialog<AuditorTransactForPayrollForm>(f => Idle(f) && !Busy(f, "bwLoadOffices", "bwGetPaymentsOnetime") && Get<ComboBox>(f, "cmbOffices").DataSource != null, f =>
+            {
+                Get<ComboBox>(f, "cmbGroup").Text = "1";
+                Click(f, "btnLoadData_Click");
+                if (!Ui.Pump(() => Loaded(f))) return;
+                proceeded = true;
+                Click(f, "btnProceedToIndex_Click");
+            });
+
+            Click(form, "btnClaimType_Click");
+
+            Assert.True(proceeded, string.Join(" | ", Ui.Messages));
+            var accounts = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAccounts");
+            Assert.True(Ui.Pump(() => accounts.DataRowCount > 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal(1, accounts.DataRowCount);
+            Assert.Equal(account, accounts.GetRowCellValue(0, "AccountCode"));
+            Assert.Equal(15000m, Convert.ToDecimal(accounts.GetRowCellValue(0, "Amount")));
+            var payments = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvPayments");
+            Assert.Equal(1, payments.DataRowCount);
+            Assert.Equal("SALARY", payments.GetRowCellValue(0, "PaymentName"));
+            Assert.Equal(16000m, Convert.ToDecimal(payments.GetRowCellValue(0, "Amount"))); // the gross, under payment 1
+            form.Close();
+        }
+
+        [Fact]
+        public void JobOrderRowWhoseEmployeeCannotBeReadIsStillIndexed()
+        {
+            int office = NewOfficeId();
+            Office(office);
+            string known = Db.Unique("E"), unknown = Db.Unique("U");
+            Employee(office, known, Db.Unique("JO"), "Job Order");
+            // In the HR payroll and 201 file, but not in the static 201 records that Proceed reads each employee from.
+            Db.Query("INSERT INTO hris.emp_201_pers_info (emp_id, surname, fname, employment, office_id, office_id2) VALUES (@e, @s, 'ANA', 'Job Order', @o, @o)", "@e", unknown, "@s", Db.Unique("JO"), "@o", office);
+            foreach (string e in new[] { known, unknown })
+                Db.Query("INSERT INTO hris.payroll_jo_1st_quincena (emp_id, `date`, office_id, group_id, user_id, salary, total_gross, hdmf_premium, net_pay) VALUES (@e, '2020-03-01', @o, 1, @e, 6000, 6000, 100, 5900)",
+                    "@e", e, "@o", office);
+            AuditorTransactForPayrollForm form = OpenPayroll(office, "Job Order", "1st Quincena");
+            Get<ComboBox>(form, "cmbGroup").Text = "1";
+            Click(form, "btnLoadData_Click");
+            Assert.True(Ui.Pump(() => Loaded(form)), string.Join(" | ", Ui.Messages));
+            Assert.True(Get<DevExpress.XtraEditors.SimpleButton>(form, "btnProceedToIndex").Enabled);
+
+            Click(form, "btnProceedToIndex_Click");
+
+            // The form does not check the employee read: the row counts, and its amounts go to the transaction.
+            Assert.True(Ui.Pump(() => form.TransactionIsSuccessfull), string.Join(" | ", Ui.Messages));
+            Assert.False(Ui.Shown("Some data is not successfully indexed"));
+            Assert.Equal(11800m, Amount(form.dataTransPayments, "net_pay"));
+            Assert.Equal(12000m, Amount(form.dataTransPayments, "total_gross"));
+            Assert.Equal(200m, Amount(form.dataTransPayments, "hdmf_premium"));
         }
 
         [Fact]
