@@ -192,6 +192,8 @@ namespace SydaLor.Core
 
         private static bool GrantAccess(string fullPath)
         {
+            // Access rules are Windows ACLs: Mono on Unix has none and throws PlatformNotSupportedException.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) return false;
 
             DirectoryInfo dInfo = new DirectoryInfo(fullPath);
             DirectorySecurity dSecurity = dInfo.GetAccessControl();

@@ -1,15 +1,23 @@
 using System;
 using System.ComponentModel;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Grid;
+using Ionic.Zip;
 using SydaLor.Core;
 using SydaLor.Properties;
 using SydaLor.Sop;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace SydaLor.Tests.App
 {
@@ -432,6 +440,263 @@ namespace SydaLor.Tests.App
             Click(form, "btnTestConnection_Click");
 
             Assert.True(Ui.Shown(message), string.Join(" | ", Ui.Messages));
+            form.Close();
+        }
+
+        private static readonly ItemClickEventArgs Item = new ItemClickEventArgs(null, null);
+
+        private static int NewUserId(string password)
+        {
+            string username = NewUser(password);
+            return Convert.ToInt32(Db.Scalar("SELECT id FROM users WHERE username = ?u;", "?u", username));
+        }
+
+        private static string NewDirectory()
+        {
+            string directory = Path.Combine(Path.GetTempPath(), Db.Unique("sydalor-"));
+            Directory.CreateDirectory(directory);
+            return directory;
+        }
+
+        [Fact]
+        public void ConnectionSettingsTestAndSaveTheFourConnectionsAndTheLoginUsesThem()
+        {
+            string username = NewUser("secret-5");
+            LoginReMaster login = OpenLogin();
+            // No connection held yet: the login gets its connections from what the dialog saves.
+            PublicVariables.serverDG = PublicVariables.serverPACCO = PublicVariables.serverBudget = PublicVariables.serverStatic = "";
+            string[][] tabs = { new[] { "DG", "dg", "btnTestConnection_Click", "btnSave_Click" },
+                new[] { "PACCO", "pacco", "btnTestConnectionPACCO_Click", "btnSavePACCO_Click" },
+                new[] { "PBMO", "pbmo", "btnTestConnectionPBMO_Click", "btnSavePBMO_Click" },
+                new[] { "STATIC", "obnetec_static_data", "btnTestConnectionSTATIC_Click", "btnSaveSTATIC_Click" } };
+            int passed = 0;
+            Func<bool> saved = WhenOpen<ServerSettingFormRedesigned>(f =>
+            {
+                foreach (string[] tab in tabs)
+                {
+                    Get<TextEdit>(f, "txtServer" + tab[0]).Text = "127.0.0.1";
+                    Get<TextEdit>(f, "txtDatabase" + tab[0]).Text = tab[1];
+                    Get<TextEdit>(f, "txtUsername" + tab[0]).Text = "sydalor";
+                    Get<TextEdit>(f, "txtPassword" + tab[0]).Text = "sydalor";
+                    Get<TextEdit>(f, "txtPort" + tab[0]).Text = Db.Port;
+                    Click(f, tab[2]);
+                    if (Get<SimpleButton>(f, "btnSave" + tab[0]).Enabled) passed++;
+                    Click(f, tab[3]);
+                }
+                f.Close();
+            });
+            Func<bool> opened = WhenOpen<MainFormRedesigned>(main => Click(main, "btnLogout_ItemClick", Item));
+
+            Click(login, "lblConnectionSetting_Click");
+            LogIn(login, username, "secret-5");
+
+            Assert.True(saved());
+            Assert.Equal(4, passed);
+            Assert.True(Ui.Shown("Static Data connection setting successfully save"));
+            Assert.Equal("Server = 127.0.0.1; Database = dg; Uid = sydalor; Pwd = sydalor; Port = " + Db.Port + ";", PublicVariables.ServerConnectionString);
+            Assert.Contains("Database = pacco;", PublicVariables.ServerConnectionStringPACCO);
+            Assert.Contains("Database = pbmo;", PublicVariables.ServerConnectionStringPBMO);
+            Assert.Contains("Database = obnetec_static_data;", PublicVariables.ServerConnectionStringSTATIC);
+            Assert.True(opened());
+            Settings.Default.Reload();
+            PublicVariables.ServerDate = new DateTime(2024, 12, 1);
+            Assert.Equal(PublicVariables.ServerConnectionString, SecurityOperation.DecryptedString(Settings.Default.ServerInfoDG));
+            Assert.Equal(PublicVariables.ServerConnectionStringSTATIC, SecurityOperation.DecryptedString(Settings.Default.ServerInfoSTATIC));
+            CloseLogin(login);
+        }
+
+        [Fact]
+        public void ConnectionSettingsRefuseAConnectionThatFails()
+        {
+            Begin();
+            ServerSettingFormRedesigned form = new ServerSettingFormRedesigned();
+            form.Show();
+            Get<TextEdit>(form, "txtServerDG").Text = "127.0.0.1";
+            Get<TextEdit>(form, "txtDatabaseDG").Text = "dg";
+            Get<TextEdit>(form, "txtUsernameDG").Text = "sydalor";
+            Get<TextEdit>(form, "txtPasswordDG").Text = "not-the-password";
+            Get<TextEdit>(form, "txtPortDG").Text = Db.Port;
+
+            Click(form, "btnTestConnection_Click");
+
+            Assert.Equal("Invalid Connection String!", Get<LabelControl>(form, "lblConnectionStringStatusDG").Text);
+            Assert.False(Get<SimpleButton>(form, "btnSaveDG").Enabled);
+            form.Close();
+        }
+
+        [Fact]
+        public void MainWindowStartUpUploadsTheErrorLogRecordsTheVersionAndCountsApprovals()
+        {
+            Begin();
+            string directory = NewDirectory(), defaultDirectory = PublicVariables.DefaultDirectory;
+            string log = Db.Unique("error log ");
+            File.WriteAllText(Path.Combine(directory, "errlog.txt"), log);
+            PublicVariables.DefaultDirectory = directory;
+            PublicVariables.UserId = NewUserId("secret-6");
+            PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            PublicVariables.CanManageApprovals = true;
+            MainFormRedesigned main = new MainFormRedesigned();
+            try
+            {
+                main.Show();
+                Get<Timer>(main, "mainTimer").Stop();
+                Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(main, "bwInsertErrorLogs").IsBusy && !Get<BackgroundWorker>(main, "bwUpdateVersionUsed").IsBusy));
+
+                Assert.Equal("", File.ReadAllText(Path.Combine(directory, "errlog.txt")));
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM obnetec_static_data.errlog WHERE `logs` = ?l AND user_id = ?u AND project_id = 5;", "?l", log, "?u", PublicVariables.UserId)));
+                Assert.Equal(Settings.Default.SoftwareVersion.ToString(), Db.Scalar("SELECT version_used FROM users WHERE id = ?u;", "?u", PublicVariables.UserId));
+
+                Db.Query("INSERT INTO transactions (transaction_no, get_source_from_other_office, get_source_status, get_source_office_id) VALUES (?n, 'Yes', 'Waiting for Approval', ?o);",
+                    "?n", Db.Unique("T"), "?o", PublicVariables.UsersOfficeId);
+                Click(main, "btnRefreshNotif_Click");
+                Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(main, "bwCountApproval").IsBusy));
+
+                Assert.Equal("1 document(s) waiting to be granted.", Get<LabelControl>(main, "lblNotificationCaption").Text);
+                Assert.Equal("Waiting for your approval", Get<LabelControl>(main, "lblTitle").Text);
+            }
+            finally
+            {
+                main.Close();
+                PublicVariables.DefaultDirectory = defaultDirectory;
+                PublicVariables.CanManageApprovals = false;
+            }
+        }
+
+        [Fact]
+        public void MainWindowKeepsTheThemeShowsTheSoftwareInfoAndExits()
+        {
+            Begin();
+            MainFormRedesigned main = new MainFormRedesigned();
+            main.Show();
+            Get<Timer>(main, "mainTimer").Stop();
+
+            Click(main, "btnThemeMetropolisDark_ItemClick", Item);
+            string skin = Get<DefaultLookAndFeel>(main, "defaultLookAndFeel").LookAndFeel.SkinName;
+            Click(main, "btnSystemInfo_ItemClick", Item);
+            Click(main, "btnExit_ItemClick", Item);
+
+            Assert.Equal("Metropolis Dark", skin);
+            Settings.Default.Reload();
+            Assert.Equal("Metropolis Dark", Settings.Default.LookAndFeel);
+            Assert.True(Ui.Shown("This software is not for sale"));
+            Assert.True(main.IsDisposed);
+        }
+
+        [Fact]
+        public void SoftwareUpdaterDownloadsAndUnpacksTheLatestRelease()
+        {
+            Begin();
+            string directory = NewDirectory(), served = NewDirectory(), defaultDirectory = PublicVariables.DefaultDirectory;
+            using (ZipFile zip = new ZipFile()) { zip.AddEntry("SydaLor.exe", "new program"); zip.Save(Path.Combine(served, "dg.zip")); }
+            using (ZipFile zip = new ZipFile()) { zip.AddEntry("paas.txt", "new paas"); zip.Save(Path.Combine(served, "source_paas.zip")); }
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string uri = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(uri);
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    try
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        byte[] bytes = File.ReadAllBytes(Path.Combine(served, Path.GetFileName(context.Request.Url.AbsolutePath)));
+                        context.Response.ContentLength64 = bytes.Length;
+                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        context.Response.Close();
+                    }
+                    catch { }
+                }
+            }) { IsBackground = true }.Start();
+            int id = Convert.ToInt32(Db.Scalar("INSERT INTO software_revisions (islatest, project_link, paas_link, remarks) VALUES ('Y', ?p, ?s, 'update test'); SELECT LAST_INSERT_ID();",
+                "?p", uri + "dg.zip", "?s", uri + "source_paas.zip"));
+            int version = Settings.Default.SoftwareVersion;
+            PublicVariables.DefaultDirectory = directory;
+            try
+            {
+                SoftwareUpdater form = new SoftwareUpdater { base_path = directory };
+                form.Show();
+                SimpleButton update = Get<SimpleButton>(form, "btnUpdate");
+
+                Click(form, "btnUpdate_Click");
+                Assert.True(Ui.Pump(() => update.Text == "Install Now!", 30000));
+                // Installing unpacks both zips, then starts the separate updater program, which is not there.
+                Click(form, "btnUpdate_Click");
+
+                Assert.Equal(id, Settings.Default.SoftwareVersion);
+                Assert.Equal("new program", File.ReadAllText(Path.Combine(directory, "updatefolder", "SydaLor.exe")));
+                Assert.Equal("new paas", File.ReadAllText(Path.Combine(directory, "source_paas", "paas.txt")));
+                Assert.True(form.Visible);
+                form.Close();
+            }
+            finally
+            {
+                listener.Stop();
+                Db.Query("DELETE FROM software_revisions WHERE id = ?i;", "?i", id);
+                PublicVariables.DefaultDirectory = defaultDirectory;
+                Settings.Default.SoftwareVersion = version;
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void UpdaterSettingsSaveTheUpdaterAddress()
+        {
+            Begin();
+            Settings.Default.UpdaterSettings = "";
+            PublicVariables.UpdaterURI = "";
+            UpdaterSettingsForm form = new UpdaterSettingsForm();
+            form.Show();
+
+            Click(form, "btnSave_Click");
+
+            Settings.Default.Reload();
+            Assert.Equal("http://203.0.113.38/updates/dg/", Settings.Default.UpdaterSettings);
+            Assert.Equal("http://203.0.113.38/updates/dg/", PublicVariables.UpdaterURI);
+            Assert.True(Ui.Shown("Updater settings has been saved successfully"));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void PublishingANewReleaseMakesItTheOnlyLatestRevision()
+        {
+            Begin();
+            PublicVariables.UpdaterURI = "http://127.0.0.1/updates/dg/";
+            string remarks = Db.Unique("published ");
+            UploadLatestSoftwareVersionRedesigned form = new UploadLatestSoftwareVersionRedesigned();
+            form.Show();
+
+            Get<MemoEdit>(form, "txtRemarks").Text = remarks;
+            Click(form, "btnSave_Click");
+
+            DataRow row = Db.Query("SELECT * FROM software_revisions WHERE remarks = ?r;", "?r", remarks).Rows[0];
+            Db.Query("DELETE FROM software_revisions WHERE remarks = ?r;", "?r", remarks);
+            Assert.True(Ui.Shown("New update is successfully added to the database"));
+            Assert.Equal("Y", row["islatest"]);
+            Assert.Equal("http://127.0.0.1/updates/dg/SydaLor.exe", row["software_download_link"]);
+            Assert.Equal("http://127.0.0.1/updates/dg/SydaLor.Sop.dll", row["sop_download_link"]);
+            Assert.Equal("http://127.0.0.1/updates/dg/source_paas.zip", row["paas_link"]);
+            Assert.Equal("http://127.0.0.1/updates/dg/dg.zip", row["project_link"]);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions WHERE islatest = 'Y';")));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void PublishingANewReleaseRequiresRemarks()
+        {
+            Begin();
+            long before = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions;"));
+            UploadLatestSoftwareVersionRedesigned form = new UploadLatestSoftwareVersionRedesigned();
+            form.Show();
+
+            Click(form, "btnSave_Click");
+
+            Assert.True(Ui.Shown("Please add some remarks about the update"));
+            Assert.Equal(before, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions;")));
+            Assert.True(form.Visible);
             form.Close();
         }
     }
