@@ -1,8 +1,10 @@
 #!/usr/bin/env bash
-# Starts the private database, builds the program and runs it under Mono (on a virtual display where there is none).
+# Starts the private database and the documents' FTP server, builds the program and runs it under Mono (on a
+# virtual display where there is none).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/db.sh
+bash scripts/ftp.sh || echo "The FTP server did not start (it needs root); document routing cannot transfer files."
 dotnet build 001_SydaLor/SydaLor.csproj -v q -nologo
 export MONO_IOMAP=all
 cd 001_SydaLor/bin/Debug/net48
