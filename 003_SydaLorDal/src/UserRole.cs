@@ -5,7 +5,6 @@ using System.Linq;
 using SydaLor.Core;
 using RestSharp;
 using RestSharp.Authenticators;
-using RestSharp.Authenticators;
 
 
 namespace SydaLor.Dal
