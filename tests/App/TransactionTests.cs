@@ -1,0 +1,561 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using SydaLor.Core;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Wordprocessing;
+using Xunit;
+
+namespace SydaLor.Tests.App
+{
+    /// <summary>
+    /// Issues 8 and 9: new transactions with and without WFP, and managing, approving and re-printing them, through
+    /// the forms' own handlers against the private database. Each test logs in as a new user of a new office, so the
+    /// lists hold only its own rows.
+    /// </summary>
+    public class TransactionTests
+    {
+        private const string Password = "secret";
+        private static readonly Random random = new Random();
+
+        private static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action once on the first open form of type TForm (a dialog that some handler shows modally).</summary>
+        private static Func<bool> WhenOpen<TForm>(Action<TForm> action, Func<TForm, bool> which = null) where TForm : Form
+        {
+            bool done = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                TForm form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+                done = true;
+            };
+            timer.Start();
+            return () => done;
+        }
+
+        /// <summary>Answers the password dialog that the next guarded action shows.</summary>
+        private static Func<bool> EnterPassword(string password)
+        {
+            return WhenOpen<ReenterPasswordForm>(f =>
+            {
+                Get<TextEdit>(f, "txtPassword").Text = password;
+                Click(f, "btnProceed_Click");
+                if (!ReenterPasswordForm.PasswordIsGood) Click(f, "btnCancel_Click");
+            });
+        }
+
+        /// <summary>Logged in as a new user of a new office, behind the Sop expiry check; returns the office id.</summary>
+        private static int LogIn(string privilege = "Admin")
+        {
+            Ui.Start();
+            Db.Use();
+            PublicVariables.ServerDate = new DateTime(2024, 12, 1);
+            int officeId = random.Next(100000, int.MaxValue);
+            string username = Db.Unique("user");
+            Db.Query("INSERT INTO users (username, `password`, firstname, lastname, middlename, contactinfo, user_role_id, emp_id, office_id, isactive) " +
+                "VALUES (?u, SHA1(?p), 'Test', 'User', '', '', 1, 0, ?o, 'Y');", "?u", username, "?p", Password, "?o", officeId);
+            PublicVariables.UserId = Convert.ToInt32(Db.Scalar("SELECT id FROM users WHERE username = ?u;", "?u", username));
+            PublicVariables.UserName = username;
+            PublicVariables.UserPassword = Password;
+            PublicVariables.UsersOfficeId = officeId;
+            PublicVariables.PrivilegeName = privilege;
+            return officeId;
+        }
+
+        /// <summary>A saved transaction of the office; returns its id.</summary>
+        private static int AddTransaction(int officeId, string status = "Created", string routed = "No", string sourceStatus = "None", int sourceOfficeId = 0)
+        {
+            string no = Db.Unique("T");
+            Db.Query("INSERT INTO transactions (user_id, transaction_no, salted_no, trans_type, status, particulars, amount, amount_final, payee_name, " +
+                "claims_desc, office_id, office_name, get_source_from_other_office, get_source_status, get_source_office_id) " +
+                "VALUES (?u, ?n, ?n, 'With-WFP', ?s, 'Office supplies', 2500, 2500, 'Juan Cruz', 'Supplies', ?o, 'Requesting Office', ?r, ?ss, ?so);",
+                "?u", PublicVariables.UserId, "?n", no, "?s", status, "?o", officeId, "?r", routed, "?ss", sourceStatus, "?so", sourceOfficeId);
+            return Convert.ToInt32(Db.Scalar("SELECT id FROM transactions WHERE transaction_no = ?n;", "?n", no));
+        }
+
+        private static string Column(int id, string column)
+        {
+            return Convert.ToString(Db.Scalar("SELECT " + column + " FROM transactions WHERE id = ?id;", "?id", id));
+        }
+
+        /// <summary>The manage window with the office's transactions listed and the given one focused.</summary>
+        private static ManageTransactionForm OpenManage(int transactionId)
+        {
+            ManageTransactionForm form = new ManageTransactionForm();
+            form.Show();
+            GridView gv = Get<GridView>(form, "gvTransactions");
+            BackgroundWorker worker = Get<BackgroundWorker>(form, "bwTransactions");
+            Assert.True(Ui.Pump(() => !worker.IsBusy && gv.DataRowCount > 0));
+            Focus(gv, transactionId);
+            return form;
+        }
+
+        private static void Focus(GridView gv, int id)
+        {
+            int handle = Enumerable.Range(0, gv.DataRowCount).First(i => Convert.ToInt32(gv.GetRowCellValue(i, "id")) == id);
+            gv.FocusedRowHandle = handle;
+        }
+
+        /// <summary>The data another system owns for a claim: the office, a claim type with one mandatory checklist item,
+        /// its PAAS template (a .docx in source_paas with the words the program fills in) and a payee.</summary>
+        private class ClaimData
+        {
+            public int ClaimsId, PayeeId;
+            public string ClaimName, PayeeName, PaasFile;
+        }
+
+        private static ClaimData MakeClaim(int officeId, string requirements = "None")
+        {
+            ClaimData d = new ClaimData { ClaimName = Db.Unique("Claim "), PayeeName = Db.Unique("PAYEE "), PaasFile = Db.Unique("paas") + ".docx" };
+            Query("obnetec_static_data", "INSERT INTO offices (office_id, office, office_abb) VALUES (?o, 'Test Office', 'TO');", "?o", officeId);
+            // The claim picker leaves out parent 45, so the parent gets an id far from it.
+            int parentId = random.Next(1000000, int.MaxValue);
+            Query("pacco", "INSERT INTO claim_types_parent (id, description) VALUES (?id, ?c);", "?id", parentId, "?c", d.ClaimName);
+            Query("pacco", "INSERT INTO claim_types (parent_id, description, requirements) VALUES (?id, ?c, ?r);", "?id", parentId, "?c", d.ClaimName, "?r", requirements);
+            d.ClaimsId = Convert.ToInt32(Query("pacco", "SELECT id FROM claim_types WHERE description = ?c;", "?c", d.ClaimName).Rows[0][0]);
+            Db.Query("INSERT INTO paas_tagging (claims_id, paas_docs, claims_type) VALUES (?c, ?p, 'Supplier');", "?c", d.ClaimsId, "?p", d.PaasFile);
+            Db.Query("INSERT INTO checklist (checklist_name, form_namespace) VALUES ('Certificate', 'DISBVOUCHER');");
+            Db.Query("INSERT INTO claims_checklist (checklist_id, claims_id, is_optional) VALUES (LAST_INSERT_ID(), ?c, 'No');", "?c", d.ClaimsId);
+            Query("obnetec_static_data", "INSERT INTO payee_names (payee_name, payee_type) VALUES (?p, 'Supplier');", "?p", d.PayeeName);
+            d.PayeeId = Convert.ToInt32(Query("obnetec_static_data", "SELECT id FROM payee_names WHERE payee_name = ?p;", "?p", d.PayeeName).Rows[0][0]);
+
+            string folder = Path.Combine(Directory.GetCurrentDirectory(), "source_paas");
+            Directory.CreateDirectory(folder);
+            using (WordprocessingDocument doc = WordprocessingDocument.Create(Path.Combine(folder, d.PaasFile), WordprocessingDocumentType.Document))
+            {
+                MainDocumentPart main = doc.AddMainDocumentPart();
+                main.Document = new Document(new Body(new[] { "officename", "claimantx", "amountx", "particularx", "adminofficer", "adminpos" }
+                    .Select(w => new Paragraph(new Run(new Text(w))))));
+            }
+            return d;
+        }
+
+        private static DataTable Query(string database, string sql, params object[] nameValuePairs)
+        {
+            using (MySql.Data.MySqlClient.MySqlConnection conn = new MySql.Data.MySqlClient.MySqlConnection(Db.ConnectionString(database)))
+            {
+                conn.Open();
+                MySql.Data.MySqlClient.MySqlCommand cmd = new MySql.Data.MySqlClient.MySqlCommand(sql, conn);
+                for (int i = 0; i < nameValuePairs.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValuePairs[i], nameValuePairs[i + 1]);
+                DataTable table = new DataTable();
+                new MySql.Data.MySqlClient.MySqlDataAdapter(cmd).Fill(table);
+                return table;
+            }
+        }
+
+        /// <summary>Opens a transaction form for a new transaction and waits for its initialisation.</summary>
+        private static TForm OpenNew<TForm>() where TForm : Form, new()
+        {
+            TForm form = new TForm();
+            form.GetType().GetField("IsAdding").SetValue(form, true);
+            form.Show();
+            BackgroundWorker paas = Get<BackgroundWorker>(form, "bwGetSourcePaas");
+            BackgroundWorker init = Get<BackgroundWorker>(form, "bwInitialize");
+            Assert.True(Ui.Pump(() => !paas.IsBusy && !init.IsBusy && Get<bool>(form, "LoadFirst")));
+            return form;
+        }
+
+        /// <summary>The claim type picked in the claim picker, and the payee in the payee picker.</summary>
+        private static void PickClaimAndPayee(Form form, ClaimData d)
+        {
+            Func<bool> claimPicked = WhenOpen<SelectClaimPayeeForm>(f =>
+            {
+                GridView gv = Get<GridView>(f, "gv");
+                Ui.Pump(() => gv.DataRowCount > 0);
+                Focus(gv, d.ClaimsId);
+                Get<TextEdit>(f, "txtSelectedClaimType").Text = d.ClaimName;
+                Click(f, "btnSave_Click");
+            });
+            Click(form, "btnClaimType_Click");
+            Assert.True(claimPicked());
+            BackgroundWorker checklist = Get<BackgroundWorker>(form, "bwViewChecklist");
+            Assert.True(Ui.Pump(() => !checklist.IsBusy && Get<GridView>(form, "gv").DataRowCount > 0));
+
+            Func<bool> payeePicked = WhenOpen<SelectPayeeForm>(f =>
+            {
+                Get<TextEdit>(f, "txtSearch").Text = d.PayeeName;
+                Click(f, "btnSearch_Click");
+                Get<GridView>(f, "gvPayee").FocusedRowHandle = 0;
+                Click(f, "btnSelect_Click");
+            });
+            Click(form, "btnPayee_Click");
+            Assert.True(payeePicked());
+        }
+
+        /// <summary>Answers the summary and the signatory dialogs and keeps the text of the document the viewer shows.</summary>
+        private static Func<string> SaveAndView(Form form)
+        {
+            WhenOpen<TransactionSummaryForm>(f => Click(f, "btnProceed_Click"));
+            WhenOpen<ChangeSignatoriesForm>(f => Click(f, "btnProceed_Click"));
+            Func<string> shown = ViewedDocument();
+            Click(form, "btnSave_Click");
+            return shown;
+        }
+
+        /// <summary>The text of the PDF that the viewer shows (the newest in temp_paas); the viewer is then closed (on its
+        /// own thread: print mode shows it from a worker).</summary>
+        private static Func<string> ViewedDocument()
+        {
+            string shown = null;
+            WhenOpen<PDFViewerForm>(f =>
+            {
+                string pdf = Directory.GetFiles(Path.Combine(Directory.GetCurrentDirectory(), "temp_paas"), "*.pdf")
+                    .OrderByDescending(File.GetLastWriteTime).First();
+                shown = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
+                f.BeginInvoke((Action)f.Close);
+            });
+            return () => shown;
+        }
+
+        [Fact]
+        public void SaveANewNoWFPTransactionAndShowItsDocuments()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            NewNoWFPTransactionsForm form = OpenNew<NewNoWFPTransactionsForm>();
+            PickClaimAndPayee(form, d);
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+            Get<MemoEdit>(form, "txtParticularsDV").Text = "Repair of the office printer";
+            Get<MemoEdit>(form, "txtParticularsPAAS").Text = "Printer repair";
+            Get<TextEdit>(form, "txtTransactionAmount").Text = "1,250.50";
+            Click(form, "btnAccept_Click");
+            Get<GridView>(form, "gv").SelectRow(0);
+
+            Func<string> shown = SaveAndView(form);
+
+            Assert.True(Ui.Pump(() => shown() != null && form.IsDisposed, 30000), string.Join("|", Ui.Messages));
+            DataRow saved = Db.Query("SELECT * FROM transactions WHERE office_id = ?o;", "?o", officeId).Rows.Cast<DataRow>().Single();
+            Assert.Equal("No-WFP", saved["trans_type"]);
+            Assert.Equal(d.PayeeId, Convert.ToInt32(saved["payee_id"]));
+            Assert.Equal(d.ClaimsId, Convert.ToInt32(saved["claims_id"]));
+            Assert.Equal(1250.50m, Convert.ToDecimal(saved["amount"]));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM transactions_checklist WHERE transaction_id = ?id;", "?id", saved["id"])));
+            // The voucher (DISBVOUCHER2) pages and then the filled PAAS.
+            Assert.Contains("Repair of the office printer", shown());
+            Assert.Contains(d.PayeeName, shown());
+            Assert.Contains("1,250.50", shown());
+        }
+
+        [Fact]
+        public void SaveANewWithWFPTransactionAndShowItsDocuments()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            PublicVariables.UsersRespoCode = Db.Unique("R");
+            PublicVariables.UsersFPPCode = random.Next(1000, 9999);
+            string account = Db.Unique("A");
+            Db.Query("INSERT INTO accounts_balances (account_code, account_particulars, ppa_code, ppa_desc, ra_desc, ra_year, ra_type, " +
+                "ra_flag_current, allot_type, fund_type, respo_code, respo_desc, approp_balance, allot_balance, unique_code) " +
+                "VALUES ('5-02-03-010', 'Office Supplies Expenses', ?ppa, 'General Administration', 'Appropriation 2024', '2024', 'Current', " +
+                "'Current', 'MOOE', 'GF', ?r, 'Test Office', 90000, 80000, ?u);",
+                "?ppa", PublicVariables.UsersFPPCode.ToString(), "?r", PublicVariables.UsersRespoCode, "?u", account);
+            NewWithWFPTransactionRedesignedForm form = OpenNew<NewWithWFPTransactionRedesignedForm>();
+            PickClaimAndPayee(form, d);
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+            Get<MemoEdit>(form, "txtParticularsDV").Text = "Bond paper for the office";
+            Get<MemoEdit>(form, "txtParticularsOBR").Text = "Bond paper";
+            Get<MemoEdit>(form, "txtParticularsPAAS").Text = "Bond paper purchase";
+
+            Click(form, "btnAddAccount_Click");
+            Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = account;
+            Get<TextEdit>(form, "txtInitialAmount").Text = "3,000.00";
+            Click(form, "btnSaveAccount_Click");
+            Assert.Equal(1, Get<GridView>(form, "gvAccounts").DataRowCount);
+            Get<GridView>(form, "gv").SelectRow(0);
+
+            Func<string> shown = SaveAndView(form);
+
+            Assert.True(Ui.Pump(() => shown() != null, 30000), string.Join("|", Ui.Messages));
+            DataRow saved = Db.Query("SELECT * FROM transactions WHERE office_id = ?o;", "?o", officeId).Rows.Cast<DataRow>().Single();
+            Assert.Equal("With-WFP", saved["trans_type"]);
+            Assert.Equal(d.PayeeId, Convert.ToInt32(saved["payee_id"]));
+            Assert.Equal("None", saved["get_source_status"]);
+            Assert.Equal(3000m, Convert.ToDecimal(saved["amount"]));
+            DataRow line = Db.Query("SELECT * FROM transaction_accounts WHERE transaction_id = ?id;", "?id", saved["id"]).Rows.Cast<DataRow>().Single();
+            Assert.Equal(3000m, Convert.ToDecimal(line["amount"]));
+            // The OBR and voucher pages (the account line) and then the filled PAAS.
+            Assert.Contains("Office Supplies Expenses", shown());
+            Assert.Contains("Bond paper for the office", shown());
+            Assert.Contains(d.PayeeName, shown());
+            Assert.Contains("3,000.00", shown());
+            if (!form.IsDisposed) form.Close();
+        }
+
+        /// <summary>Clicks Save and returns the message it gave; nothing may be saved.</summary>
+        private static void AssertRefused(Form form, int officeId, string message)
+        {
+            Ui.Messages.Clear();
+            // The refusal moves the focus to the missing field, whose Enter handler opens the claim or payee picker: it is
+            // cancelled. A summary shown here means the save went ahead: it is cancelled so the test fails instead of waiting.
+            bool summaryShown = false;
+            Timer guard = new Timer { Interval = 50 };
+            guard.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is TransactionSummaryForm || f is SelectClaimPayeeForm || f is SelectPayeeForm || f is CashAdvanceUnliquidatedForm).ToList())
+                {
+                    summaryShown |= f is TransactionSummaryForm;
+                    Click(f, "btnCancel_Click");
+                }
+            };
+            guard.Start();
+            Click(form, "btnSave_Click");
+            guard.Dispose();
+            Assert.True(Ui.Shown(message), string.Join("|", Ui.Messages));
+            Assert.False(summaryShown);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM transactions WHERE office_id = ?o;", "?o", officeId)));
+        }
+
+        [Fact]
+        public void WithWFPSaveIsRefusedUntilClaimPayeeParticularsAccountAndChecklistAreGiven()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            PublicVariables.UsersRespoCode = Db.Unique("R");
+            PublicVariables.UsersFPPCode = random.Next(1000, 9999);
+            string account = Db.Unique("A");
+            Db.Query("INSERT INTO accounts_balances (account_code, account_particulars, ppa_code, ra_desc, ra_year, fund_type, respo_code, allot_balance, unique_code) " +
+                "VALUES ('5-02-03-010', 'Office Supplies Expenses', ?ppa, 'Appropriation 2024', '2024', 'GF', ?r, 80000, ?u);",
+                "?ppa", PublicVariables.UsersFPPCode.ToString(), "?r", PublicVariables.UsersRespoCode, "?u", account);
+            NewWithWFPTransactionRedesignedForm form = OpenNew<NewWithWFPTransactionRedesignedForm>();
+
+            AssertRefused(form, officeId, "Please Select Claim Type");
+            PickClaimAndPayee(form, d);
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+            AssertRefused(form, officeId, "Please enter Particulars for DV");
+            Get<MemoEdit>(form, "txtParticularsDV").Text = "Bond paper for the office";
+            Get<MemoEdit>(form, "txtParticularsOBR").Text = "Bond paper";
+            Get<MemoEdit>(form, "txtParticularsPAAS").Text = "Bond paper purchase";
+            AssertRefused(form, officeId, "Please Add WFP");
+
+            Click(form, "btnAddAccount_Click");
+            Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = account;
+            Get<TextEdit>(form, "txtInitialAmount").Text = "0";
+            Click(form, "btnSaveAccount_Click");
+            Assert.True(Ui.Shown("Please Enter Amount"));
+            Get<TextEdit>(form, "txtInitialAmount").Text = "3,000.00";
+            Click(form, "btnSaveAccount_Click");
+            AssertRefused(form, officeId, "Please complete all mandatory requirements on the checklist");
+            form.Close();
+        }
+
+        [Fact]
+        public void NoWFPSaveIsRefusedWithoutPayeeOrAmount()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            NewNoWFPTransactionsForm form = OpenNew<NewNoWFPTransactionsForm>();
+            Get<MemoEdit>(form, "txtParticularsDV").Text = "Repair of the office printer";
+            Get<MemoEdit>(form, "txtParticularsPAAS").Text = "Printer repair";
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+
+            AssertRefused(form, officeId, "Please Select Claim Type");
+            PickClaimAndPayee(form, d);
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+            Get<GridView>(form, "gv").SelectRow(0);
+            AssertRefused(form, officeId, "Please enter amount");
+            form.Close();
+        }
+
+        [Fact]
+        public void ReferCopiesAnEarlierNoWFPTransactionIntoANewOne()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            string no = Db.Unique("T");
+            Db.Query("INSERT INTO transactions (user_id, transaction_no, trans_type, status, particulars, particulars_paas, amount, amount_final, " +
+                "payee_id, payee_name, payee_address, claims_id, claims_desc, office_id, doc_name) VALUES (?u, ?n, 'No-WFP', 'Created', " +
+                "'Repair of the office printer', 'Printer repair', 1250.5, 1250.5, ?p, ?pn, 'Capitol Site', ?c, ?cn, ?o, ?doc);",
+                "?u", PublicVariables.UserId, "?n", no, "?p", d.PayeeId, "?pn", d.PayeeName, "?c", d.ClaimsId, "?cn", d.ClaimName, "?o", officeId, "?doc", d.PaasFile);
+            // The copy opens from the main window (ReOpen activates it).
+            Form main = new Form { Name = "MainFormRedesigned" };
+            main.Show();
+            NewNoWFPTransactionsForm form = OpenNew<NewNoWFPTransactionsForm>();
+
+            WhenOpen<ReferTransactionsForm>(f =>
+            {
+                GridView gv = Get<GridView>(f, "gvTransactions");
+                Focus(gv, Convert.ToInt32(Db.Scalar("SELECT id FROM transactions WHERE transaction_no = ?n;", "?n", no)));
+                Click(f, "btnSelect_Click");
+            });
+            string payee = null, particulars = null, amount = null;
+            WhenOpen<NewNoWFPTransactionsForm>(copy =>
+            {
+                BackgroundWorker init = Get<BackgroundWorker>(copy, "bwInitialize");
+                Ui.Pump(() => Get<bool>(copy, "LoadFirst") && !init.IsBusy);
+                payee = Get<TextEdit>(copy, "txtPayee").Text;
+                particulars = Get<MemoEdit>(copy, "txtParticularsDV").Text;
+                amount = Get<TextEdit>(copy, "txtTransactionAmount").Text;
+                copy.Close();
+            }, f => f.IsCopying);
+            Click(form, "btnRefer_Click");
+
+            Assert.Equal(d.PayeeName, payee);
+            Assert.Equal("Repair of the office printer", particulars);
+            Assert.Equal("1,250.50", amount);
+            main.Close();
+        }
+
+        [Fact]
+        public void ReprintANoWFPTransactionAfterThePassword()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            Db.Query("INSERT INTO transactions (user_id, transaction_no, salted_no, trans_type, status, particulars, particulars_paas, amount, " +
+                "amount_final, payee_id, payee_name, payee_address, claims_id, claims_desc, office_id, doc_name) VALUES (?u, ?n, ?n, 'No-WFP', " +
+                "'Created', 'Repair of the office printer', 'Printer repair', 1250.5, 1250.5, ?p, ?pn, 'Capitol Site', ?c, ?cn, ?o, ?doc);",
+                "?u", PublicVariables.UserId, "?n", Db.Unique("T"), "?p", d.PayeeId, "?pn", d.PayeeName, "?c", d.ClaimsId, "?cn", d.ClaimName,
+                "?o", officeId, "?doc", d.PaasFile);
+            int id = Convert.ToInt32(Db.Scalar("SELECT id FROM transactions WHERE office_id = ?o;", "?o", officeId));
+            ManageTransactionForm form = OpenManage(id);
+
+            EnterPassword(Password);
+            WhenOpen<ChangeSignatoriesForm>(f => Click(f, "btnProceed_Click"));
+            Func<string> shown = ViewedDocument();
+            Click(form, "btnPrint_Click");
+
+            Func<long> printedLogs = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM users_logs WHERE user_id = ?u AND `logs` LIKE '%is printed.%';", "?u", PublicVariables.UserId));
+            Assert.True(Ui.Pump(() => shown() != null && printedLogs() == 1), string.Join("|", Ui.Messages));
+            Assert.Contains("Repair of the office printer", shown());
+            Assert.Contains(d.PayeeName, shown());
+            Assert.Contains("1,250.50", shown());
+            form.Close();
+        }
+
+        [Fact]
+        public void EmployeeWithUnliquidatedCashAdvancesIsVerifiedOnlyWhenTheListIsConfirmed()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId, "ID Number");
+            string empId = random.Next(100000000, 999999999).ToString();
+            Query("pacco", "INSERT INTO cash_advance_requester (emp_id, last_name, first_name, middle_name) VALUES (?e, 'Cruz', 'Juan', 'Santos');", "?e", empId);
+            Query("pacco", "INSERT INTO vouchers (voucher_number) VALUES ('V-2024-001');");
+            Query("pacco", "INSERT INTO cash_advance_list (requester_id, voucher_id, amount, balance) " +
+                "VALUES ((SELECT id FROM cash_advance_requester WHERE emp_id = ?e), LAST_INSERT_ID(), 5000, 1500);", "?e", empId);
+            NewNoWFPTransactionsForm form = OpenNew<NewNoWFPTransactionsForm>();
+            PickClaimAndPayee(form, d);
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+            Get<MemoEdit>(form, "txtParticularsDV").Text = "Travel to the capital";
+            Get<MemoEdit>(form, "txtParticularsPAAS").Text = "Travel";
+            Get<TextEdit>(form, "txtEmpNo").Text = empId;
+
+            int listed = 0;
+            string name = null;
+            WhenOpen<CashAdvanceUnliquidatedForm>(f =>
+            {
+                listed = Get<GridView>(f, "gvUnliquidated").DataRowCount;
+                name = Get<LabelControl>(f, "lblEmpName").Text;
+                Click(f, "btnCancel_Click");
+            });
+            Click(form, "btnVerifyEmpNo_Click");
+            Assert.Equal(1, listed);
+            Assert.Equal("Cruz, Juan Santos", name);
+            Assert.False(Get<bool>(form, "IsIdVerified"));
+            AssertRefused(form, officeId, "Employee Id/Number must be verified before saving");
+
+            WhenOpen<CashAdvanceUnliquidatedForm>(f => Click(f, "btnProceed_Click"));
+            Click(form, "btnVerifyEmpNo_Click");
+            Assert.True(Get<bool>(form, "IsIdVerified"));
+            form.Close();
+        }
+
+        [Fact]
+        public void CancelTransactionAfterTheRightPasswordAndRefuseAWrongOne()
+        {
+            int officeId = LogIn();
+            int id = AddTransaction(officeId);
+            ManageTransactionForm form = OpenManage(id);
+
+            Func<bool> answered = EnterPassword("wrong");
+            Click(form, "btnCancelTransaction_Click");
+            Assert.True(answered());
+            Assert.True(Ui.Shown("Incorrect password"));
+            Assert.Equal("Created", Column(id, "status"));
+
+            EnterPassword(Password);
+            Click(form, "btnCancelTransaction_Click");
+            BackgroundWorker worker = Get<BackgroundWorker>(form, "bwTransactionCancelled");
+            Assert.True(Ui.Pump(() => !worker.IsBusy && Ui.Shown("is cancelled successfully")));
+            Assert.Equal("Cancelled", Column(id, "status"));
+            form.Close();
+        }
+
+        [Fact]
+        public void CancelledTransactionIsNotEditedPrintedNorCancelledAgain()
+        {
+            int officeId = LogIn();
+            int id = AddTransaction(officeId, "Cancelled");
+            ManageTransactionForm form = OpenManage(id);
+
+            Assert.False(Get<SimpleButton>(form, "btnEditTransaction").Enabled);
+            Assert.False(Get<SimpleButton>(form, "btnPrint").Enabled);
+            Click(form, "btnCancelTransaction_Click");
+            Assert.True(Ui.Shown("is already cancelled"));
+            Assert.Empty(Application.OpenForms.OfType<ReenterPasswordForm>());
+            form.Close();
+        }
+
+        [Fact]
+        public void RoutedTransactionIsNotReprintedBeforeItsApproval()
+        {
+            int officeId = LogIn();
+            int id = AddTransaction(officeId, "Created", "Yes", "Waiting for Approval", officeId + 1);
+            ManageTransactionForm form = OpenManage(id);
+
+            Click(form, "btnPrint_Click");
+
+            Assert.True(Ui.Shown("not yet approved by the source office"));
+            Assert.False(Ui.Shown("re-print this document"));
+            form.Close();
+        }
+
+        [Fact]
+        public void GrantATransactionThatAnotherOfficeRoutedHere()
+        {
+            int requester = LogIn();
+            int sourceOffice = requester + 1;
+            int id = AddTransaction(requester, "Created", "Yes", "Waiting for Approval", sourceOffice);
+            PublicVariables.UsersOfficeId = sourceOffice;
+
+            TransactionForApprovalForm form = new TransactionForApprovalForm();
+            form.Show();
+            Assert.True(TransactionForApprovalForm.isOPen);
+            GridView gv = Get<GridView>(form, "gvTransactions");
+            Assert.Equal(1, gv.DataRowCount);
+            Focus(gv, id);
+            Click(form, "btnGrant_Click");
+
+            Assert.Equal("Approved", Column(id, "get_source_status"));
+            Assert.Equal(0, gv.DataRowCount);
+
+            // Granted once, it is no longer waiting: the "All" list shows it, and it is not granted again.
+            Get<ComboBox>(form, "cmbStatus").SelectedItem = "All";
+            Focus(gv, id);
+            Click(form, "btnGrant_Click");
+            Assert.True(Ui.Shown("is not waiting for approval"));
+            form.Close();
+            Assert.False(TransactionForApprovalForm.isOPen);
+        }
+    }
+}
