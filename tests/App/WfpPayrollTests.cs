@@ -241,6 +241,106 @@ namespace SydaLor.Tests.App
             form.Close();
         }
 
+        [Fact]
+        public void WorkAndFinancialPlanListsTheYearsPlanEditsAFundAndDeletesAnUnusedOne()
+        {
+            string edited = Db.Unique("E"), renamed = Db.Unique("N"), unused = Db.Unique("D");
+            Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_gf, initial_amount_total, running_gf, running_total, office_id, year) VALUES (@c, 'Meals', 800, 800, 800, 800, 1, 2019)", "@c", edited);
+            Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_amount_total, running_total, office_id, year) VALUES (@c, 'Unused', 300, 300, 1, 2019)", "@c", unused);
+            WorkAndFinancialPlanForm form = OpenPlan();
+            var loading = Get<System.ComponentModel.BackgroundWorker>(form, "bwLoadOfficeWorkAndFinancialPlan");
+
+            Get<ComboBox>(form, "cmbYear").Text = "2019";
+            Assert.True(Ui.Pump(() => !loading.IsBusy && Idle(form)));
+            Focus(form, edited);
+            Assert.Equal("800.00", Get<DevExpress.XtraEditors.TextEdit>(form, "txtGF").Text);
+
+            Click(form, "btnEdit_Click");
+            Get<DevExpress.XtraEditors.TextEdit>(form, "txtReferenceCode").Text = renamed;
+            Get<DevExpress.XtraEditors.TextEdit>(form, "txtGF").Text = "950.00";
+            Click(form, "btnSave_Click");
+            Assert.True(Ui.Pump(() => !Get<System.ComponentModel.BackgroundWorker>(form, "bwEditWFP").IsBusy && !loading.IsBusy && Idle(form)));
+            Assert.True(Ui.Shown("Changes is successfully saved"));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c AND initial_gf = 950 AND initial_amount_total = 950", "@c", renamed)));
+
+            Focus(form, unused);
+            OnDialog<ReenterPasswordForm>(f => true, f =>
+            {
+                Get<DevExpress.XtraEditors.TextEdit>(f, "txtPassword").Text = "password";
+                Click(f, "btnProceed_Click");
+            });
+            Click(form, "btnDelete_Click");
+            Assert.True(Ui.Pump(() => !Get<System.ComponentModel.BackgroundWorker>(form, "bwDeleteWFP").IsBusy && !loading.IsBusy && Idle(form)));
+
+            Assert.True(Ui.Shown("successfully deleted"));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c", "@c", unused)));
+            Assert.Equal(-1, RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP"), "reference_codes", unused));
+            form.Close();
+        }
+
+        [Fact]
+        public void WorkAndFinancialPlanApprovesTheSelectedFundsOfAnotherOffice()
+        {
+            int office = NewOfficeId();
+            Office(office);
+            string approved = Db.Unique("A"), pending = Db.Unique("P");
+            foreach (string code in new[] { approved, pending })
+                Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_amount_total, running_total, office_id, year) VALUES (@c, 'Supplies', 500, 500, @o, 2020)", "@c", code, "@o", office);
+            PublicVariables.CanApproveWFF = true;
+            try
+            {
+                WorkAndFinancialPlanForm form = OpenPlan();
+                Assert.True(Ui.Pump(() => !Get<System.ComponentModel.BackgroundWorker>(form, "bwGetOffice").IsBusy));
+                var loadOffice = Get<System.ComponentModel.BackgroundWorker>(form, "bwLoadOfficeWFP");
+                var approving = Get<System.ComponentModel.BackgroundWorker>(form, "bwEditOfficeWFPStatus");
+                Get<DevExpress.XtraTab.XtraTabControl>(form, "tabMain").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "tabPageApprove");
+                Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cmbOffice2").EditValue = office;
+                Click(form, "btnLoadWFP_Click");
+                var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP");
+                Assert.True(Ui.Pump(() => !loadOffice.IsBusy && Idle(form)));
+                Assert.Equal(2, view.DataRowCount);
+
+                view.SelectRow(RowOf(view, "reference_codes", approved));
+                Click(form, "btnApproveSelected_Click");
+                Assert.True(Ui.Pump(() => !approving.IsBusy && !loadOffice.IsBusy && Idle(form)));
+
+                Assert.True(Ui.Shown("successfully approved"));
+                Assert.Equal("Yes", Db.Scalar("SELECT is_finalized FROM work_financial_funds WHERE reference_codes = @c", "@c", approved));
+                Assert.Equal("No", Db.Scalar("SELECT is_finalized FROM work_financial_funds WHERE reference_codes = @c", "@c", pending));
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal(pending, view.GetRowCellValue(0, "reference_codes"));
+                form.Close();
+            }
+            finally { PublicVariables.CanApproveWFF = false; }
+        }
+
+        [Fact]
+        public void WorkAndFinancialPlanRecomputesAFundsBalancesFromItsTransactions()
+        {
+            string code = Db.Unique("C");
+            int wfp = Id("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_gf, initial_amount_total, running_gf, running_total, office_id, year) VALUES (@c, 'Fuel', 5000, 5000, 5000, 5000, 1, 2020)", "@c", code);
+            foreach (var t in new[] { new { Status = "Obligated", Amount = 1200m }, new { Status = "Processing", Amount = 300m } })
+            {
+                int trans = Id("INSERT INTO transactions (user_id, status, office_id, office_abb, office_name) VALUES (1, @s, 1, 'T', 'Test')", "@s", t.Status);
+                Db.Query("INSERT INTO transaction_ooe (transaction_id, wfp_id, wfp_code, wfp_particulars, amount, fund_type, office_id, is_finalized) VALUES (@t, @w, @c, 'Fuel', @a, 'GF', 1, 'Yes')",
+                    "@t", trans, "@w", wfp, "@c", code, "@a", t.Amount);
+            }
+            WorkAndFinancialPlanForm form = OpenPlan();
+            var loading = Get<System.ComponentModel.BackgroundWorker>(form, "bwLoadOfficeWorkAndFinancialPlan");
+
+            form.GetType().GetMethod("btnRecompute_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, null });
+            Assert.True(Ui.Pump(() => !Get<System.ComponentModel.BackgroundWorker>(form, "bwRecomputeWFP").IsBusy && !loading.IsBusy && Idle(form), 60000));
+
+            DataRow fund = Db.Query("SELECT * FROM work_financial_funds WHERE id = @i", "@i", wfp).Rows[0];
+            Assert.Equal(1200m, fund["amount_obligated_gf"]);
+            Assert.Equal(300m, fund["amount_earmark_total"]);
+            Assert.Equal(3800m, fund["running_gf"]);
+            Assert.Equal(3800m, fund["running_total"]);
+            var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP");
+            Assert.Equal(3800m, Convert.ToDecimal(view.GetRowCellValue(RowOf(view, "reference_codes", code), "running_total")));
+            form.Close();
+        }
+
         // ---- Request payee: an employee payee from the HR records ----------------------------------------------
 
         [Fact]
