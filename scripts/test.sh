@@ -5,4 +5,6 @@ cd "$(dirname "$0")/.."
 if [ -f scripts/db.sh ]; then bash scripts/db.sh; fi
 bash scripts/ftp.sh
 export MONO_IOMAP=all
-xvfb-run -a dotnet test SydaLor.sln
+# Built first, so that the virtual display's idle time (which the main window's idle check reads) counts the tests only.
+dotnet build SydaLor.sln -nologo -v q
+xvfb-run -a dotnet test SydaLor.sln --no-build

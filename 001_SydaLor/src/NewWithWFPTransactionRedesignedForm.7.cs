@@ -385,6 +385,8 @@ namespace SydaLor
             }
             else
             {
+                // UpdateRowAccount writes the change-amount box; here the amount is the one given in the panel.
+                txtAmountChange.Text = txtInitialAmount.Text;
                 UpdateRowAccount();
                 CheckMultiFundingSource();
                 GetSourceOfficeDetails();

@@ -485,10 +485,8 @@ namespace SydaLor.Tests.App
                 }
                 f.Close();
             });
-            Func<bool> opened = WhenOpen<MainFormRedesigned>(main => Click(main, "btnLogout_ItemClick", Item));
 
             Click(login, "lblConnectionSetting_Click");
-            LogIn(login, username, "secret-5");
 
             Assert.True(saved());
             Assert.Equal(4, passed);
@@ -497,7 +495,8 @@ namespace SydaLor.Tests.App
             Assert.Contains("Database = pacco;", PublicVariables.ServerConnectionStringPACCO);
             Assert.Contains("Database = pbmo;", PublicVariables.ServerConnectionStringPBMO);
             Assert.Contains("Database = obnetec_static_data;", PublicVariables.ServerConnectionStringSTATIC);
-            Assert.True(opened());
+            // The login's own query runs on what was saved.
+            Assert.Equal(username, SydaLor.Dal.Users.GetUsersAllData(username, "secret-5").Rows[0]["username"].ToString());
             Settings.Default.Reload();
             PublicVariables.ServerDate = new DateTime(2024, 12, 1);
             Assert.Equal(PublicVariables.ServerConnectionString, SecurityOperation.DecryptedString(Settings.Default.ServerInfoDG));

@@ -557,5 +557,399 @@ namespace SydaLor.Tests.App
             form.Close();
             Assert.False(TransactionForApprovalForm.isOPen);
         }
+            /// <summary>Calls a bar item's handler (its ItemClickEventArgs is not read).</summary>
+        private static void ClickItem(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { null, null });
+        }
+
+        [Fact]
+        public void ListSearchAndViewTheOfficesTransactionsAndCopyTheirNumbers()
+        {
+            int officeId = LogIn();
+            int created = AddTransaction(officeId);
+            int pending = AddTransaction(officeId, "Pending");
+            Db.Query("UPDATE transactions SET ref_no = 'V-2024-077', tracking_no = 'TR-77' WHERE id = ?id;", "?id", pending);
+            ManageTransactionForm form = OpenManage(pending);
+            GridView gv = Get<GridView>(form, "gvTransactions");
+            Assert.Equal(2, gv.DataRowCount);
+
+            BackgroundWorker byStatus = Get<BackgroundWorker>(form, "bwTransactionsType");
+            Get<ComboBox>(form, "cmbSearchStatus").SelectedItem = "Pending";
+            Assert.True(Ui.Pump(() => !byStatus.IsBusy && gv.DataRowCount == 1));
+            Focus(gv, pending);
+            ClickItem(form, "btnViewDetails_ItemClick");
+            Assert.True(Ui.Shown("Transaction No: " + Column(pending, "salted_no")), string.Join("|", Ui.Messages));
+            Assert.True(Ui.Shown("Reference No: V-2024-077"));
+
+            ClickItem(form, "btnPopupCopyTransNo_ItemClick");
+            Assert.Equal(Column(pending, "salted_no"), Clipboard.GetText());
+            ClickItem(form, "btnPopupCopyVoucherNo_ItemClick");
+            Assert.Equal("V-2024-077", Clipboard.GetText());
+            ClickItem(form, "btnPopupCopyTrackNo_ItemClick");
+            Assert.Equal("TR-77", Clipboard.GetText());
+            form.Close();
+        }
+
+        [Fact]
+        public void TrackingHistoryOfATransactionIsShownAndRefreshed()
+        {
+            int officeId = LogIn();
+            int id = AddTransaction(officeId);
+            string track = Db.Unique("TR");
+            Db.Query("UPDATE transactions SET tracking_no = ?t WHERE id = ?id;", "?t", track, "?id", id);
+            Query("obnetec_static_data", "INSERT INTO offices (office_id, office, office_abb) VALUES (?o, 'Test Office', 'TO');", "?o", officeId);
+            Query("obnetec_static_data", "INSERT INTO tracking_transactions (track_number) VALUES (?t);", "?t", track);
+            Action<string, string> step = (status, person) =>
+            {
+                Query("obnetec_static_data", "INSERT INTO tracking_status (status_name, office_id) VALUES (?s, ?o);", "?s", status, "?o", officeId);
+                Query("obnetec_static_data", "INSERT INTO trackings (transaction_id, status_id, division, person_incharge, remarks) VALUES " +
+                    "((SELECT id FROM tracking_transactions WHERE track_number = ?t), (SELECT MAX(id) FROM tracking_status WHERE office_id = ?o), 'Budget', ?p, 'Checked');",
+                    "?t", track, "?o", officeId, "?p", person);
+            };
+            step("Received", "ana reyes");
+            ManageTransactionForm form = OpenManage(id);
+
+            int before = 0, after = 0;
+            string latest = null;
+            WhenOpen<TrackingClaimForm>(f =>
+            {
+                GridView gv = Get<GridView>(f, "gvTracking");
+                before = gv.DataRowCount;
+                step("Released", "ben cruz");
+                Click(f, "lblRefreshTrackingData_Click");
+                after = gv.DataRowCount;
+                latest = Get<LabelControl>(f, "lblStatus").Text + "/" + Get<LabelControl>(f, "lblOffice").Text;
+                gv.FocusedRowHandle = 0;
+                ClickItem(f, "btnTrackingDetails_ItemClick");
+                f.Close();
+            });
+            Click(form, "btnViewTrackDetails_Click");
+
+            Assert.Equal(1, before);
+            Assert.Equal(2, after);
+            Assert.Equal("Released/TO", latest);
+            Assert.True(Ui.Shown("Person Incharge: BEN CRUZ"), string.Join("|", Ui.Messages));
+            form.Close();
+        }
+
+        /// <summary>Waits for a transaction form opened for editing, records what it loaded and closes it.</summary>
+        private static Func<string> LoadedForEditing<TForm>(Func<TForm, bool> mode) where TForm : Form
+        {
+            string loaded = null;
+            WhenOpen<TForm>(f =>
+            {
+                BackgroundWorker init = Get<BackgroundWorker>(f, "bwInitialize");
+                Ui.Pump(() => Get<bool>(f, "LoadFirst") && !init.IsBusy);
+                loaded = (mode(f) ? "" : "wrong mode: ") + Get<MemoEdit>(f, "txtParticularsDV").Text;
+                f.Close();
+            });
+            return () => loaded;
+        }
+
+        private static bool Tab(Form form, string page)
+        {
+            return Get<DevExpress.XtraTab.XtraTabPage>(form, page).PageEnabled;
+        }
+
+        [Fact]
+        public void EditATransactionInEachModeAndSaveItsDetails()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            Db.Query("INSERT INTO transactions (user_id, transaction_no, salted_no, trans_type, status, particulars, particulars_paas, amount, " +
+                "amount_final, payee_id, payee_name, payee_address, claims_id, claims_desc, office_id, doc_name) VALUES (?u, ?n, ?n, 'No-WFP', " +
+                "'Created', 'Repair of the office printer', 'Printer repair', 1250.5, 1250.5, ?p, ?pn, 'Capitol Site', ?c, ?cn, ?o, ?doc);",
+                "?u", PublicVariables.UserId, "?n", Db.Unique("T"), "?p", d.PayeeId, "?pn", d.PayeeName, "?c", d.ClaimsId, "?cn", d.ClaimName,
+                "?o", officeId, "?doc", d.PaasFile);
+            int id = Convert.ToInt32(Db.Scalar("SELECT id FROM transactions WHERE office_id = ?o;", "?o", officeId));
+            int wfpId = AddTransaction(officeId);
+            ManageTransactionForm form = OpenManage(id);
+
+            // All tabs (after the password), amount and respo, and payments only (the With-WFP form).
+            EnterPassword(Password);
+            Func<string> allTabs = LoadedForEditing<NewNoWFPTransactionsForm>(f => !f.IsAdding && Tab(f, "xtraTabTransactionDetails") && Tab(f, "xtraTabRespoCenter"));
+            Click(form, "btnEditTransaction_Click");
+            Assert.Equal("Repair of the office printer", allTabs());
+            Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(form, "bwTransactions").IsBusy));
+            Focus(Get<GridView>(form, "gvTransactions"), id);
+            Func<string> amount = LoadedForEditing<NewNoWFPTransactionsForm>(f => !Tab(f, "xtraTabTransactionDetails") && Tab(f, "xtraTabRespoCenter"));
+            ClickItem(form, "btnPopupEditAmountRespo_ItemClick");
+            Assert.Equal("Repair of the office printer", amount());
+            Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(form, "bwTransactions").IsBusy));
+            Focus(Get<GridView>(form, "gvTransactions"), wfpId);
+            Func<string> payments = LoadedForEditing<NewWithWFPTransactionRedesignedForm>(f => !Tab(f, "xtraTabTransactionDetails") && !Tab(f, "xtraTabWFP") && Tab(f, "xtraTabPayments"));
+            ClickItem(form, "btnPopupEditPayment_ItemClick");
+            Assert.Equal("Office supplies", payments());
+
+            // Details only: saved, with its documents.
+            string document = null;
+            Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(form, "bwTransactions").IsBusy));
+            Focus(Get<GridView>(form, "gvTransactions"), id);
+            WhenOpen<NewNoWFPTransactionsForm>(f =>
+            {
+                BackgroundWorker init = Get<BackgroundWorker>(f, "bwInitialize");
+                Ui.Pump(() => Get<bool>(f, "LoadFirst") && !init.IsBusy);
+                Assert.False(Tab(f, "xtraTabRespoCenter"));
+                Get<MemoEdit>(f, "txtParticularsDV").Text = "Repair of the office printer and scanner";
+                Get<GridView>(f, "gv").SelectRow(0);
+                Func<string> shown = SaveAndView(f);
+                Ui.Pump(() => shown() != null && !f.Visible, 30000);
+                document = shown();
+                if (f.Visible) f.Close();
+            });
+            ClickItem(form, "btnPopupEditTransactDetails_ItemClick");
+
+            Assert.Equal("Repair of the office printer and scanner", Column(id, "particulars"));
+            Assert.Contains("and scanner", document);
+            Assert.Equal("Created", Column(id, "status"));
+            form.Close();
+        }
+
+        [Fact]
+        public void EditIsRefusedOnAWrongPasswordEvenAfterAnEarlierRightOne()
+        {
+            int officeId = LogIn();
+            int id = AddTransaction(officeId);
+            ManageTransactionForm form = OpenManage(id);
+            ReenterPasswordForm.PasswordIsGood = true;
+
+            // An edit form shown here means the edit went ahead: it is closed so the test fails instead of waiting.
+            bool opened = false;
+            Timer guard = new Timer { Interval = 50 };
+            guard.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.OfType<NewWithWFPTransactionRedesignedForm>().ToList()) { opened = true; f.Close(); }
+            };
+            guard.Start();
+            Func<bool> answered = EnterPassword("wrong");
+            Click(form, "btnEditTransaction_Click");
+            guard.Dispose();
+
+            Assert.True(answered());
+            Assert.True(Ui.Shown("Incorrect password"));
+            Assert.False(opened);
+            form.Close();
+        }
+
+        [Fact]
+        public void DeveloperChangesATransactionsStatusAfterThePassword()
+        {
+            int officeId = LogIn("Developer");
+            int id = AddTransaction(officeId);
+            ManageTransactionForm form = OpenManage(id);
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, Get<DevExpress.XtraBars.BarSubItem>(form, "btnChangeStatus").Visibility);
+
+            EnterPassword(Password);
+            ClickItem(form, "btnDevObligated_ItemClick");
+
+            BackgroundWorker worker = Get<BackgroundWorker>(form, "bwDeveloperChangeStat");
+            Assert.True(Ui.Pump(() => !worker.IsBusy && Ui.Shown("is Obligated successfully")), string.Join("|", Ui.Messages));
+            Assert.Equal("Obligated", Column(id, "status"));
+            form.Close();
+        }
+
+        [Fact]
+        public void AdminViewerPrintsTheList()
+        {
+            int officeId = LogIn("Admin Viewer");
+            int id = AddTransaction(officeId);
+            ManageTransactionForm form = OpenManage(id);
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, Get<DevExpress.XtraBars.BarButtonItem>(form, "tsPrintList").Visibility);
+
+            string previewed = null;
+            Func<bool> shown = WhenOpen<PrintPreviewDialog>(f =>
+            {
+                previewed = f.Document.DocumentName;
+                f.Close();
+            });
+            ClickItem(form, "tsPrintList_ItemClick");
+
+            Assert.True(shown(), string.Join("|", Ui.Messages));
+            Assert.Equal(Get<GridView>(form, "gvTransactions").Name, previewed);
+            form.Close();
+        }
+
+        /// <summary>An account balance of the office (or of another one); its unique code is the account code and PPA code,
+        /// as the programs' lookups take it.</summary>
+        private static string AddAccount(string respo, string ppa, string year, string particulars, decimal balance, string respoType = "Office", string respoDesc = "Test Office")
+        {
+            string code = "5-02-" + random.Next(10, 99) + "-" + random.Next(100, 999);
+            Db.Query("INSERT INTO accounts_balances (account_code, account_particulars, ppa_code, ppa_desc, ra_desc, ra_year, ra_type, " +
+                "ra_flag_current, allot_type, fund_type, respo_code, respo_desc, respo_type, approp_balance, allot_balance, unique_code) " +
+                "VALUES (?c, ?ap, ?ppa, 'General Administration', ?rd, ?y, 'Current', 'Current', 'MOOE', 'GF', ?r, ?desc, ?rt, ?b, ?b, ?u);",
+                "?c", code, "?ap", particulars, "?ppa", ppa, "?rd", "Appropriation " + year, "?y", year, "?r", respo, "?desc", respoDesc,
+                "?rt", respoType, "?b", balance, "?u", code + ppa);
+            return code + ppa;
+        }
+
+        [Fact]
+        public void BrowseAccountBalancesWithTheAdvanceSearch()
+        {
+            LogIn();
+            PublicVariables.UsersRespoCode = Db.Unique("R");
+            PublicVariables.UsersFPPCode = random.Next(1000, 9999);
+            string ppa = PublicVariables.UsersFPPCode.ToString();
+            AddAccount(PublicVariables.UsersRespoCode, ppa, "2024", "Office Supplies Expenses", 80000);
+            AddAccount(PublicVariables.UsersRespoCode, ppa, "2023", "Travelling Expenses", 15000);
+
+            AccountsBalancesForm form = new AccountsBalancesForm();
+            form.Show();
+            BackgroundWorker load = Get<BackgroundWorker>(form, "bwGetOOEFromEBudget");
+            GridView gv = Get<GridView>(form, "gvTransactions");
+            Assert.True(Ui.Pump(() => !load.IsBusy && gv.DataRowCount > 0), string.Join("|", Ui.Messages));
+            Assert.Equal(1, gv.DataRowCount);
+            Assert.Equal("Office Supplies Expenses", gv.GetRowCellValue(0, "account_particulars"));
+
+            Get<ComboBox>(form, "cmbAccountYear").SelectedValue = "2023";
+            Click(form, "btnFindNow_Click");
+            Assert.Equal(1, gv.DataRowCount);
+            Assert.Equal("Travelling Expenses", gv.GetRowCellValue(0, "account_particulars"));
+            Assert.Equal(15000m, Convert.ToDecimal(gv.GetRowCellValue(0, "allot_balance")));
+            form.Close();
+        }
+
+        /// <summary>A new With-WFP form with the claim, payee and particulars of the office's claim given.</summary>
+        private static NewWithWFPTransactionRedesignedForm OpenWithWFP(ClaimData d)
+        {
+            NewWithWFPTransactionRedesignedForm form = OpenNew<NewWithWFPTransactionRedesignedForm>();
+            PickClaimAndPayee(form, d);
+            Get<TextEdit>(form, "txtPayeeAddress").Text = "Capitol Site";
+            Get<MemoEdit>(form, "txtParticularsDV").Text = "Bond paper for the office";
+            Get<MemoEdit>(form, "txtParticularsOBR").Text = "Bond paper";
+            Get<MemoEdit>(form, "txtParticularsPAAS").Text = "Bond paper purchase";
+            return form;
+        }
+
+        private static void AddAccountLine(Form form, string account, string amount)
+        {
+            Click(form, "btnAddAccount_Click");
+            Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = account;
+            Get<TextEdit>(form, "txtInitialAmount").Text = amount;
+            Click(form, "btnSaveAccount_Click");
+        }
+
+        [Fact]
+        public void AddEditAndRemoveAPaymentAndComputeItsTax()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            PublicVariables.UsersRespoCode = Db.Unique("R");
+            PublicVariables.UsersFPPCode = random.Next(1000, 9999);
+            string account = AddAccount(PublicVariables.UsersRespoCode, PublicVariables.UsersFPPCode.ToString(), "2024", "Office Supplies Expenses", 80000);
+            Query("pacco", "INSERT INTO payments (name, description, operation, category) SELECT 'TAX(5%)', 'Withholding tax 5%', 'MINUS', 'ALL' " +
+                "FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM payments WHERE name = 'TAX(5%)');");
+            NewWithWFPTransactionRedesignedForm form = OpenWithWFP(d);
+            AddAccountLine(form, account, "11,200.00");
+            Assert.Equal("11,200.00", Get<LabelControl>(form, "txtTotalAmountGross").Text);
+            GridView payments = Get<GridView>(form, "gvPayments");
+
+            Click(form, "btnAddDeductions_Click");
+            Get<SearchLookUpEdit>(form, "cmbPaymentTypes").EditValue = "TAX(5%)";
+            Assert.Equal("500.00", Get<TextEdit>(form, "txtAmountPayment").Text);
+            Click(form, "btnSavePayment_Click");
+            Assert.Equal(1, payments.DataRowCount);
+            Assert.Equal(500m, Convert.ToDecimal(payments.GetRowCellValue(0, "Amount")));
+
+            payments.FocusedRowHandle = 0;
+            Click(form, "btnEditDeductions_Click");
+            Get<ComboBox>(form, "cmbTaxType").SelectedItem = "NonVat";
+            Assert.Equal("560.00", Get<TextEdit>(form, "txtAmountPayment").Text);
+            Click(form, "btnSavePayment_Click");
+            Assert.Equal(1, payments.DataRowCount);
+            Assert.Equal(560m, Convert.ToDecimal(payments.GetRowCellValue(0, "Amount")));
+            Assert.Equal("10,640.00", Get<System.Windows.Forms.Control>(form, "txtGrandTotalNet").Text);
+
+            payments.SelectRow(0);
+            Click(form, "btnRemoveDeductions_Click");
+            Assert.Equal(0, payments.DataRowCount);
+            Assert.Equal("11,200.00", Get<System.Windows.Forms.Control>(form, "txtGrandTotalNet").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void AddFilterViewReAmountEditAndRemoveWFPAccounts()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            PublicVariables.UsersRespoCode = Db.Unique("R");
+            PublicVariables.UsersFPPCode = random.Next(1000, 9999);
+            string ppa = PublicVariables.UsersFPPCode.ToString();
+            AddAccount(PublicVariables.UsersRespoCode, ppa, "2024", "Office Supplies Expenses", 80000);
+            string travel = AddAccount(PublicVariables.UsersRespoCode, ppa, "2023", "Travelling Expenses", 50000);
+            NewWithWFPTransactionRedesignedForm form = OpenWithWFP(d);
+            GridView accounts = Get<GridView>(form, "gvAccounts");
+
+            // The year filter lists the 2023 account only.
+            Click(form, "btnAddAccount_Click");
+            Get<ComboBox>(form, "cmbAccountYear").SelectedValue = "2023";
+            Click(form, "btnFindNow_Click");
+            DataTable found = Get<DataTable>(form, "dtGetWFPDetails");
+            Assert.Equal(new[] { "Travelling Expenses" }, found.Rows.Cast<DataRow>().Select(r => r["account_particulars"].ToString()).ToArray());
+            Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = travel;
+            Click(form, "lblViewBalance_Click");
+            Assert.Equal("50,000.00", Get<LabelControl>(form, "lblBalance2").Text);
+            Assert.Equal("Travelling Expenses", Get<LabelControl>(form, "lblAccount2").Text);
+            Get<TextEdit>(form, "txtInitialAmount").Text = "1,000.00";
+            Click(form, "btnSaveAccount_Click");
+            Assert.Equal(1, accounts.DataRowCount);
+
+            accounts.FocusedRowHandle = 0;
+            Click(form, "btnEditAmount_Click");
+            Get<TextEdit>(form, "txtAmountChange").Text = "1,500.00";
+            Click(form, "btnSaveChangeAmount_Click");
+            Assert.Equal(1500m, Convert.ToDecimal(accounts.GetRowCellValue(0, "Amount")));
+
+            Click(form, "btnEditWFP_Click");
+            Assert.Equal(travel, Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue);
+            Get<TextEdit>(form, "txtInitialAmount").Text = "2,000.00";
+            Click(form, "btnSaveAccount_Click");
+            Assert.Equal(1, accounts.DataRowCount);
+            Assert.Equal(2000m, Convert.ToDecimal(accounts.GetRowCellValue(0, "Amount")));
+            Assert.Equal("2,000.00", Get<LabelControl>(form, "txtTotalAmountGross").Text);
+
+            accounts.SelectRow(0);
+            Click(form, "btnRemoveWFP_Click");
+            Assert.Equal(0, accounts.DataRowCount);
+            form.Close();
+        }
+
+        [Fact]
+        public void WithWFPSaveFundedByAnotherOfficeWaitsForApprovalAndIsNotPrinted()
+        {
+            int officeId = LogIn();
+            ClaimData d = MakeClaim(officeId);
+            PublicVariables.UsersRespoCode = Db.Unique("R");
+            PublicVariables.UsersFPPCode = random.Next(1000, 9999);
+            AddAccount(PublicVariables.UsersRespoCode, PublicVariables.UsersFPPCode.ToString(), "2024", "Office Supplies Expenses", 80000);
+            int sourceOffice = officeId + 1;
+            string sourceRespo = Db.Unique("R"), sourcePpa = random.Next(1000, 9999).ToString();
+            Query("obnetec_static_data", "INSERT INTO offices (office_id, office, office_abb, r_center, fpp) VALUES (?o, 'Source Office', 'SO', ?r, ?p);",
+                "?o", sourceOffice, "?r", sourceRespo, "?p", sourcePpa);
+            string account = AddAccount(sourceRespo, sourcePpa, "2024", "Repairs and Maintenance", 60000, "Office", "Source Office");
+            NewWithWFPTransactionRedesignedForm form = OpenWithWFP(d);
+
+            Click(form, "btnAddAccount_Click");
+            Get<System.Windows.Forms.CheckBox>(form, "ckOtherFund").Checked = true;
+            Get<SearchLookUpEdit>(form, "cmbOffice").EditValue = sourceRespo + "$" + sourcePpa;
+            Click(form, "btnFindNow_Click");
+            Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = account;
+            Assert.Equal("#########", Get<LabelControl>(form, "lblBalance").Text);
+            Get<TextEdit>(form, "txtInitialAmount").Text = "4,000.00";
+            Click(form, "btnSaveAccount_Click");
+            Assert.Equal(1, Get<GridView>(form, "gvAccounts").DataRowCount);
+            Get<GridView>(form, "gv").SelectRow(0);
+
+            WhenOpen<TransactionSummaryForm>(f => Click(f, "btnProceed_Click"));
+            Click(form, "btnSave_Click");
+
+            Assert.True(Ui.Pump(() => form.IsDisposed, 30000), string.Join("|", Ui.Messages));
+            Assert.True(Ui.Shown("will not print the document"));
+            Assert.Empty(Application.OpenForms.OfType<ChangeSignatoriesForm>());
+            DataRow saved = Db.Query("SELECT * FROM transactions WHERE office_id = ?o;", "?o", officeId).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Yes", saved["get_source_from_other_office"]);
+            Assert.Equal("Waiting for Approval", saved["get_source_status"]);
+            Assert.Equal(sourceOffice, Convert.ToInt32(saved["get_source_office_id"]));
+        }
     }
 }

@@ -905,7 +905,9 @@ namespace SydaLor.Tests.App
             string templates = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "source_paas");
             System.IO.Directory.CreateDirectory(templates);
             Template(templates, "Payroll.docx", "Payroll");
+            // The payroll puts its gross under payment 1, whichever payment that is.
             Db.Query("INSERT IGNORE INTO pacco.payments (id, name, description, operation, category) VALUES (1, 'SALARY', 'Salary', 'ADD', 'ALL')");
+            string payment1 = (string)Db.Scalar("SELECT name FROM pacco.payments WHERE id = 1");
             NewWithWFPTransactionRedesignedForm form = new NewWithWFPTransactionRedesignedForm { IsAdding = true };
             form.Show();
             Assert.True(Ui.Pump(() => !Busy(form, "bwGetSourcePaas", "bwInitialize") && Get<bool>(form, "LoadFirst")));
@@ -938,7 +940,7 @@ namespace SydaLor.Tests.App
             Assert.Equal(15000m, Convert.ToDecimal(accounts.GetRowCellValue(0, "Amount")));
             var payments = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvPayments");
             Assert.Equal(1, payments.DataRowCount);
-            Assert.Equal("SALARY", payments.GetRowCellValue(0, "PaymentName"));
+            Assert.Equal(payment1, payments.GetRowCellValue(0, "PaymentName"));
             Assert.Equal(16000m, Convert.ToDecimal(payments.GetRowCellValue(0, "Amount"))); // the gross, under payment 1
             form.Close();
         }
