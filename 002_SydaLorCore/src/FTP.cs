@@ -290,9 +290,7 @@ Only accepts.pdf file.";
 
         private string RandomString()
         {
-            var random = new Random();
-            return new string(Enumerable.Repeat("ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789", 10)
-              .Select(s => s[random.Next(s.Length)]).ToArray());
+            return StringManipulation.RandomString(10);
         }
     }
 }

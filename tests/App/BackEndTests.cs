@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using SydaLor.Core;
 using Xunit;
+using static SydaLor.Tests.App.Ui;
 
 namespace SydaLor.Tests.App
 {
@@ -31,15 +32,10 @@ namespace SydaLor.Tests.App
             return form;
         }
 
-        static T Get<T>(Form form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         /// <summary>Calls a handler of the form, then lets its background workers finish.</summary>
         static void Click(Form form, string handler)
         {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Ui.Click(form, handler);
             Idle(form);
         }
 

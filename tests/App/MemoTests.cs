@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using SydaLor.Core;
 using SydaLor.MemoFeature;
 using Xunit;
+using static SydaLor.Tests.App.Ui;
 
 namespace SydaLor.Tests.App
 {
@@ -41,16 +42,6 @@ namespace SydaLor.Tests.App
             PublicVariables.FTPPassword = ftp["password"].ToString();
             PublicVariables.FTPPort = Convert.ToInt32(ftp["port"]);
             PublicVariables.DefaultDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Db.Unique("office"))).FullName;
-        }
-
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
         private static int Insert(string sql, params object[] nameValuePairs)

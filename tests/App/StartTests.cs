@@ -17,6 +17,7 @@ using SydaLor.Core;
 using SydaLor.Properties;
 using SydaLor.Sop;
 using Xunit;
+using static SydaLor.Tests.App.Ui;
 using Timer = System.Windows.Forms.Timer;
 
 namespace SydaLor.Tests.App
@@ -36,16 +37,6 @@ namespace SydaLor.Tests.App
             Db.Use();
             PublicVariables.ServerDate = new DateTime(2024, 12, 1);
             PublicVariables.SecurityKey = Key;
-        }
-
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Click(object form, string handler, EventArgs args = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, args ?? EventArgs.Empty });
         }
 
         /// <summary>Runs the action once on the first open form of type TForm (a dialog that some handler shows modally).</summary>

@@ -13,6 +13,7 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
 using Xunit;
+using static SydaLor.Tests.App.Ui;
 
 namespace SydaLor.Tests.App
 {
@@ -25,16 +26,6 @@ namespace SydaLor.Tests.App
     {
         private const string Password = "secret";
         private static readonly Random random = new Random();
-
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>Runs the action once on the first open form of type TForm (a dialog that some handler shows modally).</summary>
         private static Func<bool> WhenOpen<TForm>(Action<TForm> action, Func<TForm, bool> which = null) where TForm : Form

@@ -47,6 +47,18 @@ namespace SydaLor.Tests.App
             closer.Start();
         }
 
+        /// <summary>A field of a form (or any object), private or public.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Calls an event handler of a form, as its control would.</summary>
+        public static void Click(object form, string handler, EventArgs args = null)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { form, args ?? EventArgs.Empty });
+        }
+
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
         public static bool Pump(Func<bool> until, int milliseconds = 15000)
         {

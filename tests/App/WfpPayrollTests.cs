@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using SydaLor.Core;
 using SydaLor.Payroll;
 using Xunit;
+using static SydaLor.Tests.App.Ui;
 
 namespace SydaLor.Tests.App
 {
@@ -29,16 +30,6 @@ namespace SydaLor.Tests.App
         }
 
         // ---- helpers -------------------------------------------------------------------------------------------
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
 
         static bool Idle(Form form)
         {
