@@ -41,9 +41,9 @@ namespace DevExpress.XtraBars
         BarItemVisibility visibility;
         bool enabled = true;
 
-        public string Caption { get => caption; set { caption = value ?? ""; OnChanged(); } }
-        public BarItemVisibility Visibility { get => visibility; set { visibility = value; OnChanged(); } }
-        public bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
+        public string Caption { get => caption; set { if (caption == (value ?? "")) return; caption = value ?? ""; OnChanged(); } }
+        public BarItemVisibility Visibility { get => visibility; set { if (visibility == value) return; visibility = value; OnChanged(); } }
+        public bool Enabled { get => enabled; set { if (enabled == value) return; enabled = value; OnChanged(); } }
         public int Id { get; set; }
         public string Name { get; set; }
         public Image Glyph { get; set; }
@@ -212,19 +212,22 @@ namespace DevExpress.XtraBars.Ribbon
 
     /// <summary>
     /// The ribbon, shown as a menu strip: one menu per visible page, holding the visible items of its visible groups,
-    /// and the page header items at the right. Menus are rebuilt when items or pages change.
+    /// and the page header items at the right. Menus are rebuilt when pages or the items they show change; an open
+    /// menu is rebuilt once it closes.
     /// </summary>
     public class RibbonControl : Panel, ISupportInitialize
     {
         readonly MenuStrip menu = new MenuStrip { Dock = DockStyle.Fill, Stretch = true };
         readonly HashSet<BarItem> watched = new HashSet<BarItem>();
-        bool rebuildPosted;
+        readonly HashSet<BarItem> inMenus = new HashSet<BarItem>();
+        bool rebuildPosted, rebuildWhenClosed;
 
         public RibbonControl()
         {
             Pages = new RibbonPageCollection(this);
             Dock = DockStyle.Top;
             Controls.Add(menu);
+            menu.MenuDeactivate += (s, e) => { if (rebuildWhenClosed) { rebuildWhenClosed = false; Rebuild(); } };
         }
 
         public List<BarItem> Items { get; } = new List<BarItem>();
@@ -252,11 +255,17 @@ namespace DevExpress.XtraBars.Ribbon
 
         void Build()
         {
+            if (menu.Items.OfType<ToolStripMenuItem>().Any(i => i.DropDown.Visible)) { rebuildWhenClosed = true; return; }
+            var app = ApplicationButtonDropDownControl;
+            inMenus.Clear();
+            var links = Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Concat(PageHeaderItemLinks).ToList();
+            if (app != null) links.AddRange(app.Links().Select(l => l.Item));
+            for (int i = 0; i < links.Count; i++)
+                if (links[i] != null && inMenus.Add(links[i]) && links[i] is BarSubItem sub) links.AddRange(sub.Links().Select(l => l.Item));
             foreach (var item in Items.Concat(PageHeaderItemLinks))
-                if (watched.Add(item)) item.Changed += (s, e) => Rebuild();
+                if (watched.Add(item)) item.Changed += (s, e) => { if (inMenus.Contains((BarItem)s)) Rebuild(); };
             menu.SuspendLayout();
             menu.Items.Clear();
-            var app = ApplicationButtonDropDownControl;
             if (app != null)
             {
                 // The application button: the items of its drop-down menu.

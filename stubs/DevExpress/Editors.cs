@@ -262,6 +262,16 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
+        // A dialog shown with ShowDialog and never disposed is left to the finalizer, where Mono's Form.Dispose lays out
+        // its owner on the finalizer's thread and fails; as on Windows, an undisposed form's finalizer does nothing. The
+        // message boxes it owned are let go when it closes, so that theirs does not lay it out either.
+        public XtraForm() { GC.SuppressFinalize(this); }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (Form owned in OwnedForms) if (!owned.Visible) owned.Owner = null;
+            base.OnFormClosed(e);
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormBorderEffect FormBorderEffect { get; set; }
     }

@@ -110,8 +110,11 @@ namespace SydaLor.Tests.App
             PublicVariables.sysEncryptionSecurityCode = "";
             PublicVariables.SecurityKey = "";
             string code = Db.Unique("key");
+            Thread ui = Thread.CurrentThread;
+            bool laidOutElsewhere = false;
             Func<bool> saved = WhenOpen<AddSecurityKeyForm>(f =>
             {
+                f.Layout += (s, e) => laidOutElsewhere |= Thread.CurrentThread != ui;
                 Get<TextEdit>(f, "txtSecurityCode").Text = code;
                 Click(f, "btnSave_Click");
             });
@@ -120,9 +123,20 @@ namespace SydaLor.Tests.App
             login.Show();
             BackgroundWorker probe = Get<BackgroundWorker>(login, "bwCheckLocalConnetion");
             Ui.Pump(() => !probe.IsBusy);
+            // The dialog, closed and never disposed, is left to the garbage collector and the finalizer: Mono's
+            // Form.Dispose would lay it out on the finalizer's thread (for the message box it owns) and fail there.
+            for (int i = 0; i < 3; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Ui.Wait(100);
+            }
+            bool running = login.Visible;
             CloseLogin(login);
 
             Assert.True(saved());
+            Assert.False(laidOutElsewhere);
+            Assert.True(running);
             Settings.Default.Reload();
             Assert.Equal(code, Settings.Default.EncryptionSecurityCode);
             Assert.Equal(code, PublicVariables.SecurityKey);
@@ -549,6 +563,34 @@ namespace SydaLor.Tests.App
                 main.Close();
                 PublicVariables.DefaultDirectory = defaultDirectory;
                 PublicVariables.CanManageApprovals = false;
+            }
+        }
+
+        [Fact]
+        public void MainWindowMenuHeldOpenWhileTheClockTicksOpensTheItemThenClicked()
+        {
+            Begin();
+            PublicVariables.CanManageTransaction = true;
+            MainFormRedesigned main = new MainFormRedesigned();
+            try
+            {
+                main.Show();
+                MenuStrip menu = Get<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "ribbon").Controls.OfType<MenuStrip>().First();
+                ToolStripMenuItem transaction = menu.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Transaction");
+                transaction.ShowDropDown();
+                // The clock sets the status bar's captions every second while the menu is open.
+                Ui.Wait(2500);
+
+                Assert.True(transaction.DropDown.Visible);
+                Assert.Contains(transaction, menu.Items.OfType<ToolStripMenuItem>());
+                transaction.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == "Manage Transactions").PerformClick();
+                Assert.True(Ui.Pump(() => main.MdiChildren.OfType<ManageTransactionForm>().Any()));
+            }
+            finally
+            {
+                main.Close();
+                MainFormRedesigned.ManageTransactionIsOpen = false;
+                PublicVariables.CanManageTransaction = false;
             }
         }
 
