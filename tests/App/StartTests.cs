@@ -12,6 +12,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Ionic.Zip;
 using SydaLor.Core;
 using SydaLor.Properties;
@@ -470,23 +471,28 @@ namespace SydaLor.Tests.App
             LoginReMaster login = OpenLogin();
             // No connection held yet: the login gets its connections from what the dialog saves.
             PublicVariables.serverDG = PublicVariables.serverPACCO = PublicVariables.serverBudget = PublicVariables.serverStatic = "";
-            string[][] tabs = { new[] { "DG", "dg", "btnTestConnection_Click", "btnSave_Click" },
-                new[] { "PACCO", "pacco", "btnTestConnectionPACCO_Click", "btnSavePACCO_Click" },
-                new[] { "PBMO", "pbmo", "btnTestConnectionPBMO_Click", "btnSavePBMO_Click" },
-                new[] { "STATIC", "obnetec_static_data", "btnTestConnectionSTATIC_Click", "btnSaveSTATIC_Click" } };
+            string[][] tabs = { new[] { "xtraTabPage1", "DG", "dg" }, new[] { "xtraTabPage2", "PACCO", "pacco" },
+                new[] { "xtraTabPage3", "PBMO", "pbmo" }, new[] { "xtraTabPage4", "STATIC", "obnetec_static_data" } };
             int passed = 0;
             Func<bool> saved = WhenOpen<ServerSettingFormRedesigned>(f =>
             {
+                // Each tab is chosen and filled as a user does: the Change box unlocks the database box, then Test and Save.
                 foreach (string[] tab in tabs)
                 {
-                    Get<TextEdit>(f, "txtServer" + tab[0]).Text = "127.0.0.1";
-                    Get<TextEdit>(f, "txtDatabase" + tab[0]).Text = tab[1];
-                    Get<TextEdit>(f, "txtUsername" + tab[0]).Text = "sydalor";
-                    Get<TextEdit>(f, "txtPassword" + tab[0]).Text = "sydalor";
-                    Get<TextEdit>(f, "txtPort" + tab[0]).Text = Db.Port;
-                    Click(f, tab[2]);
-                    if (Get<SimpleButton>(f, "btnSave" + tab[0]).Enabled) passed++;
-                    Click(f, tab[3]);
+                    Get<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Get<XtraTabPage>(f, tab[0]);
+                    CheckEdit change = Get<CheckEdit>(f, "chkChangeDatabase" + tab[1]);
+                    if (change.Visible) change.Checked = true;
+                    TextEdit database = Get<TextEdit>(f, "txtDatabase" + tab[1]);
+                    if (!database.Visible || !database.Enabled) continue;
+                    Get<TextEdit>(f, "txtServer" + tab[1]).Text = "127.0.0.1";
+                    database.Text = tab[2];
+                    Get<TextEdit>(f, "txtUsername" + tab[1]).Text = "sydalor";
+                    Get<TextEdit>(f, "txtPassword" + tab[1]).Text = "sydalor";
+                    Get<TextEdit>(f, "txtPort" + tab[1]).Text = Db.Port;
+                    Get<SimpleButton>(f, "btnTestConnection" + tab[1]).PerformClick();
+                    SimpleButton save = Get<SimpleButton>(f, "btnSave" + tab[1]);
+                    if (save.Enabled) passed++;
+                    save.PerformClick();
                 }
                 f.Close();
             });
@@ -507,6 +513,24 @@ namespace SydaLor.Tests.App
             Assert.Equal(PublicVariables.ServerConnectionString, SecurityOperation.DecryptedString(Settings.Default.ServerInfoDG));
             Assert.Equal(PublicVariables.ServerConnectionStringSTATIC, SecurityOperation.DecryptedString(Settings.Default.ServerInfoSTATIC));
             CloseLogin(login);
+        }
+
+        [Fact]
+        public void ConnectionSettingsChangeBoxUnlocksTheAccountingDatabase()
+        {
+            Begin();
+            ServerSettingFormRedesigned form = new ServerSettingFormRedesigned();
+            form.Show();
+            CheckEdit change = Get<CheckEdit>(form, "chkChangeDatabasePACCO");
+            TextEdit database = Get<TextEdit>(form, "txtDatabasePACCO");
+
+            change.Checked = true;
+            bool unlocked = database.Enabled;
+            change.Checked = false;
+
+            Assert.True(unlocked);
+            Assert.False(database.Enabled);
+            form.Close();
         }
 
         [Fact]
@@ -583,7 +607,8 @@ namespace SydaLor.Tests.App
 
                 Assert.True(transaction.DropDown.Visible);
                 Assert.Contains(transaction, menu.Items.OfType<ToolStripMenuItem>());
-                transaction.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == "Manage Transactions").PerformClick();
+                string caption = Get<BarButtonItem>(main, "btnManageTransaction").Caption;
+                transaction.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == caption).PerformClick();
                 Assert.True(Ui.Pump(() => main.MdiChildren.OfType<ManageTransactionForm>().Any()));
             }
             finally
