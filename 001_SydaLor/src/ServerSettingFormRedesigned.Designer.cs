@@ -313,7 +313,6 @@ namespace SydaLor
             this.xtraTabPage1.Controls.Add(this.btnSaveDG);
             this.xtraTabPage1.Controls.Add(this.labelControl4);
             this.xtraTabPage1.Name = "xtraTabPage1";
-            this.xtraTabPage1.PageVisible = false;
             this.xtraTabPage1.Size = new System.Drawing.Size(394, 381);
             this.xtraTabPage1.Text = "DG";
             // 
@@ -362,7 +361,6 @@ namespace SydaLor
             this.xtraTabPage2.Controls.Add(this.btnSavePACCO);
             this.xtraTabPage2.Controls.Add(this.labelControl13);
             this.xtraTabPage2.Name = "xtraTabPage2";
-            this.xtraTabPage2.PageVisible = false;
             this.xtraTabPage2.Size = new System.Drawing.Size(394, 381);
             this.xtraTabPage2.Text = "PAccO";
             // 
@@ -450,6 +448,7 @@ namespace SydaLor
             this.chkChangeDatabasePACCO.Properties.Caption = "Change";
             this.chkChangeDatabasePACCO.Size = new System.Drawing.Size(75, 19);
             this.chkChangeDatabasePACCO.TabIndex = 228;
+            this.chkChangeDatabasePACCO.CheckedChanged += new System.EventHandler(this.chkChangeDatabase_CheckedChanged);
             // 
             // labelControl11
             // 
@@ -553,7 +552,6 @@ namespace SydaLor
             this.xtraTabPage3.Controls.Add(this.btnSavePBMO);
             this.xtraTabPage3.Controls.Add(this.labelControl20);
             this.xtraTabPage3.Name = "xtraTabPage3";
-            this.xtraTabPage3.PageVisible = false;
             this.xtraTabPage3.Size = new System.Drawing.Size(394, 381);
             this.xtraTabPage3.Text = "PBMO";
             // 
@@ -641,6 +639,7 @@ namespace SydaLor
             this.chkChangeDatabasePBMO.Properties.Caption = "Change";
             this.chkChangeDatabasePBMO.Size = new System.Drawing.Size(75, 19);
             this.chkChangeDatabasePBMO.TabIndex = 243;
+            this.chkChangeDatabasePBMO.CheckedChanged += new System.EventHandler(this.chkChangeDatabase_CheckedChanged);
             // 
             // labelControl18
             // 
@@ -744,7 +743,6 @@ namespace SydaLor
             this.xtraTabPage4.Controls.Add(this.btnSaveSTATIC);
             this.xtraTabPage4.Controls.Add(this.labelControl27);
             this.xtraTabPage4.Name = "xtraTabPage4";
-            this.xtraTabPage4.PageVisible = false;
             this.xtraTabPage4.Size = new System.Drawing.Size(394, 381);
             this.xtraTabPage4.Text = "Static";
             // 

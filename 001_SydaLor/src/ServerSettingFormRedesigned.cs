@@ -99,19 +99,21 @@ namespace SydaLor
         }
 
         /// <summary>
-        /// Only the DG Change box is wired to a handler. It unlocks txtDatabaseDG, which the
-        /// designer starts disabled, and moves focus there so the name can be typed at once.
+        /// The DG, Accounting and Budget Change boxes are wired to this handler. It unlocks that
+        /// tab's database box, which the designer starts disabled, and moves focus there so the
+        /// name can be typed at once.
         /// </summary>
         private void chkChangeDatabase_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkChangeDatabaseDG.Checked)
+            TextEdit txtDatabase = sender == chkChangeDatabasePACCO ? txtDatabasePACCO : sender == chkChangeDatabasePBMO ? txtDatabasePBMO : txtDatabaseDG;
+            if (((CheckEdit)sender).Checked)
             {
-                txtDatabaseDG.Enabled = true;
-                txtDatabaseDG.Focus();
+                txtDatabase.Enabled = true;
+                txtDatabase.Focus();
             }
             else
             {
-                txtDatabaseDG.Enabled = false;
+                txtDatabase.Enabled = false;
             }
         }
 

@@ -1,11 +1,11 @@
--- What the program needs to start and no screen of it writes: one role with every privilege, one user
+-- What the program needs to start and no screen of it writes: one role with every privilege (not a liaison), one user
 -- (admin / password; the login then asks for a new password), its office and the file server row.
 -- Data other systems own (balances, claim types, employees, payrolls) is not seeded.
 INSERT IGNORE INTO dg.user_role (id, name, can_add_new_transaction, can_manage_transaction, can_manage_signatories,
   can_manage_wff, can_manage_users, can_manage_users_privileges, can_manage_checklist, can_manage_claims_checklist,
   can_change_connection, can_upload_software_revision, can_manage_approvals, can_view_wff_usage, can_manage_paas,
   can_change_updater_settings, can_approve_wff, can_view_user_logs, can_use_doc_route, is_liaison, expiry_date)
-VALUES (1, 'Administrator', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y',
+VALUES (1, 'Administrator', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'N',
   '2099-12-31');
 
 INSERT IGNORE INTO obnetec_static_data.offices (office_id, office, office_abb, fpp, r_center, used_dg, head)
