@@ -5,6 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/db.sh
 bash scripts/ftp.sh || echo "The FTP server did not start (it needs root); document routing cannot transfer files."
+bash scripts/printer.sh || echo "The printer did not start (it needs root); the print preview shows no pages."
 dotnet build 001_SydaLor/SydaLor.csproj -v q -nologo
 export MONO_IOMAP=all
 cd 001_SydaLor/bin/Debug/net48

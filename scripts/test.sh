@@ -4,6 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 if [ -f scripts/db.sh ]; then bash scripts/db.sh; fi
 bash scripts/ftp.sh
+bash scripts/printer.sh
 export MONO_IOMAP=all
 # Built first, so that the virtual display's idle time (which the main window's idle check reads) counts the tests only.
 dotnet build SydaLor.sln -nologo -v q

@@ -749,14 +749,19 @@ namespace SydaLor.Tests.App
             Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, Get<DevExpress.XtraBars.BarButtonItem>(form, "tsPrintList").Visibility);
 
             string previewed = null;
+            bool paged = false;
             Func<bool> shown = WhenOpen<PrintPreviewDialog>(f =>
             {
                 previewed = f.Document.DocumentName;
+                // The preview lays its pages out for the default printer; without a printer Mono shows none.
+                paged = Ui.Pump(() => Get<System.Drawing.Printing.PreviewPageInfo[]>(f.PrintPreviewControl, "page_infos")?.Length > 0, 10000);
                 f.Close();
             });
             ClickItem(form, "tsPrintList_ItemClick");
 
             Assert.True(shown(), string.Join("|", Ui.Messages));
+            Assert.False(Ui.Shown("No printers are installed"));
+            Assert.True(paged);
             Assert.Equal(Get<GridView>(form, "gvTransactions").Name, previewed);
             form.Close();
         }
