@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # The documents' file server: vsftpd (Debian's package) on 127.0.0.1 port 21, with the local user that the seeded
-# FTP row (dg.ftp_servers, 003_SydaLorDal/sql/09_seed.sql) names: sydalor / sydalor, files in /var/lib/sydalor-ftp.
+# FTP row (dg.ftp_servers, 003_SydaLorDal/sql/09_seed.sql) names: sydalor / sydalor, files in /var/lib/sydalor-ftp,
+# where it also puts the PAAS templates' zip, source_paas.zip.
 # Needs root. Running it again leaves a running server alone.
 #   bash scripts/ftp.sh         start
 #   bash scripts/ftp.sh stop    stop the server
@@ -38,6 +39,16 @@ cat > /etc/pam.d/sydalor-ftp <<'PAM'
 @include common-auth
 @include common-account
 PAM
+
+# The PAAS templates (001_SydaLor/source_paas), zipped as the transaction forms download them from the running
+# revision's paas_link (09_seed.sql): the .docx files at the zip's root.
+python3 - "$(dirname "$0")/../001_SydaLor/source_paas" "$HOME_DIR/source_paas.zip" <<'PY'
+import os, sys, zipfile
+with zipfile.ZipFile(sys.argv[2], "w", zipfile.ZIP_DEFLATED) as z:
+    for name in sorted(os.listdir(sys.argv[1])):
+        z.write(os.path.join(sys.argv[1], name), name)
+PY
+chown "$FTP_USER:" "$HOME_DIR/source_paas.zip"
 
 if listening; then
   echo "An FTP server already listens on 127.0.0.1:21."

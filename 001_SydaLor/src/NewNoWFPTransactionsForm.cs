@@ -1323,6 +1323,7 @@ namespace SydaLor
         /// </summary>
         private void ClearInputs()
         {
+            IdTriggered = POTriggered = DateTriggered = false;
             PayeeId = 0;
             ClaimsId = 0;
             txtEmpNo.Text = string.Empty;

@@ -199,14 +199,14 @@ CREATE PROCEDURE sp_transactions_add(IN _user_id INT, IN _trans_no VARCHAR(20), 
   IN _get_source_status VARCHAR(50), IN _get_source_office_id INT, IN _get_source_office_abb VARCHAR(50),
   IN _get_source_office_name VARCHAR(255), IN _get_source_office_head VARCHAR(255), IN _finalamount DECIMAL(15,2),
   IN _transtype VARCHAR(20), IN _particulars_obr TEXT, IN _particulars_paas TEXT, IN _certification_contents TEXT,
-  IN _supplier_mobile VARCHAR(50))
+  IN _supplier_mobile VARCHAR(50), IN _salted_no VARCHAR(255))
 BEGIN
-  INSERT INTO transactions (user_id, transaction_no, trans_type, transdate, status, particulars, particulars_obr,
+  INSERT INTO transactions (user_id, transaction_no, salted_no, trans_type, transdate, status, particulars, particulars_obr,
     particulars_paas, certification_contents, amount, amount_final, payee_id, payee_name, payee_address,
     supplier_mobile, claims_id, claims_desc, emp_id, po_no, period_from, period_to, office_id, office_name, office_abb,
     office_head, doc_name, get_source_from_other_office, get_source_status, get_source_office_id,
     get_source_office_abb, get_source_office_name, get_source_office_head)
-  VALUES (_user_id, _trans_no, _transtype, NOW(), 'Created', _particulars, _particulars_obr, _particulars_paas,
+  VALUES (_user_id, _trans_no, _salted_no, _transtype, NOW(), 'Created', _particulars, _particulars_obr, _particulars_paas,
     _certification_contents, _amount, _finalamount, _payee_id, _payee_name, _payee_address, _supplier_mobile,
     _claims_id, _claims_desc, _emp_id, _po_no, NULLIF(_from, ''), NULLIF(_to, ''), _office_id, _office_name,
     _office_abb, _office_head, _doc_name, IFNULL(_get_source_from_other_office, 'No'),

@@ -148,7 +148,13 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; (mainView as GridView)?.BindTo(value); }
+            set
+            {
+                // The source it already shows is refreshed, keeping the focused and selected rows.
+                if (value != null && value == dataSource) { RefreshDataSource(); return; }
+                dataSource = value;
+                (mainView as GridView)?.BindTo(value);
+            }
         }
 
         public BaseView MainView

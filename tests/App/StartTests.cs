@@ -723,6 +723,7 @@ namespace SydaLor.Tests.App
             Begin();
             PublicVariables.UpdaterURI = "http://127.0.0.1/updates/dg/";
             string remarks = Db.Unique("published ");
+            string running = Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(id) FROM software_revisions WHERE islatest = 'Y';"));
             UploadLatestSoftwareVersionRedesigned form = new UploadLatestSoftwareVersionRedesigned();
             form.Show();
 
@@ -731,13 +732,16 @@ namespace SydaLor.Tests.App
 
             DataRow row = Db.Query("SELECT * FROM software_revisions WHERE remarks = ?r;", "?r", remarks).Rows[0];
             Db.Query("DELETE FROM software_revisions WHERE remarks = ?r;", "?r", remarks);
+            long others = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions WHERE islatest = 'Y';"));
+            // The release that was running is put back for the other tests.
+            Db.Query("UPDATE software_revisions SET islatest = 'Y' WHERE FIND_IN_SET(id, ?r);", "?r", running);
             Assert.True(Ui.Shown("New update is successfully added to the database"));
             Assert.Equal("Y", row["islatest"]);
             Assert.Equal("http://127.0.0.1/updates/dg/SydaLor.exe", row["software_download_link"]);
             Assert.Equal("http://127.0.0.1/updates/dg/SydaLor.Sop.dll", row["sop_download_link"]);
             Assert.Equal("http://127.0.0.1/updates/dg/source_paas.zip", row["paas_link"]);
             Assert.Equal("http://127.0.0.1/updates/dg/dg.zip", row["project_link"]);
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions WHERE islatest = 'Y';")));
+            Assert.Equal(0L, others);
             Assert.True(form.IsDisposed);
         }
 

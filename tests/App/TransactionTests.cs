@@ -136,7 +136,7 @@ namespace SydaLor.Tests.App
             using (WordprocessingDocument doc = WordprocessingDocument.Create(Path.Combine(folder, d.PaasFile), WordprocessingDocumentType.Document))
             {
                 MainDocumentPart main = doc.AddMainDocumentPart();
-                main.Document = new Document(new Body(new[] { "officename", "claimantx", "amountx", "particularx", "adminofficer", "adminpos" }
+                main.Document = new Document(new Body(new[] { "officename", "claimantx", "amountx", "particularx", "Period: periodx", "adminofficer", "adminpos" }
                     .Select(w => new Paragraph(new Run(new Text(w))))));
             }
             return d;
@@ -214,10 +214,36 @@ namespace SydaLor.Tests.App
             {
                 string pdf = Directory.GetFiles(Path.Combine(Directory.GetCurrentDirectory(), "temp_paas"), "*.pdf")
                     .OrderByDescending(File.GetLastWriteTime).First();
-                shown = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
+                // Its lines of text, joined: a long row wraps onto the next line.
+                shown = string.Join(" ", System.Text.RegularExpressions.Regex.Matches(Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf)), @"\((.*)\) Tj")
+                    .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
                 f.BeginInvoke((Action)f.Close);
             });
             return () => shown;
+        }
+
+        [Fact]
+        public void TransactionFormsWithoutTemplatesGetThemFromTheRunningRevision()
+        {
+            LogIn();
+            string defaultDirectory = PublicVariables.DefaultDirectory;
+            try
+            {
+                // Each form in a folder of its own, with no templates: they come from the seeded release's paas_link.
+                PublicVariables.DefaultDirectory = Path.Combine(Path.GetTempPath(), Db.Unique("sydalor-"));
+                NewNoWFPTransactionsForm noWfp = OpenNew<NewNoWFPTransactionsForm>();
+                Assert.True(File.Exists(Path.Combine(PublicVariables.DefaultDirectory, "source_paas", "PAAS.docx")), string.Join("|", Ui.Messages));
+                noWfp.Close();
+
+                PublicVariables.DefaultDirectory = Path.Combine(Path.GetTempPath(), Db.Unique("sydalor-"));
+                NewWithWFPTransactionRedesignedForm withWfp = OpenNew<NewWithWFPTransactionRedesignedForm>();
+                Assert.True(File.Exists(Path.Combine(PublicVariables.DefaultDirectory, "source_paas", "PAAS.docx")), string.Join("|", Ui.Messages));
+                withWfp.Close();
+            }
+            finally
+            {
+                PublicVariables.DefaultDirectory = defaultDirectory;
+            }
         }
 
         [Fact]
@@ -243,10 +269,20 @@ namespace SydaLor.Tests.App
             Assert.Equal(d.ClaimsId, Convert.ToInt32(saved["claims_id"]));
             Assert.Equal(1250.50m, Convert.ToDecimal(saved["amount"]));
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM transactions_checklist WHERE transaction_id = ?id;", "?id", saved["id"])));
-            // The voucher (DISBVOUCHER2) pages and then the filled PAAS.
+            // The voucher (DISBVOUCHER2) pages and then the filled PAAS, whose claim has no period.
             Assert.Contains("Repair of the office printer", shown());
             Assert.Contains(d.PayeeName, shown());
             Assert.Contains("1,250.50", shown());
+            Assert.Contains("Period: ", shown());
+            Assert.DoesNotContain(", 0001", shown());
+            // Search Transaction shows the salted number: the transaction number with two characters put in twice.
+            string number = saved["transaction_no"].ToString(), salted = saved["salted_no"].ToString();
+            Assert.Equal(15, salted.Length);
+            Assert.Equal(number, salted.Substring(0, 2) + salted.Substring(4, 5) + salted.Substring(11, 4));
+            ManageTransactionForm manage = OpenManage(Convert.ToInt32(saved["id"]));
+            GridView list = Get<GridView>(manage, "gvTransactions");
+            Assert.Equal(salted, list.GetRowCellValue(list.FocusedRowHandle, "salted_no"));
+            manage.Close();
         }
 
         [Fact]
@@ -468,7 +504,17 @@ namespace SydaLor.Tests.App
             WhenOpen<CashAdvanceUnliquidatedForm>(f => Click(f, "btnProceed_Click"));
             Click(form, "btnVerifyEmpNo_Click");
             Assert.True(Get<bool>(form, "IsIdVerified"));
-            form.Close();
+
+            // Saved, the window empties the ID box and closes, with the focus still in that box.
+            Get<TextEdit>(form, "txtTransactionAmount").Text = "800.00";
+            Click(form, "btnAccept_Click");
+            Get<GridView>(form, "gv").SelectRow(0);
+            Get<TextEdit>(form, "txtEmpNo").Focus();
+            Ui.Messages.Clear();
+            Func<string> shown = SaveAndView(form);
+            Assert.True(Ui.Pump(() => shown() != null && form.IsDisposed, 30000), string.Join("|", Ui.Messages));
+            Assert.False(Ui.Shown("Please Enter ID Number"));
+            Assert.Equal(empId, Db.Scalar("SELECT emp_id FROM transactions WHERE office_id = ?o;", "?o", officeId).ToString());
         }
 
         [Fact]
@@ -871,7 +917,8 @@ namespace SydaLor.Tests.App
             PublicVariables.UsersRespoCode = Db.Unique("R");
             PublicVariables.UsersFPPCode = random.Next(1000, 9999);
             string ppa = PublicVariables.UsersFPPCode.ToString();
-            AddAccount(PublicVariables.UsersRespoCode, ppa, "2024", "Office Supplies Expenses", 80000);
+            string supplies = AddAccount(PublicVariables.UsersRespoCode, ppa, "2024", "Office Supplies Expenses", 80000);
+            string fuel = AddAccount(PublicVariables.UsersRespoCode, ppa, "2024", "Fuel Expenses", 10000);
             string travel = AddAccount(PublicVariables.UsersRespoCode, ppa, "2023", "Travelling Expenses", 50000);
             NewWithWFPTransactionRedesignedForm form = OpenWithWFP(d);
             GridView accounts = Get<GridView>(form, "gvAccounts");
@@ -904,9 +951,27 @@ namespace SydaLor.Tests.App
             Assert.Equal(2000m, Convert.ToDecimal(accounts.GetRowCellValue(0, "Amount")));
             Assert.Equal("2,000.00", Get<LabelControl>(form, "txtTotalAmountGross").Text);
 
+            // With the third of three lines selected, Remove WFP removes that line.
+            foreach (string account in new[] { supplies, fuel })
+            {
+                Click(form, "btnAddAccount_Click");
+                Get<ComboBox>(form, "cmbAccountYear").SelectedValue = "2024";
+                Click(form, "btnFindNow_Click");
+                Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = account;
+                Get<TextEdit>(form, "txtInitialAmount").Text = "100.00";
+                Click(form, "btnSaveAccount_Click");
+            }
+            Assert.Equal(3, accounts.DataRowCount);
+            accounts.ClearSelection();
+            accounts.FocusedRowHandle = 2;
+            accounts.SelectRow(2);
+            Click(form, "btnRemoveWFP_Click");
+            Assert.Equal(new[] { "Travelling Expenses", "Office Supplies Expenses" },
+                Enumerable.Range(0, accounts.DataRowCount).Select(i => accounts.GetRowCellValue(i, "AccountParticulars").ToString()).ToArray());
+
             accounts.SelectRow(0);
             Click(form, "btnRemoveWFP_Click");
-            Assert.Equal(0, accounts.DataRowCount);
+            Assert.Equal(1, accounts.DataRowCount);
             form.Close();
         }
 

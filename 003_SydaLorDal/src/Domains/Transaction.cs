@@ -132,6 +132,8 @@ namespace SydaLor.Dal.Domains
                         sqlcon.Parameters.Add(new MySqlParameter("_particulars_paas", ParticularsPAAS));
                         sqlcon.Parameters.Add(new MySqlParameter("_certification_contents", CertificationContents));
                         sqlcon.Parameters.Add(new MySqlParameter("_supplier_mobile", SupplierMobile)); 
+                        Salt = SaltedNo(TransactNo);
+                        sqlcon.Parameters.Add(new MySqlParameter("_salted_no", Salt));
 
                         // ExecuteScalar returns the first column of the first row that the
                         // procedure selects. The procedure's final SELECT must therefore yield the
