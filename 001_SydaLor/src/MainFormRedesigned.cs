@@ -142,6 +142,17 @@ namespace SydaLor
             btnNoNotification.Visibility = PublicVariables.CanManageApprovals ? BarItemVisibility.Always : BarItemVisibility.Never;
             lblRequestPayeeNotif.Visible = PublicVariables.PrivilegeName.Equals("Developer") ? true : false;
             lblGotoRequestPayee.Visible = PublicVariables.PrivilegeName.Equals("Developer") ? true : false;
+            // The notice panel's approval part (with "Go to approval") and request-payee part, for those who get them.
+            panelControl2.Visible = PublicVariables.CanManageApprovals;
+            panelControl3.Visible = PublicVariables.PrivilegeName.Equals("Developer");
+
+            // The notices are counted now and then on their timers: the office's unread documents
+            // (popping up once) and the transactions waiting for approval.
+            MemoNotifFirstLoad = 1;
+            bwGetNotif.RunWorkerAsync();
+            NotificationLoad();
+            timerNewNotif.Start();
+            timer_approvals.Start();
 
             //Run updating users version in background worker
             bwUpdateVersionUsed.RunWorkerAsync();
@@ -550,6 +561,7 @@ namespace SydaLor
 
         private void timer_approvals_Tick(object sender, EventArgs e)
         {
+            NotificationLoad();
         }
 
         private void btnNewSimpleTransaction_ItemClick(object sender, ItemClickEventArgs e)
@@ -888,6 +900,8 @@ namespace SydaLor
 
         private void timerNewNotif_Tick(object sender, EventArgs e)
         {
+            if (!bwGetNotif.IsBusy)
+                bwGetNotif.RunWorkerAsync();
         }
 
         private void bwGetNotif_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)

@@ -704,6 +704,10 @@ namespace SydaLor
                                 OfficeIdFromPayroll = payroll.OfficeId;
 
                                 AddAccountForPayroll();
+                                // The payment types come with the payee; until one is picked, the
+                                // claim's tagged payee type gives them.
+                                if (dTablePayments.Rows.Count == 0)
+                                    RetrievePayments(PaasData.Rows[0]["claims_type"].ToString().ToUpper());
                                 AddPaymentsForPayroll();
                                 #endregion
 

@@ -361,8 +361,10 @@ namespace SydaLor
                     ShowLoading(@"Checking Reference code...");
                     count = WorkFinancialFunds.GetCountReferenceCode(txtReferenceCode.Text, PublicVariables.UsersOfficeId);
                     HideLoading();
-                    // A save goes ahead only when the count for this code and the user's office is
-                    // zero; the same check runs for adds and edits.
+                    // On an edit the fund's own code is not counted (the grid is locked on it).
+                    if (!isAdding && txtReferenceCode.Text == gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "reference_codes").ToString())
+                        count--;
+                    // A save goes ahead only when no other fund of the user's office has this code.
                     if (count < 1)
                     {
                         // Amounts are copied into fields so the worker uses the values as they

@@ -426,9 +426,17 @@ CREATE PROCEDURE sp_wfp_edit(IN _reference_codes VARCHAR(255), IN _object_of_exp
   IN _initial_tf DECIMAL(15,2), IN _initial_non_office DECIMAL(15,2), IN _initial_amount_total DECIMAL(15,2),
   IN _id INT)
 BEGIN
+  -- An unused fund (running balance at its initial total, nothing earmarked or obligated) gets its balances from the
+  -- new amounts, as an add sets them; a used one keeps its balances.
+  DECLARE _unused BOOLEAN DEFAULT FALSE;
+  SELECT running_total = initial_amount_total AND amount_earmark_total = 0 AND amount_obligated_total = 0 INTO _unused
+  FROM work_financial_funds WHERE id = _id;
   UPDATE work_financial_funds SET reference_codes = _reference_codes, object_of_expenditure = _object_of_expenditure,
     is_continuing = _is_continuing, initial_gf = _initial_gf, initial_20_per = _initial_20_per,
-    initial_tf = _initial_tf, initial_non_office = _initial_non_office, initial_amount_total = _initial_amount_total
+    initial_tf = _initial_tf, initial_non_office = _initial_non_office, initial_amount_total = _initial_amount_total,
+    running_gf = IF(_unused, _initial_gf, running_gf), running_20_per = IF(_unused, _initial_20_per, running_20_per),
+    running_tf = IF(_unused, _initial_tf, running_tf), running_non_office = IF(_unused, _initial_non_office, running_non_office),
+    running_total = IF(_unused, _initial_amount_total, running_total)
   WHERE id = _id;
 END$$
 

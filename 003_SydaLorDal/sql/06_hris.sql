@@ -2,17 +2,18 @@
 -- screen offers a table's DOUBLE columns (information_schema) as the HR columns to tag.
 USE hris;
 
--- No group_id here: Payroll names it unqualified over a payroll table and this one.
+-- No group_id here: Payroll names it unqualified over a payroll table and this one. The name and address parts that
+-- payroll monitoring joins with CONCAT are empty, not NULL, where an employee has none.
 CREATE TABLE IF NOT EXISTS emp_201_pers_info (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   emp_id VARCHAR(50) NOT NULL,
   surname VARCHAR(255) NULL,
   fname VARCHAR(255) NULL,
-  ename VARCHAR(20) NULL,
-  mname VARCHAR(255) NULL,
-  res_add VARCHAR(500) NULL,
-  res_mun VARCHAR(255) NULL,
-  res_province VARCHAR(255) NULL,
+  ename VARCHAR(20) NOT NULL DEFAULT '',
+  mname VARCHAR(255) NOT NULL DEFAULT '',
+  res_add VARCHAR(500) NOT NULL DEFAULT '',
+  res_mun VARCHAR(255) NOT NULL DEFAULT '',
+  res_province VARCHAR(255) NOT NULL DEFAULT '',
   res_zip VARCHAR(10) NULL,
   res_district VARCHAR(50) NULL,
   hiredate DATE NULL,
@@ -34,14 +35,12 @@ CREATE TABLE IF NOT EXISTS offices (
   office_abb VARCHAR(50) NOT NULL
 );
 
--- Regular employees' payroll.
+-- Regular employees' payroll: only columns that the payroll form's Regular grid has (it warns of any other).
 CREATE TABLE IF NOT EXISTS payroll (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   emp_id VARCHAR(50) NOT NULL,
   `date` DATE NOT NULL,
   office_id INT NOT NULL DEFAULT 0,
-  user_id VARCHAR(50) NULL,
-  group_id INT NOT NULL DEFAULT 0,
   salary DOUBLE NOT NULL DEFAULT 0, pera_allowance DOUBLE NOT NULL DEFAULT 0, hazard DOUBLE NOT NULL DEFAULT 0, subsistence DOUBLE NOT NULL DEFAULT 0,
   laundry DOUBLE NOT NULL DEFAULT 0, aca DOUBLE NOT NULL DEFAULT 0, absence_wop DOUBLE NOT NULL DEFAULT 0, pera_wop DOUBLE NOT NULL DEFAULT 0,
   net DOUBLE NOT NULL DEFAULT 0, total_deductions DOUBLE NOT NULL DEFAULT 0, total_net_pay DOUBLE NOT NULL DEFAULT 0, w_holding_tax DOUBLE NOT NULL DEFAULT 0,

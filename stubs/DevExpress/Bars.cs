@@ -312,10 +312,14 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() { }
     }
 
-    /// <summary>Status strip showing the captions of its item links; button items are clickable.</summary>
+    /// <summary>
+    /// Status strip showing the captions of its item links; button items are clickable. A caption or state change is made
+    /// on the item's own label; showing or hiding an item lays the strip out anew.
+    /// </summary>
     public class RibbonStatusBar : StatusStrip
     {
         readonly HashSet<BarItem> watched = new HashSet<BarItem>();
+        readonly Dictionary<BarItem, ToolStripStatusLabel> labels = new Dictionary<BarItem, ToolStripStatusLabel>();
         bool rebuildPosted;
 
         public RibbonStatusBar() { ItemLinks = new StatusBarItemLinks(this); }
@@ -330,22 +334,39 @@ namespace DevExpress.XtraBars.Ribbon
             BeginInvoke((Action)(() => { rebuildPosted = false; Build(); }));
         }
 
+        void OnItemChanged(BarItem item)
+        {
+            if (labels.TryGetValue(item, out var label) != item.Shown) Rebuild();
+            else if (label != null) Show(label, item);
+        }
+
+        static void Show(ToolStripStatusLabel label, BarItem item)
+        {
+            label.Text = item.Caption;
+            label.Enabled = item.Enabled;
+            var a = item.ItemAppearance.Normal;
+            if (!a.BackColor.IsEmpty) label.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) label.ForeColor = a.ForeColor;
+        }
+
         void Build()
         {
             SuspendLayout();
             Items.Clear();
+            labels.Clear();
             foreach (var item in ItemLinks)
             {
-                if (watched.Add(item)) item.Changed += (s, e) => Rebuild();
+                if (watched.Add(item)) item.Changed += (s, e) => OnItemChanged((BarItem)s);
                 if (!item.Shown) continue;
-                var label = new ToolStripStatusLabel(item.Caption, item.Glyph) { Enabled = item.Enabled, IsLink = item is BarButtonItem };
-                var a = item.ItemAppearance.Normal;
-                if (!a.BackColor.IsEmpty) label.BackColor = a.BackColor;
-                if (!a.ForeColor.IsEmpty) label.ForeColor = a.ForeColor;
+                var label = new ToolStripStatusLabel(item.Caption, item.Glyph) { IsLink = item is BarButtonItem };
+                Show(label, item);
                 if (item is BarButtonItem) { var i = item; label.Click += (s, e) => i.PerformClick(); }
+                labels[item] = label;
                 Items.Add(label);
             }
             ResumeLayout();
+            // Mono lays an image-only label added to a shown strip out 0 px wide until the strip is laid out again.
+            PerformLayout();
         }
 
         protected override void OnCreateControl() { base.OnCreateControl(); Build(); }

@@ -328,6 +328,7 @@ namespace SydaLor.Tests.App
         {
             Begin();
             Settings.Default.UpdateOnRestart = false;
+            string running = Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(id) FROM software_revisions WHERE islatest = 'Y';"));
             SydaLor.Dal.SoftwareRevisions.EditAllToInactive();
             string remarks = Db.Unique("release ");
             int id = Convert.ToInt32(Db.Scalar("SELECT GREATEST(IFNULL(MAX(id), 0), 44) + 1 FROM software_revisions;"));
@@ -356,6 +357,8 @@ namespace SydaLor.Tests.App
             {
                 decline.Dispose();
                 Db.Query("DELETE FROM software_revisions WHERE id = ?i;", "?i", id);
+                // The release that was running is put back for the other tests.
+                Db.Query("UPDATE software_revisions SET islatest = 'Y' WHERE FIND_IN_SET(id, ?r);", "?r", running);
             }
 
             Assert.Equal(3, offers);
@@ -553,7 +556,7 @@ namespace SydaLor.Tests.App
         }
 
         [Fact]
-        public void MainWindowStartUpUploadsTheErrorLogRecordsTheVersionAndCountsApprovals()
+        public void MainWindowStartUpUploadsTheErrorLogRecordsTheVersionAndShowsTheNotices()
         {
             Begin();
             string directory = NewDirectory(), defaultDirectory = PublicVariables.DefaultDirectory;
@@ -563,6 +566,10 @@ namespace SydaLor.Tests.App
             PublicVariables.UserId = NewUserId("secret-6");
             PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
             PublicVariables.CanManageApprovals = true;
+            MainFormRedesigned.ApprovalInitialCount = 0;
+            // A transaction waiting for the office's approval.
+            Db.Query("INSERT INTO transactions (transaction_no, get_source_from_other_office, get_source_status, get_source_office_id) VALUES (?n, 'Yes', 'Waiting for Approval', ?o);",
+                "?n", Db.Unique("T"), "?o", PublicVariables.UsersOfficeId);
             MainFormRedesigned main = new MainFormRedesigned();
             try
             {
@@ -574,19 +581,55 @@ namespace SydaLor.Tests.App
                 Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM obnetec_static_data.errlog WHERE `logs` = ?l AND user_id = ?u AND project_id = 5;", "?l", log, "?u", PublicVariables.UserId)));
                 Assert.Equal(Settings.Default.SoftwareVersion.ToString(), Db.Scalar("SELECT version_used FROM users WHERE id = ?u;", "?u", PublicVariables.UserId));
 
-                Db.Query("INSERT INTO transactions (transaction_no, get_source_from_other_office, get_source_status, get_source_office_id) VALUES (?n, 'Yes', 'Waiting for Approval', ?o);",
-                    "?n", Db.Unique("T"), "?o", PublicVariables.UsersOfficeId);
-                Click(main, "btnRefreshNotif_Click");
-                Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(main, "bwCountApproval").IsBusy));
-
-                Assert.Equal("1 document(s) waiting to be granted.", Get<LabelControl>(main, "lblNotificationCaption").Text);
+                LabelControl approvals = Get<LabelControl>(main, "lblNotificationCaption");
+                Assert.True(Ui.Pump(() => approvals.Text == "1 document(s) waiting to be granted."), approvals.Text);
                 Assert.Equal("Waiting for your approval", Get<LabelControl>(main, "lblTitle").Text);
+                Control notices = Get<Control>(main, "pnlNotification");
+                Assert.True(notices.Visible);
+                Assert.True(Get<SimpleButton>(main, "btnGoToAppoval").Visible);
+
+                // The new-notice bell shows in the status bar and its click hides and shows the notices.
+                BarButtonItem bell = Get<BarButtonItem>(main, "btnNewNotification");
+                Assert.Equal(BarItemVisibility.Always, bell.Visibility);
+                Ui.Wait(1500);
+                ToolStripItem shown = Get<StatusStrip>(main, "ribbonStatusBar").Items.Cast<ToolStripItem>().Single(i => i.Image == bell.Glyph);
+                Assert.True(shown.Visible && shown.Width > 0);
+                shown.PerformClick();
+                Assert.False(notices.Visible);
             }
             finally
             {
                 main.Close();
                 PublicVariables.DefaultDirectory = defaultDirectory;
                 PublicVariables.CanManageApprovals = false;
+            }
+        }
+
+        [Fact]
+        public void MainWindowPopsUpTheOfficesUnreadDocumentsOnce()
+        {
+            Begin();
+            PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            // A document sent to the office and not opened yet.
+            Db.Query("INSERT INTO memo_offices (memo_id, office_id) VALUES (0, ?o);", "?o", PublicVariables.UsersOfficeId);
+            MainFormRedesigned main = new MainFormRedesigned();
+            try
+            {
+                main.Show();
+                LabelControl memos = Get<LabelControl>(main, "lblMemoNotif");
+                Control notices = Get<Control>(main, "pnlNotification");
+                Assert.True(Ui.Pump(() => memos.Text == "There is 1 unread memo." && notices.Visible), memos.Text);
+                Assert.True(Get<Control>(main, "pnlMemoNotif").Visible);
+
+                // Closed, it does not pop up again as the count is read on.
+                Click(main, "btnCloseNotification_Click");
+                Ui.Wait(2500);
+                Assert.False(notices.Visible);
+                Assert.Equal("There is 1 unread memo.", memos.Text);
+            }
+            finally
+            {
+                main.Close();
             }
         }
 

@@ -71,6 +71,8 @@ namespace SydaLor.Tests.App
             PublicVariables.UserPassword = Password;
             PublicVariables.UsersOfficeId = officeId;
             PublicVariables.PrivilegeName = privilege;
+            // As the login saves it (the template download reads it back).
+            SydaLor.Properties.Settings.Default.ConnectionType = PublicVariables.ConnectionType = "local";
             return officeId;
         }
 

@@ -91,8 +91,9 @@ namespace SydaLor.Tests.App
         /// <summary>An active employee of the office in the HR and static 201 records; returns the static row's id.</summary>
         static int Employee(int office, string empId, string surname, string employment)
         {
-            Db.Query("INSERT INTO hris.emp_201_pers_info (emp_id, surname, fname, mname, ename, res_add, res_mun, res_province, hiredate, present_salary, employment, office_id, office_id2) " +
-                "VALUES (@e, @s, 'JUAN', 'D', '', 'Street', 'Town', 'Province', '2019-01-02', 15000, @m, @o, @o)", "@e", empId, "@s", surname, "@m", employment, "@o", office);
+            // No name extension, as most employees have none.
+            Db.Query("INSERT INTO hris.emp_201_pers_info (emp_id, surname, fname, mname, res_add, res_mun, res_province, hiredate, present_salary, employment, office_id, office_id2) " +
+                "VALUES (@e, @s, 'JUAN', 'D', 'Street', 'Town', 'Province', '2019-01-02', 15000, @m, @o, @o)", "@e", empId, "@s", surname, "@m", employment, "@o", office);
             return Id("INSERT INTO obnetec_static_data.emp_201_pers_info (emp_id, surname, fname, mname, office_id, office_id2, position, present_salary) " +
                 "VALUES (@e, @s, 'JUAN', 'D', @o, @o, 'Clerk', 15000)", "@e", empId, "@s", surname, "@o", office);
         }
@@ -233,11 +234,10 @@ namespace SydaLor.Tests.App
         }
 
         [Fact]
-        public void WorkAndFinancialPlanListsTheYearsPlanEditsAFundAndDeletesAnUnusedOne()
+        public void WorkAndFinancialPlanListsTheYearsPlanEditsAFundKeepingItsCodeAndDeletesItUnused()
         {
-            string edited = Db.Unique("E"), renamed = Db.Unique("N"), unused = Db.Unique("D");
+            string edited = Db.Unique("E");
             Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_gf, initial_amount_total, running_gf, running_total, office_id, year) VALUES (@c, 'Meals', 800, 800, 800, 800, 1, 2019)", "@c", edited);
-            Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_amount_total, running_total, office_id, year) VALUES (@c, 'Unused', 300, 300, 1, 2019)", "@c", unused);
             WorkAndFinancialPlanForm form = OpenPlan();
             var loading = Get<System.ComponentModel.BackgroundWorker>(form, "bwLoadOfficeWorkAndFinancialPlan");
 
@@ -247,14 +247,14 @@ namespace SydaLor.Tests.App
             Assert.Equal("800.00", Get<DevExpress.XtraEditors.TextEdit>(form, "txtGF").Text);
 
             Click(form, "btnEdit_Click");
-            Get<DevExpress.XtraEditors.TextEdit>(form, "txtReferenceCode").Text = renamed;
             Get<DevExpress.XtraEditors.TextEdit>(form, "txtGF").Text = "950.00";
             Click(form, "btnSave_Click");
             Assert.True(Ui.Pump(() => !Get<System.ComponentModel.BackgroundWorker>(form, "bwEditWFP").IsBusy && !loading.IsBusy && Idle(form)));
-            Assert.True(Ui.Shown("Changes is successfully saved"));
-            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c AND initial_gf = 950 AND initial_amount_total = 950", "@c", renamed)));
+            Assert.True(Ui.Shown("Changes is successfully saved"), string.Join(" | ", Ui.Messages));
+            // Unused, its balances follow the new amounts.
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c AND initial_gf = 950 AND initial_amount_total = 950 AND running_gf = 950 AND running_total = 950", "@c", edited)));
 
-            Focus(form, unused);
+            Focus(form, edited);
             OnDialog<ReenterPasswordForm>(f => true, f =>
             {
                 Get<DevExpress.XtraEditors.TextEdit>(f, "txtPassword").Text = "password";
@@ -263,9 +263,9 @@ namespace SydaLor.Tests.App
             Click(form, "btnDelete_Click");
             Assert.True(Ui.Pump(() => !Get<System.ComponentModel.BackgroundWorker>(form, "bwDeleteWFP").IsBusy && !loading.IsBusy && Idle(form)));
 
-            Assert.True(Ui.Shown("successfully deleted"));
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c", "@c", unused)));
-            Assert.Equal(-1, RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP"), "reference_codes", unused));
+            Assert.True(Ui.Shown("successfully deleted"), string.Join(" | ", Ui.Messages));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c", "@c", edited)));
+            Assert.Equal(-1, RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP"), "reference_codes", edited));
             form.Close();
         }
 
@@ -792,6 +792,7 @@ namespace SydaLor.Tests.App
             Assert.True(Ui.Pump(() => Loaded(form)), string.Join(" | ", Ui.Messages));
             Assert.Equal(2, Get<DataTable>(form, "dataHrPayroll").Rows.Count);
             Assert.True(Get<DevExpress.XtraEditors.SimpleButton>(form, "btnProceedToIndex").Enabled);
+            Assert.False(Ui.Shown("There is a changes in the HRIS database"), string.Join(" | ", Ui.Messages));
 
             Click(form, "btnProceedToIndex_Click");
             Assert.True(Ui.Pump(() => form.TransactionIsSuccessfull));
@@ -902,8 +903,7 @@ namespace SydaLor.Tests.App
             NewWithWFPTransactionRedesignedForm form = new NewWithWFPTransactionRedesignedForm { IsAdding = true };
             form.Show();
             Assert.True(Ui.Pump(() => !Busy(form, "bwGetSourcePaas", "bwInitialize") && Get<bool>(form, "LoadFirst")));
-            // The payment types, as choosing an employee payee loads them.
-            form.GetType().GetMethod("RetrievePayments", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "EMPLOYEE" });
+            // The claim is chosen first, before any payee (whose choice loads the payment types).
             OnDialog<SelectClaimPayeeForm>(f => RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv"), "id", claim) >= 0, f =>
             {
                 var claims = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv");
@@ -987,8 +987,8 @@ namespace SydaLor.Tests.App
         {
             int office = NewOfficeId();
             Office(office);
-            string e = Db.Unique("E");
-            Employee(office, e, Db.Unique("MONI"), "Contract of Services");
+            string e = Db.Unique("E"), surname = Db.Unique("MONI");
+            Employee(office, e, surname, "Contract of Services");
             Db.Query("INSERT INTO hris.payroll_cos_1st_quincena (emp_id, `date`, office_id, group_id, net_pay) VALUES (@e, '2020-03-01', @o, 1, 4000)", "@e", e, "@o", office);
             Db.Query("INSERT INTO hris.payroll_cos_2nd_quincena (emp_id, `date`, office_id, group_id, net_pay) VALUES (@e, '2020-03-16', @o, 1, 4500)", "@e", e, "@o", office);
 
@@ -1006,6 +1006,8 @@ namespace SydaLor.Tests.App
 
             Assert.Equal(1, view.DataRowCount);
             Assert.Equal(e, view.GetRowCellValue(0, "emp_id"));
+            // An employee with no name extension or middle name still has a name.
+            Assert.StartsWith(surname.ToUpper() + ", ", view.GetRowCellValue(0, "_fullname").ToString());
             Assert.Equal(2L, Convert.ToInt64(view.GetRowCellValue(0, "_mar")));
             Assert.Equal(8500m, Convert.ToDecimal(view.GetRowCellValue(0, "_mar_net")));
             Assert.Equal(0L, Convert.ToInt64(view.GetRowCellValue(0, "_apr")));
