@@ -29,7 +29,11 @@ namespace SydaLor
             PublicVariables.HRISServer = settings.HRISServer;
             PublicVariables.HRISPort = settings.HRISPort;
 
-            Application.Run(new LoginReMaster());
+            LoginReMaster login = new LoginReMaster();
+            // Under Mono, the Application.Exit that Application.Restart (or an update's install) makes from a modal
+            // window disposes every form but leaves this loop running: the process ends once the login is disposed.
+            login.Disposed += (s, e) => new System.Threading.Thread(() => Environment.Exit(0)).Start();
+            Application.Run(login);
         }
     }
 }
