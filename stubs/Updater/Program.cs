@@ -16,7 +16,8 @@ namespace SydaLor.Updater
             // The program names it with a backslash (DefaultDirectory + @"\SydaLor.Updater.exe"), which Mono keeps in the path.
             string folder = Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', Path.DirectorySeparatorChar));
             string update = Path.Combine(folder, "updatefolder");
-            while (Process.GetProcessesByName("SydaLor").Length > 0)
+            int program = Parent();
+            while (Parent() == program && (program > 0 || Process.GetProcessesByName("SydaLor").Length > 0))
                 Thread.Sleep(500);
 
             foreach (string file in Directory.GetFiles(update, "*", SearchOption.AllDirectories))
@@ -30,6 +31,17 @@ namespace SydaLor.Updater
                 File.Copy(file, target, true);
             }
             Process.Start(Path.Combine(folder, "SydaLor.exe"));
+        }
+
+        /// <summary>
+        /// The process that started it: the program, under Mono (where it is named after the runtime, not SydaLor).
+        /// Once the program has ended another process adopts it. 0 where there is no /proc.
+        /// </summary>
+        static int Parent()
+        {
+            if (!File.Exists("/proc/self/stat")) return 0;
+            string stat = File.ReadAllText("/proc/self/stat");
+            return int.Parse(stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1]);
         }
     }
 }
