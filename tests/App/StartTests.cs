@@ -732,6 +732,8 @@ namespace SydaLor.Tests.App
                 Assert.Equal("new program", File.ReadAllText(Path.Combine(directory, "updatefolder", "SydaLor.exe")));
                 Assert.Equal("new paas", File.ReadAllText(Path.Combine(directory, "source_paas", "paas.txt")));
                 Assert.True(form.IsDisposed);
+                // The message loop takes the quit message that the exit posted, which the next test's dialog would take.
+                Ui.Wait(200);
             }
             finally
             {
