@@ -145,6 +145,10 @@ namespace SydaLor
             // The notice panel's approval part (with "Go to approval") and request-payee part, for those who get them.
             panelControl2.Visible = PublicVariables.CanManageApprovals;
             panelControl3.Visible = PublicVariables.PrivilegeName.Equals("Developer");
+            // The panel takes the height of the parts it shows, growing up from the status bar.
+            pnlNotification.MinimumSize = new System.Drawing.Size(pnlNotification.Width, 0);
+            pnlNotification.AutoSize = true;
+            pnlNotification.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 
             // The notices are counted now and then on their timers: the office's unread documents
             // (popping up once) and the transactions waiting for approval.

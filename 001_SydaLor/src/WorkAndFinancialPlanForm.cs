@@ -362,7 +362,7 @@ namespace SydaLor
                     count = WorkFinancialFunds.GetCountReferenceCode(txtReferenceCode.Text, PublicVariables.UsersOfficeId);
                     HideLoading();
                     // On an edit the fund's own code is not counted (the grid is locked on it).
-                    if (!isAdding && txtReferenceCode.Text == gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "reference_codes").ToString())
+                    if (!isAdding && txtReferenceCode.Text == Convert.ToString(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "reference_codes")))
                         count--;
                     // A save goes ahead only when no other fund of the user's office has this code.
                     if (count < 1)

@@ -821,6 +821,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (c.AppearanceCell.Font != null) col.DefaultCellStyle.Font = c.AppearanceCell.Font;
                     var sort = SortInfo.Find(s => s.Column == c);
                     g.Columns.Add(col);
+                    // A fixed column keeps its width (a left one stays in view) while the others fill the rest.
+                    if (c.Fixed != FixedStyle.None)
+                    {
+                        col.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                        col.Width = Math.Max(col.MinimumWidth, c.Width);
+                        col.Frozen = c.Fixed == FixedStyle.Left;
+                    }
                     if (sort != null) col.HeaderCell.SortGlyphDirection = sort.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.Ascending;
                 }
                 if (OptionsView.RowAutoHeight) g.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;

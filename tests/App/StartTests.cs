@@ -610,8 +610,10 @@ namespace SydaLor.Tests.App
         {
             Begin();
             PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
-            // A document sent to the office and not opened yet.
+            // A document sent to the office and not opened yet, for a user who also manages approvals (whose notices
+            // have more parts).
             Db.Query("INSERT INTO memo_offices (memo_id, office_id) VALUES (0, ?o);", "?o", PublicVariables.UsersOfficeId);
+            PublicVariables.CanManageApprovals = true;
             MainFormRedesigned main = new MainFormRedesigned();
             try
             {
@@ -619,7 +621,9 @@ namespace SydaLor.Tests.App
                 LabelControl memos = Get<LabelControl>(main, "lblMemoNotif");
                 Control notices = Get<Control>(main, "pnlNotification");
                 Assert.True(Ui.Pump(() => memos.Text == "There is 1 unread memo." && notices.Visible), memos.Text);
-                Assert.True(Get<Control>(main, "pnlMemoNotif").Visible);
+                Control memo = Get<Control>(main, "pnlMemoNotif");
+                Assert.True(memo.Visible);
+                Assert.True(memo.Bottom <= notices.ClientSize.Height, memo.Bounds + " in " + notices.ClientSize);
 
                 // Closed, it does not pop up again as the count is read on.
                 Click(main, "btnCloseNotification_Click");
@@ -630,6 +634,7 @@ namespace SydaLor.Tests.App
             finally
             {
                 main.Close();
+                PublicVariables.CanManageApprovals = false;
             }
         }
 
