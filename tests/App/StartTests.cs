@@ -328,7 +328,7 @@ namespace SydaLor.Tests.App
         {
             Begin();
             Settings.Default.UpdateOnRestart = false;
-            string running = Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(id) FROM software_revisions WHERE islatest = 'Y';"));
+            string running = RunningReleases();
             SydaLor.Dal.SoftwareRevisions.EditAllToInactive();
             string remarks = Db.Unique("release ");
             int id = Convert.ToInt32(Db.Scalar("SELECT GREATEST(IFNULL(MAX(id), 0), 44) + 1 FROM software_revisions;"));
@@ -357,8 +357,7 @@ namespace SydaLor.Tests.App
             {
                 decline.Dispose();
                 Db.Query("DELETE FROM software_revisions WHERE id = ?i;", "?i", id);
-                // The release that was running is put back for the other tests.
-                Db.Query("UPDATE software_revisions SET islatest = 'Y' WHERE FIND_IN_SET(id, ?r);", "?r", running);
+                PutBack(running);
             }
 
             Assert.Equal(3, offers);
@@ -458,6 +457,18 @@ namespace SydaLor.Tests.App
         {
             string username = NewUser(password);
             return Convert.ToInt32(Db.Scalar("SELECT id FROM users WHERE username = ?u;", "?u", username));
+        }
+
+        /// <summary>The ids of the releases marked latest (the seeded running release), to put back with PutBack.</summary>
+        private static string RunningReleases()
+        {
+            return Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(id) FROM software_revisions WHERE islatest = 'Y';"));
+        }
+
+        /// <summary>Marks the releases that were running latest again, for the other tests.</summary>
+        private static void PutBack(string running)
+        {
+            Db.Query("UPDATE software_revisions SET islatest = 'Y' WHERE FIND_IN_SET(id, ?r);", "?r", running);
         }
 
         private static string NewDirectory()
@@ -774,7 +785,7 @@ namespace SydaLor.Tests.App
             Begin();
             PublicVariables.UpdaterURI = "http://127.0.0.1/updates/dg/";
             string remarks = Db.Unique("published ");
-            string running = Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(id) FROM software_revisions WHERE islatest = 'Y';"));
+            string running = RunningReleases();
             UploadLatestSoftwareVersionRedesigned form = new UploadLatestSoftwareVersionRedesigned();
             form.Show();
 
@@ -784,8 +795,7 @@ namespace SydaLor.Tests.App
             DataRow row = Db.Query("SELECT * FROM software_revisions WHERE remarks = ?r;", "?r", remarks).Rows[0];
             Db.Query("DELETE FROM software_revisions WHERE remarks = ?r;", "?r", remarks);
             long others = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM software_revisions WHERE islatest = 'Y';"));
-            // The release that was running is put back for the other tests.
-            Db.Query("UPDATE software_revisions SET islatest = 'Y' WHERE FIND_IN_SET(id, ?r);", "?r", running);
+            PutBack(running);
             Assert.True(Ui.Shown("New update is successfully added to the database"));
             Assert.Equal("Y", row["islatest"]);
             Assert.Equal("http://127.0.0.1/updates/dg/SydaLor.exe", row["software_download_link"]);

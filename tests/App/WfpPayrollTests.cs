@@ -1006,7 +1006,7 @@ namespace SydaLor.Tests.App
 
             Assert.Equal(1, view.DataRowCount);
             Assert.Equal(e, view.GetRowCellValue(0, "emp_id"));
-            // An employee with no name extension or middle name still has a name.
+            // An employee with no name extension still has a name.
             Assert.StartsWith(surname.ToUpper() + ", ", view.GetRowCellValue(0, "_fullname").ToString());
             Assert.Equal(2L, Convert.ToInt64(view.GetRowCellValue(0, "_mar")));
             Assert.Equal(8500m, Convert.ToDecimal(view.GetRowCellValue(0, "_mar_net")));
