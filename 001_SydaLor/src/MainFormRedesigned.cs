@@ -157,6 +157,8 @@ namespace SydaLor
             NotificationLoad();
             timerNewNotif.Start();
             timer_approvals.Start();
+            // A logout only closes this window; once closed it counts nothing more.
+            FormClosed += (s, a) => { timerNewNotif.Stop(); timer_approvals.Stop(); };
 
             //Run updating users version in background worker
             bwUpdateVersionUsed.RunWorkerAsync();

@@ -207,6 +207,43 @@ namespace SydaLor.Tests.App
         }
 
         [Fact]
+        public void AfterALogoutTheNextMainWindowPopsUpANewApprovalAndTheClosedOneCountsNoMore()
+        {
+            string role = Db.Unique("Approver ");
+            Db.Query("INSERT INTO user_role (name, can_manage_approvals) VALUES (?n, 'Y');", "?n", role);
+            string username = NewUser("secret-7", Convert.ToInt32(Db.Scalar("SELECT id FROM user_role WHERE name = ?n;", "?n", role)));
+            int officeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            Db.Query("UPDATE users SET office_id = ?o WHERE username = ?u;", "?o", officeId, "?u", username);
+            LoginReMaster login = OpenLogin();
+            MainFormRedesigned first = null;
+            Func<bool> loggedOut = WhenOpen<MainFormRedesigned>(main => { first = main; Click(main, "btnLogout_ItemClick", new ItemClickEventArgs(null, null)); });
+            LogIn(login, username, "secret-7");
+            Assert.True(loggedOut());
+
+            bool popped = false, closedCounting = true;
+            Func<bool> opened = WhenOpen<MainFormRedesigned>(main =>
+            {
+                BackgroundWorker count = Get<BackgroundWorker>(main, "bwCountApproval");
+                Control notices = Get<Control>(main, "pnlNotification");
+                Ui.Pump(() => Get<LabelControl>(main, "lblNotificationCaption").Text.Contains("no document") && !count.IsBusy);
+                Click(main, "btnCloseNotification_Click");
+                // A transaction of another office put to waiting for this office's approval.
+                Db.Query("INSERT INTO transactions (transaction_no, get_source_from_other_office, get_source_status, get_source_office_id) VALUES (?n, 'Yes', 'Waiting for Approval', ?o);",
+                    "?n", Db.Unique("T"), "?o", officeId);
+                popped = Ui.Pump(() => notices.Visible && Get<LabelControl>(main, "lblNotificationCaption").Text.StartsWith("1 document"));
+                closedCounting = Get<Timer>(first, "timer_approvals").Enabled || Get<Timer>(first, "timerNewNotif").Enabled;
+                Click(main, "btnLogout_ItemClick", new ItemClickEventArgs(null, null));
+            });
+            PublicVariables.ServerDate = new DateTime(2024, 12, 1);
+            LogIn(login, username, "secret-7");
+
+            Assert.True(opened());
+            Assert.True(popped);
+            Assert.False(closedCounting);
+            CloseLogin(login);
+        }
+
+        [Fact]
         public void LoginRefusesAWrongPassword()
         {
             LoginReMaster login = OpenLogin();
