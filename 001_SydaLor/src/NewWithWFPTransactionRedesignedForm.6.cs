@@ -360,8 +360,8 @@ namespace SydaLor
 		}
 		void AddAccount()
 		{
-			// Both branches give DataRowCount + 1, the next sequence number.
-			int RowCount = (gvAccounts.DataRowCount == 0) ? 1 : (gvAccounts.DataRowCount + 1);
+			// The next sequence number: one above the highest Id left, so a removal frees no Id still in use.
+			int RowCount = (TempDTableAccounts.Compute("MAX(Id)", "") as int? ?? 0) + 1;
 
 			TempDTableAccounts.Rows.Add(new object[]{
 				RowCount,			
@@ -417,7 +417,7 @@ namespace SydaLor
 
 						if (parrapayrollPayment.Equals(payrollPayment))
 						{
-							int RowCount = (gvPayments.DataRowCount == 0) ? 1 : (gvPayments.DataRowCount + 1);
+							int RowCount = (TempDTablePayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
 							decimal total = Convert.ToDecimal(dTablePayroll.Rows[x]["amount"]);
 
 							TempDTablePayments.Rows.Add(new object[]{
@@ -489,7 +489,7 @@ namespace SydaLor
 								string AccountCodePerItem = dTableForPayroll.Rows[k]["reference_codes"].ToString();
 								if (GetAccountDetails(AccountCodePerItem))
 								{
-									int RowCount = (gvAccounts.DataRowCount == 0) ? 1 : (gvAccounts.DataRowCount + 1);
+									int RowCount = (TempDTableAccounts.Compute("MAX(Id)", "") as int? ?? 0) + 1;
 									TempDTableAccounts.Rows.Add(new object[]{
 									RowCount,			
 									ActCode.ToString(),

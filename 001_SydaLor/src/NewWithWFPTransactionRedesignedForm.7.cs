@@ -563,9 +563,9 @@ namespace SydaLor
 
                             if (cmp.Equals(type))
                             {
-                                // The new Id is the row count plus one. For example, 3 rows give
-                                // Id 4.
-                                int ctr = gvPayments.DataRowCount == 0 ? 1 : gvPayments.DataRowCount + 1;
+                                // The new Id is one above the highest Id left. For example, Ids 1 and
+                                // 3 give Id 4.
+                                int ctr = (TempDTablePayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
                                 // The values are positional: Id, PaymentName, PaymentDescription,
                                 // Amount, Operation. They must follow the column order of
                                 // TempDTablePayments.

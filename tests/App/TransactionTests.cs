@@ -953,8 +953,9 @@ namespace SydaLor.Tests.App
             Assert.Equal(2000m, Convert.ToDecimal(accounts.GetRowCellValue(0, "Amount")));
             Assert.Equal("2,000.00", Get<LabelControl>(form, "txtTotalAmountGross").Text);
 
-            // With the third of three lines selected, Remove WFP removes that line.
-            foreach (string account in new[] { supplies, fuel })
+            // With the second of three lines selected, Remove WFP removes that line; a line added after that and
+            // removed again takes no other line with it.
+            Action<string> add = account =>
             {
                 Click(form, "btnAddAccount_Click");
                 Get<ComboBox>(form, "cmbAccountYear").SelectedValue = "2024";
@@ -962,14 +963,23 @@ namespace SydaLor.Tests.App
                 Get<SearchLookUpEdit>(form, "cmbAccountSource").EditValue = account;
                 Get<TextEdit>(form, "txtInitialAmount").Text = "100.00";
                 Click(form, "btnSaveAccount_Click");
-            }
+            };
+            Action<int> remove = row =>
+            {
+                accounts.ClearSelection();
+                accounts.FocusedRowHandle = row;
+                accounts.SelectRow(row);
+                Click(form, "btnRemoveWFP_Click");
+            };
+            add(supplies);
+            add(fuel);
             Assert.Equal(3, accounts.DataRowCount);
-            accounts.ClearSelection();
-            accounts.FocusedRowHandle = 2;
-            accounts.SelectRow(2);
-            Click(form, "btnRemoveWFP_Click");
-            Assert.Equal(new[] { "Travelling Expenses", "Office Supplies Expenses" },
+            remove(1);
+            add(supplies);
+            remove(2);
+            Assert.Equal(new[] { "Travelling Expenses", "Fuel Expenses" },
                 Enumerable.Range(0, accounts.DataRowCount).Select(i => accounts.GetRowCellValue(i, "AccountParticulars").ToString()).ToArray());
+            Assert.Equal("2,100.00", Get<LabelControl>(form, "txtTotalAmountGross").Text);
 
             accounts.SelectRow(0);
             Click(form, "btnRemoveWFP_Click");
