@@ -419,8 +419,11 @@ namespace DevExpress.XtraBars.Docking2010
                     if (!syncing && tabs.SelectedTab?.Tag is Form f && !f.IsDisposed) f.Activate();
                 };
                 mdiParent.Controls.Add(tabs);
-                tabs.BringToFront();
-                foreach (Control c in mdiParent.Controls) if (c is MdiClient client) client.BringToFront();
+                // The tab strip, then the MDI area, dock inside the form's other docked bars and stay behind the
+                // controls that the form places itself (Dock None, such as a notice panel), which show above them.
+                int front = mdiParent.Controls.Cast<Control>().TakeWhile(c => c.Dock == DockStyle.None).Count();
+                mdiParent.Controls.SetChildIndex(tabs, front);
+                mdiParent.Controls.SetChildIndex(mdiParent.Controls.OfType<MdiClient>().First(), front);
             }
             var child = mdiParent.ActiveMdiChild;
             if (child == null) return;
@@ -434,7 +437,10 @@ namespace DevExpress.XtraBars.Docking2010
                     tabs.TabPages.Add(page);
                     child.TextChanged += (s, a) => page.Text = child.Text;
                     child.FormClosed += (s, a) => { syncing = true; tabs.TabPages.Remove(page); syncing = false; };
-                    if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+                    // A tab fills the MDI area: a child shown unmaximized is maximized once its activation is over
+                    // (maximized during it, Mono's caption buttons stop answering).
+                    if (child.WindowState != FormWindowState.Maximized)
+                        mdiParent.BeginInvoke((Action)(() => { if (!child.IsDisposed) child.WindowState = FormWindowState.Maximized; }));
                 }
                 tabs.SelectedTab = page;
             }

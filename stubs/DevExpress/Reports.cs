@@ -44,13 +44,24 @@ namespace DevExpress.XtraPrinting
                     float y = e.MarginBounds.Top, h = font.GetHeight(e.Graphics);
                     var format = new StringFormat();
                     format.SetTabStops(0, new float[] { 120 });
+                    // Drawn from a point inside the margins: on a printer's page Mono draws no text laid out in a rectangle.
+                    e.Graphics.SetClip(e.MarginBounds);
                     while (next < lines.Count && y + h <= e.MarginBounds.Bottom)
                     {
-                        e.Graphics.DrawString(lines[next++], font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, h), format);
+                        e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y, format);
                         y += h;
                     }
                     e.HasMorePages = next < lines.Count;
                 };
+                // Mono's preview leaves its Print button (tag 0) undone: here it prints the document on the default printer
+                // (through a printer's controller: the preview leaves its own on the document, and sets it again when needed).
+                foreach (var bar in dialog.Controls.OfType<ToolBar>())
+                    bar.ButtonClick += (s, e) =>
+                    {
+                        if (!Equals(e.Button.Tag, 0)) return;
+                        doc.PrintController = new StandardPrintController();
+                        doc.Print();
+                    };
                 dialog.ShowDialog();
             }
         }

@@ -716,6 +716,60 @@ namespace SydaLor.Tests.App
         }
 
         [Fact]
+        public void ManageTransactionsOpensAsAFullTabAndClosesTwiceInARow()
+        {
+            Begin();
+            PublicVariables.CanManageTransaction = true;
+            MainFormRedesigned main = new MainFormRedesigned();
+            try
+            {
+                main.Show();
+                MdiClient area = main.Controls.OfType<MdiClient>().Single();
+                for (int i = 0; i < 2; i++)
+                {
+                    // The second time the program opens it unmaximized; maximized while it was being activated, it
+                    // kept its caption bar, whose buttons did not answer.
+                    Click(main, "btnManageTransaction_ItemClick", Item);
+                    ManageTransactionForm manage = main.MdiChildren.OfType<ManageTransactionForm>().Single();
+                    Assert.True(Ui.Pump(() => manage.ClientSize == area.ClientSize, 3000), manage.ClientSize + " in " + area.ClientSize);
+                    manage.Close();
+                    // The main window takes the close in before the next click, as between a user's two clicks.
+                    Ui.Wait(500);
+                }
+                Assert.Empty(main.MdiChildren);
+            }
+            finally
+            {
+                main.Close();
+                MainFormRedesigned.ManageTransactionIsOpen = false;
+                PublicVariables.CanManageTransaction = false;
+            }
+        }
+
+        [Fact]
+        public void MainWindowShowsANewUnreadDocumentAboveTheOpenOfficeDocuments()
+        {
+            Begin();
+            PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            MainFormRedesigned main = new MainFormRedesigned();
+            try
+            {
+                main.Show();
+                Click(main, "btnOfficeMemo_ItemClick", Item);
+                Assert.True(Ui.Pump(() => main.MdiChildren.Any()));
+                Db.Query("INSERT INTO memo_offices (memo_id, office_id) VALUES (0, ?o);", "?o", PublicVariables.UsersOfficeId);
+
+                Control notices = Get<Control>(main, "pnlNotification");
+                Assert.True(Ui.Pump(() => notices.Visible));
+                Assert.True(main.Controls.GetChildIndex(notices) < main.Controls.GetChildIndex(main.Controls.OfType<MdiClient>().Single()));
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void MainWindowKeepsTheThemeShowsTheSoftwareInfoAndExits()
         {
             Begin();

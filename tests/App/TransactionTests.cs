@@ -797,12 +797,17 @@ namespace SydaLor.Tests.App
             Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, Get<DevExpress.XtraBars.BarButtonItem>(form, "tsPrintList").Visibility);
 
             string previewed = null;
-            bool paged = false;
+            bool paged = false, printed = false;
+            DateTime start = DateTime.Now.AddSeconds(-1);
             Func<bool> shown = WhenOpen<PrintPreviewDialog>(f =>
             {
                 previewed = f.Document.DocumentName;
                 // The preview lays its pages out for the default printer; without a printer Mono shows none.
                 paged = Ui.Pump(() => Get<System.Drawing.Printing.PreviewPageInfo[]>(f.PrintPreviewControl, "page_infos")?.Length > 0, 10000);
+                // Its Print button (the tool bar's first) prints the rows on the default printer.
+                ToolBar bar = f.Controls.OfType<ToolBar>().Single();
+                typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
+                printed = Ui.Pump(() => PrintedSince(start).Contains(Column(id, "transaction_no")), 20000);
                 f.Close();
             });
             ClickItem(form, "tsPrintList_ItemClick");
@@ -810,8 +815,22 @@ namespace SydaLor.Tests.App
             Assert.True(shown(), string.Join("|", Ui.Messages));
             Assert.False(Ui.Shown("No printers are installed"));
             Assert.True(paged);
+            Assert.True(printed);
             Assert.Equal(Get<GridView>(form, "gvTransactions").Name, previewed);
             form.Close();
+        }
+
+        /// <summary>The text of the newest page printed since the time, or "": the PDF printer writes each job to the PDF
+        /// folder in its user's home (as the password file gives it).</summary>
+        private static string PrintedSince(DateTime since)
+        {
+            string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(p => p[0] == Environment.UserName)[5];
+            FileInfo pdf = new DirectoryInfo(Path.Combine(home, "PDF")).GetFiles("*.pdf").Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).LastOrDefault();
+            if (pdf == null) return "";
+            var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string text = pdftotext.StandardOutput.ReadToEnd();
+            pdftotext.WaitForExit();
+            return text;
         }
 
         /// <summary>An account balance of the office (or of another one); its unique code is the account code and PPA code,
