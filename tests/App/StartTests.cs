@@ -67,6 +67,12 @@ namespace SydaLor.Tests.App
             return username;
         }
 
+        /// <summary>A new office; returns its id.</summary>
+        private static int NewOffice()
+        {
+            return Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+        }
+
         /// <summary>
         /// The login window as Program.Main opens it once the security code and the connections are saved: its probe
         /// finds the private database and the saved (encrypted) connection strings are used.
@@ -212,7 +218,7 @@ namespace SydaLor.Tests.App
             string role = Db.Unique("Approver ");
             Db.Query("INSERT INTO user_role (name, can_manage_approvals) VALUES (?n, 'Y');", "?n", role);
             string username = NewUser("secret-7", Convert.ToInt32(Db.Scalar("SELECT id FROM user_role WHERE name = ?n;", "?n", role)));
-            int officeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            int officeId = NewOffice();
             Db.Query("UPDATE users SET office_id = ?o WHERE username = ?u;", "?o", officeId, "?u", username);
             LoginReMaster login = OpenLogin();
             MainFormRedesigned first = null;
@@ -612,7 +618,7 @@ namespace SydaLor.Tests.App
             File.WriteAllText(Path.Combine(directory, "errlog.txt"), log);
             PublicVariables.DefaultDirectory = directory;
             PublicVariables.UserId = NewUserId("secret-6");
-            PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            PublicVariables.UsersOfficeId = NewOffice();
             PublicVariables.CanManageApprovals = true;
             MainFormRedesigned.ApprovalInitialCount = 0;
             // A transaction waiting for the office's approval.
@@ -657,7 +663,7 @@ namespace SydaLor.Tests.App
         public void MainWindowPopsUpTheOfficesUnreadDocumentsOnce()
         {
             Begin();
-            PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            PublicVariables.UsersOfficeId = NewOffice();
             // A document sent to the office and not opened yet, for a user who also manages approvals (whose notices
             // have more parts).
             Db.Query("INSERT INTO memo_offices (memo_id, office_id) VALUES (0, ?o);", "?o", PublicVariables.UsersOfficeId);
@@ -750,7 +756,7 @@ namespace SydaLor.Tests.App
         public void MainWindowShowsANewUnreadDocumentAboveTheOpenOfficeDocuments()
         {
             Begin();
-            PublicVariables.UsersOfficeId = Convert.ToInt32(Db.Scalar("INSERT INTO obnetec_static_data.offices (office, office_abb) VALUES (?o, 'TST'); SELECT LAST_INSERT_ID();", "?o", Db.Unique("Office ")));
+            PublicVariables.UsersOfficeId = NewOffice();
             MainFormRedesigned main = new MainFormRedesigned();
             try
             {
