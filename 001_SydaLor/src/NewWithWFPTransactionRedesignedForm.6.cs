@@ -360,8 +360,7 @@ namespace SydaLor
 		}
 		void AddAccount()
 		{
-			// The next sequence number: one above the highest Id left, so a removal frees no Id still in use.
-			int RowCount = (TempDTableAccounts.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+			int RowCount = NextId(TempDTableAccounts);
 
 			TempDTableAccounts.Rows.Add(new object[]{
 				RowCount,			
@@ -417,7 +416,7 @@ namespace SydaLor
 
 						if (parrapayrollPayment.Equals(payrollPayment))
 						{
-							int RowCount = (TempDTablePayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+							int RowCount = NextId(TempDTablePayments);
 							decimal total = Convert.ToDecimal(dTablePayroll.Rows[x]["amount"]);
 
 							TempDTablePayments.Rows.Add(new object[]{
@@ -489,7 +488,7 @@ namespace SydaLor
 								string AccountCodePerItem = dTableForPayroll.Rows[k]["reference_codes"].ToString();
 								if (GetAccountDetails(AccountCodePerItem))
 								{
-									int RowCount = (TempDTableAccounts.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+									int RowCount = NextId(TempDTableAccounts);
 									TempDTableAccounts.Rows.Add(new object[]{
 									RowCount,			
 									ActCode.ToString(),

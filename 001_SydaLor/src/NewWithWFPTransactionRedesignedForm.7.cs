@@ -298,6 +298,15 @@ namespace SydaLor
                 }
             }
         }
+
+        /// <summary>
+        /// The Id of a new line of the table: one above the highest Id left, so that DeleteRow, which deletes by Id,
+        /// never takes a line still in use. For example, Ids 1 and 3 give Id 4.
+        /// </summary>
+        private static int NextId(DataTable table)
+        {
+            return (table.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+        }
         #endregion
 
         #region other procedures
@@ -563,9 +572,7 @@ namespace SydaLor
 
                             if (cmp.Equals(type))
                             {
-                                // The new Id is one above the highest Id left. For example, Ids 1 and
-                                // 3 give Id 4.
-                                int ctr = (TempDTablePayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+                                int ctr = NextId(TempDTablePayments);
                                 // The values are positional: Id, PaymentName, PaymentDescription,
                                 // Amount, Operation. They must follow the column order of
                                 // TempDTablePayments.
