@@ -1039,14 +1039,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             else RefreshData();
         }
 
-        /// <summary>Prints the view's visible rows as text through the print preview dialog.</summary>
+        /// <summary>Prints the view's visible rows as text through the print preview dialog: a "caption: value" line for
+        /// each visible column of a row, and a blank line after it.</summary>
         public void ShowPrintPreview()
         {
             EnsureRows();
             var columns = VisibleColumns();
-            var lines = new List<string> { string.Join("\t", columns.Select(c => c.ToString())) };
+            var lines = new List<string>();
             foreach (int h in VisibleHandles())
-                lines.Add(h < 0 ? GroupText(h) : string.Join("\t", columns.Select(c => GetRowCellDisplayText(h, c))));
+                lines.Add(h < 0 ? GroupText(h) : string.Join("\n", columns.Select(c => c + ": " + GetRowCellDisplayText(h, c))) + "\n");
             DevExpress.XtraPrinting.TextPages.Preview(Name, lines);
         }
     }

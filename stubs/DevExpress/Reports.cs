@@ -28,30 +28,44 @@ namespace DevExpress.XtraPrinting
         public bool ContinuousPageNumbering { get; set; }
     }
 
-    /// <summary>Print preview of plain text lines (grid rows, report rows, document text).</summary>
+    /// <summary>Print preview of plain text lines (grid rows, report rows, document text). A line may hold several
+    /// lines ("\n"): they are kept on one page unless they fill more than a page. Lines wider than the margins are
+    /// wrapped.</summary>
     internal static class TextPages
     {
         internal static void Preview(string title, IList<string> lines)
         {
             int next = 0;
+            Queue<string> pending = null;
             using (var doc = new PrintDocument { DocumentName = title ?? "" })
             using (var font = new Font("Arial", 9f))
             using (var dialog = new PrintPreviewDialog { Document = doc, Text = title ?? "" })
             {
-                doc.BeginPrint += (s, e) => next = 0;
+                doc.BeginPrint += (s, e) => { next = 0; pending = null; };
                 doc.PrintPage += (s, e) =>
                 {
-                    float y = e.MarginBounds.Top, h = font.GetHeight(e.Graphics);
+                    Rectangle margins = e.MarginBounds;
+                    float y = margins.Top, h = font.GetHeight(e.Graphics);
                     var format = new StringFormat();
                     format.SetTabStops(0, new float[] { 120 });
                     // Drawn from a point inside the margins: on a printer's page Mono draws no text laid out in a rectangle.
-                    e.Graphics.SetClip(e.MarginBounds);
-                    while (next < lines.Count && y + h <= e.MarginBounds.Bottom)
+                    e.Graphics.SetClip(margins);
+                    // On a printer's page Mono draws text in points (where the page's other units are hundredths of an inch),
+                    // and its letters as high as on the preview's pixels: scaled, the page is laid out as the preview is.
+                    if (!doc.PrintController.IsPreview) e.Graphics.ScaleTransform(0.72f, 0.72f);
+                    while (pending != null || next < lines.Count)
                     {
-                        e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y, format);
-                        y += h;
+                        if (pending == null)
+                        {
+                            pending = new Queue<string>(Wrap(e.Graphics, lines[next++], font, format, margins.Width));
+                            if (y > margins.Top && y + pending.Count * h > margins.Bottom) break;
+                        }
+                        for (; pending.Count > 0 && y + h <= margins.Bottom; y += h)
+                            e.Graphics.DrawString(pending.Dequeue(), font, Brushes.Black, margins.Left, y, format);
+                        if (pending.Count > 0) break;
+                        pending = null;
                     }
-                    e.HasMorePages = next < lines.Count;
+                    e.HasMorePages = pending != null || next < lines.Count;
                 };
                 // Mono's preview leaves its Print button (tag 0) undone: here it prints the document on the default printer
                 // (through a printer's controller: the preview leaves its own on the document, and sets it again when needed).
@@ -63,6 +77,25 @@ namespace DevExpress.XtraPrinting
                         doc.Print();
                     };
                 dialog.ShowDialog();
+            }
+        }
+
+        /// <summary>The text's lines, each broken (after a space where one fits) so that no part is wider than the width.</summary>
+        static IEnumerable<string> Wrap(Graphics g, string text, Font font, StringFormat format, float width)
+        {
+            foreach (string line in text.Split('\n'))
+            {
+                string rest = line;
+                while (g.MeasureString(rest, font, PointF.Empty, format).Width > width)
+                {
+                    int n = 1;
+                    while (n < rest.Length - 1 && g.MeasureString(rest.Substring(0, n + 1), font, PointF.Empty, format).Width <= width) n++;
+                    int space = rest.LastIndexOf(' ', n);
+                    if (space > 0) n = space + 1;
+                    yield return rest.Substring(0, n);
+                    rest = rest.Substring(n);
+                }
+                yield return rest;
             }
         }
     }

@@ -792,8 +792,10 @@ namespace SydaLor.Tests.App
         public void AdminViewerPrintsTheList()
         {
             int officeId = LogIn("Admin Viewer");
-            int id = AddTransaction(officeId);
-            ManageTransactionForm form = OpenManage(id);
+            // Four rows fill more than a page.
+            int[] ids = Enumerable.Range(0, 4).Select(i => AddTransaction(officeId)).ToArray();
+            string[] numbers = ids.Select(i => Column(i, "transaction_no")).ToArray();
+            ManageTransactionForm form = OpenManage(ids[0]);
             Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, Get<DevExpress.XtraBars.BarButtonItem>(form, "tsPrintList").Visibility);
 
             string previewed = null;
@@ -807,7 +809,12 @@ namespace SydaLor.Tests.App
                 // Its Print button (the tool bar's first) prints the rows on the default printer.
                 ToolBar bar = f.Controls.OfType<ToolBar>().Single();
                 typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
-                printed = Ui.Pump(() => PrintedSince(start).Contains(Column(id, "transaction_no")), 20000);
+                // Every column of every row: the payee and amounts as well as the number.
+                printed = Ui.Pump(() =>
+                {
+                    string text = PrintedSince(start);
+                    return numbers.All(text.Contains) && text.Contains("Payee Name: Juan Cruz") && text.Contains("Gross: 2,500.00");
+                }, 20000);
                 f.Close();
             });
             ClickItem(form, "tsPrintList_ItemClick");
