@@ -832,9 +832,10 @@ namespace SydaLor.Tests.App
         private static string PrintedSince(DateTime since)
         {
             string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(p => p[0] == Environment.UserName)[5];
+            var folder = new DirectoryInfo(Path.Combine(home, "PDF"));
             // The PDF printer makes the folder with its first job.
-            if (!Directory.Exists(Path.Combine(home, "PDF"))) return "";
-            FileInfo pdf = new DirectoryInfo(Path.Combine(home, "PDF")).GetFiles("*.pdf").Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).LastOrDefault();
+            if (!folder.Exists) return "";
+            FileInfo pdf = folder.GetFiles("*.pdf").Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).LastOrDefault();
             if (pdf == null) return "";
             // In ASCII, pdftotext gives a ligature (as "ff" is drawn) as its letters.
             var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-enc ASCII7 \"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
