@@ -48,6 +48,17 @@ namespace SydaLor
 
         private void bwGetOOEFromEBudget_DoWork(object sender, DoWorkEventArgs e)
         {
+            RetrieveObjectsOfExpendituresFromEbudget();
+        }
+
+        private void bwGetOOEFromEBudget_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            HideLoading();
+            if (e.Error != null)
+            {
+                SydaLor.Core.MsgBox.Error("Error: bwGetOOEFromEBudget\n\n" + e.Error.Message);
+                return;
+            }
             // LoadFirst stays false while the office and year lists are rebound, so the
             // SelectedIndexChanged raised by binding the year list does not load legal bases yet.
             LoadFirst = false;
@@ -55,12 +66,6 @@ namespace SydaLor
             ViewAccountRAYear(SydaLor.Core.PublicVariables.UsersRespoCode.ToString());
             // From here on, year changes reload the legal basis and fund type lists.
             LoadFirst = true;
-            
-        }
-
-        private void bwGetOOEFromEBudget_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            HideLoading();
             dtObjectsOfExpenditures.DataSource = dTableOOEFromEbudget;
             initAdvanceSearch();
             cmbOffice.EditValue = ConcatedRespo(SydaLor.Core.PublicVariables.UsersRespoCode, SydaLor.Core.PublicVariables.UsersFPPCode.ToString());
