@@ -151,6 +151,7 @@ namespace SydaLor
 
                     if (MsgBox.IsYes)
                     {
+                        ReenterPasswordForm.PasswordIsGood = false;
                         var form3 = new ReenterPasswordForm();
                         form3.ShowDialog();
 
