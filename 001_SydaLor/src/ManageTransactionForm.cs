@@ -188,7 +188,7 @@ namespace SydaLor
             btnPopupEditAllTabs.Visibility = BarItemVisibility.Never;
             btnPopupEditAmountRespo.Visibility = BarItemVisibility.Never;
             btnPopupEditPayment.Visibility = BarItemVisibility.Never;
-            btnPopupEditPayment.Visibility = BarItemVisibility.Never;
+            btnPopupEditTransactDetails.Visibility = BarItemVisibility.Never;
 
             btnEditTransaction.Enabled = editTransaction;
             btnCancelTransaction.Enabled = editTransaction;
