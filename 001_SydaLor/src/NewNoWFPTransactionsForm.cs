@@ -131,6 +131,7 @@ namespace SydaLor
         /// </summary>
         private void bwInitialize_DoWork(object sender, DoWorkEventArgs e)
         {
+            dtGetOfficeDetails = Offices.GetOfficeDetails(PublicVariables.UsersOfficeId);
             GetDocSignatories(PublicVariables.UsersOfficeId);
             GetOfficeDetails();
             adminOfficer = Signatories.GetAdminOfficer();
@@ -1057,6 +1058,7 @@ namespace SydaLor
                                                         catch (Exception ex)
                                                         {
                                                             MsgBox.Error(ex.ToString());
+                                                            return;
                                                         }
                                                         
                                                         // Both paths show the summary first. The save worker
@@ -1820,19 +1822,19 @@ namespace SydaLor
         #endregion
 
         /// <summary>
-        /// Runs the whole preview on a worker thread; ShowLoading and HideLoading marshal to the UI
-        /// thread. The form closes when this finishes.
+        /// Loads the PAAS tagging on a worker thread; the preview runs on the UI thread in
+        /// RunWorkerCompleted. The form closes when that finishes.
         /// </summary>
         private void bwPrint_DoWork(object sender, DoWorkEventArgs e)
         {
             paasData = PaasTagging.GetPaasFilename(ClaimsId);
             IncludedType = paasData.Rows[0]["included_type"].ToString();
-            PreviewAllDocuments();
             bwPrint.CancelAsync();
         }
 
         private void bwPrint_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            PreviewAllDocuments();
             this.Close();
         }
         #endregion
@@ -2455,6 +2457,10 @@ namespace SydaLor
             {
                 ShowLoading("Initializing form...");
                 bwInitialize.RunWorkerAsync();
+            }
+            else
+            {
+                HideLoading();
             }
 
         }
