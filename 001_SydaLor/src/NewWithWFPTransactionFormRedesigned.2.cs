@@ -411,10 +411,9 @@ namespace SydaLor
         }
 
         /// <summary>
-        /// The tab state is set token by token, with no trimming, so the last token wins.
-        /// "Certifications,None" hides the tab. "None,Certifications" shows it, but its text was
-        /// already cleared by the first token. "None, Certifications" hides it, because the last
-        /// token starts with a space.
+        /// The tab is shown when any token is exactly "Certifications"; otherwise its text is
+        /// cleared and it is hidden. Tokens are not trimmed, so "None, Certifications" hides it,
+        /// because the last token starts with a space.
         /// </summary>
         private void GetIncludedType(string type)
         {
@@ -427,7 +426,7 @@ namespace SydaLor
                     // show certifications tab
                     xtraTabPageCertContents.PageVisible = true;
                 }
-                else
+                else if (!words.Contains("Certifications"))
                 {
                     // set as blank
                     txtCertificationContents.Text = string.Empty;
