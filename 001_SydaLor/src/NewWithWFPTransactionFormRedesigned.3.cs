@@ -570,6 +570,7 @@ namespace SydaLor
                             catch (Exception ex)
                             {
                                 MsgBox.Warning(ex.ToString());
+                                return;
                             }
 
                             #endregion
