@@ -298,18 +298,19 @@ namespace SydaLor
 
 
         /// <summary>
-        /// Assumes data row i of the grid is row i of FinalOb, in the same order and count. Every
+        /// Walks FinalOb's rows, skipping rows marked deleted. Every
         /// row whose AccountCode and PPACode match the focused row is overwritten with the selected
-        /// source account. Amount is stored as the text of txtInitialAmount. An exception silently
-        /// ends the method, keeping any rows already changed but skipping the refresh, the totals
-        /// and the reset.
+        /// source account. Amount is stored as the text of txtInitialAmount. An exception is shown
+        /// and passed on to the caller, keeping any rows already changed but skipping the refresh,
+        /// the totals and the reset.
         /// </summary>
         private void UpdateRowAccount()
         {
             try
             {
-                for (var i = 0; i < gvAccounts.DataRowCount; i++)
+                for (var i = 0; i < FinalOb.Rows.Count; i++)
                 {
+                    if (FinalOb.Rows[i].RowState == DataRowState.Deleted) continue;
                     var account_code = FinalOb.Rows[i]["AccountCode"].ToString();
                     var rows_account_code = gvAccounts.GetFocusedRowCellValue("AccountCode").ToString();
 
@@ -343,8 +344,10 @@ namespace SydaLor
                 txtInitialAmount.Text = "0.00";
                 lblNoDataWFp.Visible = (gvAccounts.RowCount > 0 ? false : true);
             }
-            catch
+            catch (Exception ex)
             {
+                MsgBox.Warning(ex.ToString());
+                throw;
             }
         }
 
@@ -498,7 +501,14 @@ namespace SydaLor
             }
             else
             {
-                UpdateRowAccount();
+                try
+                {
+                    UpdateRowAccount();
+                }
+                catch
+                {
+                    return;
+                }
                 CheckIfMultipleSources();
                 GetSourceOfficeDetails();
 
