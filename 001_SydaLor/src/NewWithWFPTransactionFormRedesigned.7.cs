@@ -415,10 +415,10 @@ namespace SydaLor
         {
           try
           {
-            // A negative handle other than InvalidRowHandle returns here, before the labels and
+            // A negative handle, including InvalidRowHandle, returns here, before the labels and
             // the WFP panel are updated. If any read below throws, the empty catch leaves the
             // remaining fields at the empty values set above.
-            if (view.FocusedRowHandle < 0 && view.FocusedRowHandle != GridControl.InvalidRowHandle) return;
+            if (view.FocusedRowHandle < 0 || view.FocusedRowHandle == GridControl.InvalidRowHandle) return;
 
             selectedSourceActCode = (view.GetRowCellValue(rowHandle, "account_code")).ToString();
             selectedSourceActParticulars = (view.GetRowCellValue(rowHandle, "account_particulars")).ToString();
