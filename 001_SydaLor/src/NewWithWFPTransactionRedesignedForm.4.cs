@@ -309,7 +309,7 @@ namespace SydaLor
 
             foreach (var ctype in words)
             {
-                if (ctype.Equals("Certifications"))
+                if (Array.IndexOf(words, "Certifications") >= 0)
                 {
                     xtraTabPageCertContents.PageVisible = true;
                 }
