@@ -450,7 +450,7 @@ namespace SydaLor
             if (!string.IsNullOrEmpty(param2))
                 concatted = param1 + "$" + param2;
             else
-                concatted = param2;
+                concatted = param1;
 
             return concatted;
         }
