@@ -269,9 +269,9 @@ namespace SydaLor
                 // The Id is compared as an integer whatever its stored type. For example, Id 3
                 // gives the filter Convert(Id,'System.Int32') = 3.
                 DataRow[] selectedRowsInDataTable = TempDTableAccounts.Select("Convert(Id,'System.Int32') = " + gvAccounts.GetRowCellValue(selectedRowHandle, "Id").ToString());
-                for (; i < selectedRowsInDataTable.Length; i++)
+                for (int j = 0; j < selectedRowsInDataTable.Length; j++)
                 {
-                    selectedRowsInDataTable[i].Delete();
+                    selectedRowsInDataTable[j].Delete();
                 }
             }
         }
@@ -292,9 +292,9 @@ namespace SydaLor
                 if (selectedRowHandle < 0)
                     continue;
                 DataRow[] selectedRowsInDataTable = TempDTablePayments.Select("Convert(Id,'System.Int32') = " + gvPayments.GetRowCellValue(selectedRowHandle, "Id").ToString());
-                for (; i < selectedRowsInDataTable.Length; i++)
+                for (int j = 0; j < selectedRowsInDataTable.Length; j++)
                 {
-                    selectedRowsInDataTable[i].Delete();
+                    selectedRowsInDataTable[j].Delete();
                 }
             }
         }
