@@ -463,10 +463,9 @@ namespace SydaLor
                                                                 sourceStatus = ((TrackCounter > 0) ? "Waiting for Approval" : "None");
                                                                 if ((TrackCounter > 0)) if (IsPayroll.Equals("Yes")) sourceStatus = "Approved";
 
-                                                                // If building this object throws, the error is only
-                                                                // shown: trans is not reassigned, and the summary
-                                                                // and save worker below still run with whatever
-                                                                // trans held before. EmpId, the period dates and the
+                                                                // If building this object throws, the error is
+                                                                // shown and the handler returns before the summary
+                                                                // and save worker run. EmpId, the period dates and the
                                                                 // PO number are stored only when their trigger flags
                                                                 // are set, and a date still at DateTime's default
                                                                 // 0001-01-01 is saved as null. Source-office fields
@@ -533,6 +532,7 @@ namespace SydaLor
                                                             catch (Exception exKain)
                                                             {
                                                                 MsgBox.Error("Error: Transaction Class\n\n" + exKain.ToString());
+                                                                return;
                                                             }
                                                             #endregion
 
