@@ -251,7 +251,7 @@ namespace SydaLor
         {
             if (!bwEditTrans.IsBusy)
             {
-                if (Transaction.EditIsSuccessfull)
+                if (Transaction.EditIsSuccessfull && addIsGood)
                 {
                     UsersLogs.Add("Transaction no: " + ManageTransactionForm.TransactionReference + " is modified.");
 
@@ -301,6 +301,10 @@ namespace SydaLor
         private void bwPrint_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The form always closes after the print job, whether or not it succeeded.
+            if (e.Error != null)
+            {
+                MsgBox.Error("Error printing documents!\nError message:\n\n" + e.Error.Message);
+            }
             Close();
         }
         #endregion
@@ -469,9 +473,9 @@ namespace SydaLor
         {
             if (!cmbPaymentTypes.Equals("--SELECT PAYMENT TYPE--") && !string.IsNullOrEmpty(cmbPaymentTypes.Text))
             {
-                // Zero or negative amounts are rejected. Text that is not a number makes
-                // Convert.ToDecimal throw.
-                if (Convert.ToDecimal(txtAmountPayment.Text) > 0)
+                // Zero, negative or non-numeric amounts are rejected.
+                decimal amountPayment;
+                if (decimal.TryParse(txtAmountPayment.Text, out amountPayment) && amountPayment > 0)
                 {
                     // In add mode a new payment line is appended. Otherwise the selected line is
                     // updated and the panel closed. The payment total is recomputed in both cases.
@@ -869,7 +873,8 @@ namespace SydaLor
         {
             // Only positive amounts are saved. Otherwise the error label is shown and the flyout
             // stays open.
-            if (Convert.ToDecimal(txtAmountChange.Text) > 0)
+            decimal amountChange;
+            if (decimal.TryParse(txtAmountChange.Text, out amountChange) && amountChange > 0)
             {
                 decimal getPreviousAmount =  Convert.ToDecimal(gvAccounts.GetFocusedRowCellValue("Amount").ToString());
                 UpdateAmount();
