@@ -568,6 +568,11 @@ namespace SydaLor
         private void bwUpload_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             HideLoading();
+            if (e.Error != null)
+            {
+                MsgBox.Error("Error uploading to the ftp server!\n\nError message:\n" + e.Error.Message);
+                return;
+            }
             MsgBox.Information("Successfully uploaded to the ftp server...");
         }
 
@@ -582,6 +587,11 @@ namespace SydaLor
         private void bwDownload_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             HideLoading();
+            if (e.Error != null)
+            {
+                MsgBox.Error("Error downloading from the ftp server!\n\nError message:\n" + e.Error.Message);
+                return;
+            }
             // TargetPath must be set before DeleteAllFiles, because that call clears the local
             // template folder before the archive is unpacked.
             FileHandling.TargetPath = Path.Combine(base_path, "source_paas");
