@@ -25,7 +25,7 @@ namespace SydaLor.Payroll
         /// </summary>
         private void bwInsertIndexItemRegular_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Any exception in this block is caught and ignored, whether from a missing column, a
+            // Any exception in this block is caught and shown in a message box, whether from a missing column, a
             // null cell or a failed lookup. If it happens inside the loop, no payment row is added
             // at all, because rows are only added after the loop. If it happens while rows are
             // being added, dataTransPayments keeps the rows added before it.
@@ -891,20 +891,21 @@ namespace SydaLor.Payroll
                     if (bope_mpc_special_total_net_pay > 0)
                     {
                         getPaymentDetails(219);
-                        dataTransPayments.Rows.Add(new object[] { 6, paymentName, paymentDescriptions, bope_mpc_special_total_net_pay, paymentOperation, "bope_mpc_special" });
+                        dataTransPayments.Rows.Add(new object[] { 219, paymentName, paymentDescriptions, bope_mpc_special_total_net_pay, paymentOperation, "bope_mpc_special" });
                     }
                     if (hdmf_pagibig_mp2_total_net_pay > 0)
                     {
                         getPaymentDetails(220);
-                        dataTransPayments.Rows.Add(new object[] { 6, paymentName, paymentDescriptions, hdmf_pagibig_mp2_total_net_pay, paymentOperation, "hdmf_pagibig_mp2" });
+                        dataTransPayments.Rows.Add(new object[] { 220, paymentName, paymentDescriptions, hdmf_pagibig_mp2_total_net_pay, paymentOperation, "hdmf_pagibig_mp2" });
                     }
             }
-            catch
+            catch (Exception ex)
             {
+                Core.MsgBox.Error(ex.Message);
             }
 
             // Placed after the try/catch, so it runs both when the totals finish and when an
-            // exception was swallowed.
+            // exception was caught.
             bwInsertIndexItemRegular.CancelAsync();
         }
         #endregion
