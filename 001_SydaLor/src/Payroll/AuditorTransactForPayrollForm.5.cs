@@ -25,11 +25,17 @@ namespace SydaLor.Payroll
 
 
         /// <summary>
-        /// Proceed runs on the UI thread once the worker ends. e.Error and e.Cancelled are not
-        /// read, so it also runs after a failure or cancellation.
+        /// Proceed runs on the UI thread once the worker ends, but not after a failure or
+        /// cancellation.
         /// </summary>
         private void bwInsertIndexItemRegular_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                HideLoading();
+                MsgBox.Error(e.Error != null ? e.Error.Message : "The insert was cancelled.");
+                return;
+            }
             Proceed();
         }
 
