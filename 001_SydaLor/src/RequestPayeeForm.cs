@@ -404,7 +404,7 @@ namespace SydaLor
         {
             //Set Control of Lists, Buttons and Panel
             dtPayee.Enabled = !isAddingPayee;
-            dtRequestedPayee.Enabled = !this.IsAccessible;
+            dtRequestedPayee.Enabled = !isAddingPayee;
             pnlPayeeTobeAdded.Enabled = isAddingPayee;
             btnAddPayee.Enabled = !isAddingPayee;
             btnAddToStatic.Enabled = !isAddingPayee;
@@ -556,7 +556,12 @@ namespace SydaLor
                             StaticPayeeOffice = 0;
                             // Update keeps the supplier id typed in the panel but still clears
                             // office and emp id.
-                            StaticPayeeSupplierId = Convert.ToInt32(txtSupplierId.Text);
+                            if (!int.TryParse(txtSupplierId.Text, out StaticPayeeSupplierId))
+                            {
+                                SydaLor.Core.MsgBox.Warning("Please fill in valid supplier id.");
+                                txtSupplierId.Focus();
+                                return;
+                            }
                             StaticPayeeEmpIdFromHRIS = "0";
 
                             ShowLoading("Updating payee to the database...");
@@ -648,6 +653,10 @@ namespace SydaLor
                 else if (type.Equals("Others"))
                 {
                     chkOthers.Checked = true;
+                }
+                else if (type.Equals("Office"))
+                {
+                    chkOffice.Checked = true;
                 }
                 else if (type.Equals(""))
                 {
@@ -790,10 +799,10 @@ namespace SydaLor
 
         private void tsEditStatic_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Runs the edit with whatever Static* values and idfromStaticEdit were last set by
-            // btnSavePayee_Click or btnEditStatic_Click, without checking the panel.
-            ShowLoading("Updating payee to the static database...");
-            bwEditPayee.RunWorkerAsync();
+            // Runs the panel's update only while a payee chosen by btnEditStatic_Click is being
+            // edited, using the values currently in the panel.
+            if (btnSavePayee.Text == "Update")
+                btnSavePayee.PerformClick();
         }
 
         //BackGround Workers
