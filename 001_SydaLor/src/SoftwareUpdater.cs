@@ -107,6 +107,15 @@ namespace SydaLor
 
         void client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                pbDownloadProgress.Value = 0;
+                lblUpdateInfo.Visible = true;
+                lblUpdateInfo.ForeColor = System.Drawing.Color.IndianRed;
+                lblUpdateInfo.Text = "Unable to download the file.Please check the Internet Connection.";
+                return;
+            }
+
             lblProgress.Text = "Downloading " + currentlyDownloading + " finished!";
 
             if (currentlyDownloading.Equals("Project Zip File"))
@@ -215,7 +224,7 @@ namespace SydaLor
 
             if (AutoUpdate)
             {
-                btnUpdate.PerformClick();
+                btnUpdate_Click(btnUpdate, EventArgs.Empty);
             }
         }
         private void btnCancel_Click(object sender, EventArgs e)
@@ -257,9 +266,6 @@ namespace SydaLor
                 {
                     softwareIsInstalling = true;
 
-                    //save settings to properties file..
-                    SydaLor.Properties.Settings.Default.SoftwareVersion = SoftwareVersion;
-                    SydaLor.Properties.Settings.Default.Save();
                     UnzipPAAS();
                 }
             }
@@ -377,7 +383,11 @@ namespace SydaLor
 
                 UnzipProjectFiles();
             }
-            catch { }
+            catch
+            {
+                softwareIsInstalling = false;
+                MsgBox.Error("Unable to unzip the downloaded update files!");
+            }
         }
 
         private void UnzipProjectFiles()
@@ -388,9 +398,20 @@ namespace SydaLor
 
                 System.Threading.Thread.Sleep(3000);
 
+                if (softwareIsInstalling)
+                {
+                    //save settings to properties file..
+                    SydaLor.Properties.Settings.Default.SoftwareVersion = SoftwareVersion;
+                    SydaLor.Properties.Settings.Default.Save();
+                }
+
                 InstallUpdate();
             }
-            catch { }
+            catch
+            {
+                softwareIsInstalling = false;
+                MsgBox.Error("Unable to unzip the downloaded update files!");
+            }
         }
 
         private void bwCheckValidFTPConnection_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
