@@ -80,7 +80,7 @@ namespace SydaLor
             // txtURI
             // 
             this.txtURI.EditValue = "http://203.0.113.38/updates/dg/";
-            this.txtURI.Enabled = false;
+            this.txtURI.Enabled = true;
             this.txtURI.Location = new Point(10, 32);
             this.txtURI.Margin = new Padding(3, 2, 3, 2);
             this.txtURI.Name = "txtURI";
