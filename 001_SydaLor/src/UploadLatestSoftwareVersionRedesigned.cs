@@ -201,7 +201,7 @@ namespace SydaLor
 
         private void bwUploadPAAS_DoWork(object sender, DoWorkEventArgs e)
         {
-            Core.FileHandling.DownloadFile();
+            Core.FileHandling.UploadFile();
             bwUploadPAAS.CancelAsync();
         }
 
