@@ -302,7 +302,7 @@ namespace SydaLor
 
                             if (MsgBox.IsYes)
                             {
-                                cmbSelectWFP.EditValue = -1;
+                                cmbSelectWFP.EditValue = null;
                                 cmbSelectClaimType.SelectedIndex = -1;
                                 cmbSelectEmpType.SelectedIndex = -1;
                                 cmbPaymentType.SelectedIndex = -1;
