@@ -106,9 +106,17 @@ namespace SydaLor.Core
                             {
                                 sftp.Connect();
 
-                                using (Stream fileStream = File.OpenWrite(@targetPath))
+                                try
                                 {
-                                    sftp.DownloadFile(fileName, fileStream);
+                                    using (Stream fileStream = File.OpenWrite(@targetPath))
+                                    {
+                                        sftp.DownloadFile(fileName, fileStream);
+                                    }
+                                }
+                                catch
+                                {
+                                    File.Delete(@targetPath);
+                                    throw;
                                 }
                                 sftp.Disconnect();
                                 return true;
@@ -176,6 +184,12 @@ namespace SydaLor.Core
                             request.AddParameter("filename", ftpFilename);
                             IRestResponse response = client.Execute(request);
                             var content = response.Content;
+                            if (response.ResponseStatus != ResponseStatus.Completed || (int)response.StatusCode < 200 || (int)response.StatusCode > 299)
+                            {
+                                FTPErrorMessage = string.IsNullOrEmpty(response.ErrorMessage) ? response.StatusDescription : response.ErrorMessage;
+                                uploadedFilename = string.Empty;
+                                return false;
+                            }
 
                             FTPErrorMessage = string.Empty;
                             uploadedFilename = ftpFilename;
