@@ -1015,7 +1015,15 @@ namespace SydaLor
                                                         // one.
                                                         if (IsAdding || IsCopying)
                                                         {
-                                                            ManageTransactionForm.TransactionReference = GenerateTransNo.GenerateTransactionNumber(PublicVariables.ServerDate);
+                                                            try
+                                                            {
+                                                                ManageTransactionForm.TransactionReference = GenerateTransNo.GenerateTransactionNumber(PublicVariables.ServerDate);
+                                                            }
+                                                            catch (Exception ex)
+                                                            {
+                                                                MsgBox.Error("Error: Transaction Number\n\n" + ex.Message);
+                                                                return;
+                                                            }
                                                         }
 
                                                         try

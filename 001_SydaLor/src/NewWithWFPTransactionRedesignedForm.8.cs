@@ -445,7 +445,15 @@ namespace SydaLor
                                                             // existing TransactionReference.
                                                             if (IsAdding || IsCopying)
                                                             {
-                                                                ManageTransactionForm.TransactionReference = GenerateTransNo.GenerateTransactionNumber(PublicVariables.ServerDate);
+                                                                try
+                                                                {
+                                                                    ManageTransactionForm.TransactionReference = GenerateTransNo.GenerateTransactionNumber(PublicVariables.ServerDate);
+                                                                }
+                                                                catch (Exception ex)
+                                                                {
+                                                                    MsgBox.Error("Error: Transaction Number\n\n" + ex.Message);
+                                                                    return;
+                                                                }
                                                             }
 
                                                             counterOtherSources = CheckMultiFundingSource();

@@ -24,12 +24,12 @@ namespace SydaLor.Tests.Core
         }
 
         [Fact]
-        public void TransactionNumberIsYearMonthAndSixDigitCount()
+        public void TransactionNumberIsNotMadeWithoutTheLastNumber()
         {
             PublicVariables.ConnectionType = "local";
             PublicVariables.ServerConnectionString = "Server = 127.0.0.1; Port = 1; Database = none; Uid = none; Pwd = none; Connection Timeout = 1;";
 
-            Assert.Equal("2403-000001", GenerateTransNo.GenerateTransactionNumber(new DateTime(2024, 3, 15)));
+            Assert.ThrowsAny<Exception>(() => GenerateTransNo.GenerateTransactionNumber(new DateTime(2024, 3, 15)));
         }
 
         [Theory]

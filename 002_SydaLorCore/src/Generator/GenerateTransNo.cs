@@ -60,13 +60,15 @@ namespace SydaLor.Core.Generator
 
 Context:
 " + response.Content.ToString();
-                        transNo = 0;
+                        throw new Exception(GetErrorMessage);
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                return 0;
+                GetIsSuccessfull = false;
+                GetErrorMessage = ex.Message;
+                throw;
             }
             return transNo;
         }
