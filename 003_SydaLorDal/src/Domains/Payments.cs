@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using RestSharp;
 using RestSharp.Authenticators;
 using System.Net;
+using System.Globalization;
 
 namespace SydaLor.Dal.Domains
 {
@@ -58,7 +59,7 @@ namespace SydaLor.Dal.Domains
                         foreach (DataRow row in result)
                         {
                             ValuesComma = string.IsNullOrEmpty(Values) ? "" : ",";
-                            Values += ValuesComma + "(" + TransId. ToString() + ",'" + MySqlHelper.EscapeString(row["PaymentName"].ToString()) + "' ,'" + MySqlHelper.EscapeString(row["PaymentDescription"].ToString()) + "', " + Convert.ToDecimal(row["Amount"].ToString()) + ", '" + MySqlHelper.EscapeString(row["Operation"].ToString()) + "')";
+                            Values += ValuesComma + "(" + TransId. ToString() + ",'" + MySqlHelper.EscapeString(row["PaymentName"].ToString()) + "' ,'" + MySqlHelper.EscapeString(row["PaymentDescription"].ToString()) + "', " + Convert.ToDecimal(row["Amount"].ToString()).ToString(CultureInfo.InvariantCulture) + ", '" + MySqlHelper.EscapeString(row["Operation"].ToString()) + "')";
                         }
 
                         #region LOCAL DB
@@ -148,8 +149,7 @@ namespace SydaLor.Dal.Domains
                         IRestResponse response = client.Execute(request);
                         if (response.StatusCode == HttpStatusCode.OK)
                         {
-                            AddPaymentIsSuccessfull = true;
-                            AddPaymentErrorMessage = string.Empty;
+                            if (AddPaymentIsSuccessfull) AddPaymentErrorMessage = string.Empty;
                         }
                         else
                         {
@@ -170,7 +170,7 @@ namespace SydaLor.Dal.Domains
                     {
                         Statement = "payment_name = '" + MySqlHelper.EscapeString(EarningsDataTable.Rows[x]["PaymentName"].ToString()) +
                              "', payment_description = '" + MySqlHelper.EscapeString(EarningsDataTable.Rows[x]["PaymentDescription"].ToString()) + "'" +
-                             ",amount = " + Convert.ToDecimal(EarningsDataTable.Rows[x]["Amount"].ToString()) +
+                             ",amount = " + Convert.ToDecimal(EarningsDataTable.Rows[x]["Amount"].ToString()).ToString(CultureInfo.InvariantCulture) +
                              ",operation = '" + MySqlHelper.EscapeString(EarningsDataTable.Rows[x]["Operation"].ToString()) + "'";
 
                         #region LOCAL DB
@@ -207,8 +207,7 @@ namespace SydaLor.Dal.Domains
                             IRestResponse response = client.Execute(request);
                             if (response.StatusCode == HttpStatusCode.OK)
                             {
-                                AddPaymentIsSuccessfull = true;
-                                AddPaymentErrorMessage = string.Empty;
+                                if (AddPaymentIsSuccessfull) AddPaymentErrorMessage = string.Empty;
                             }
                             else
                             {
@@ -221,14 +220,14 @@ namespace SydaLor.Dal.Domains
                     }
                 }
 
-                if (datatable.GetChanges() == null && IsCopying == true)
+                if (datatable.GetChanges() == null && IsCopying == true && datatable.Rows.Count > 0)
                 {
                     string Values2 = string.Empty;
                     string ValuesComma2 = string.Empty;
                     for (int x = 0; x < datatable.Rows.Count; x++)
                     {
                         ValuesComma2 = string.IsNullOrEmpty(Values2) ? "" : ",";
-                            Values2 += ValuesComma2 + "(" + TransId.ToString() + ",'" + MySqlHelper.EscapeString(datatable.Rows[x]["PaymentName"].ToString()) + "' ,'" + MySqlHelper.EscapeString(datatable.Rows[x]["PaymentDescription"].ToString()) + "', " + Convert.ToDecimal(datatable.Rows[x]["Amount"].ToString()) + ", '" + MySqlHelper.EscapeString(datatable.Rows[x]["Operation"].ToString()) + "')";
+                            Values2 += ValuesComma2 + "(" + TransId.ToString() + ",'" + MySqlHelper.EscapeString(datatable.Rows[x]["PaymentName"].ToString()) + "' ,'" + MySqlHelper.EscapeString(datatable.Rows[x]["PaymentDescription"].ToString()) + "', " + Convert.ToDecimal(datatable.Rows[x]["Amount"].ToString()).ToString(CultureInfo.InvariantCulture) + ", '" + MySqlHelper.EscapeString(datatable.Rows[x]["Operation"].ToString()) + "')";
                     }
                     #region LOCAL DB
                     if (PublicVariables.ConnectionType.Equals("local"))
