@@ -197,8 +197,8 @@ namespace SydaLor.Dal.Domains
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
                         // An OK status is not enough on its own. The API reports an empty result
-                        // in the body, and in that case LastId is set to 0 while the success flags
-                        // are not touched.
+                        // in the body, and in that case LastId is set to 0 and the Add is reported
+                        // as not successful.
                         if (!response.Content.Contains("No data found"))
                         {
                             AddIsSuccessfull = true;
@@ -210,7 +210,12 @@ namespace SydaLor.Dal.Domains
                             // catch below reports that as an Add failure.
                             LastId = Convert.ToInt32(response.Content.ToString().Replace("\"", ""));
                         }
-                        else LastId = 0;
+                        else
+                        {
+                            LastId = 0;
+                            AddIsSuccessfull = false;
+                            AddErrorMessage = "No data found.\nFunction : Add";
+                        }
                     }
                     else
                     {
