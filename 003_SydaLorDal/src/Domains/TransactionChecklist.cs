@@ -40,9 +40,11 @@ namespace SydaLor.Dal.Domains
                         if (cnn.State == ConnectionState.Closed) cnn.Open();
 
                         string strSQL = "DELETE FROM transactions_checklist WHERE transaction_id = ?TransId;  INSERT INTO transactions_checklist (transaction_id , checklist_id)  VALUES " + values + ";";
-                        MySqlCommand myCommand = new MySqlCommand(strSQL, cnn);
+                        MySqlTransaction tx = cnn.BeginTransaction();
+                        MySqlCommand myCommand = new MySqlCommand(strSQL, cnn, tx);
                         myCommand.Parameters.Add(new MySqlParameter("TransId", TransId));
                         int a = myCommand.ExecuteNonQuery();
+                        tx.Commit();
                         AddIsSuccessfull = true;
                         AddErrorMessage = String.Empty;
                         cnn.Close();
