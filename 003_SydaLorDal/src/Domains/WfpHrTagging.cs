@@ -233,7 +233,10 @@ namespace SydaLor.Dal.Domains
                             return;
                     }
                     else
+                    {
+                        DeleteIsSuccess = false;
                         return;
+                    }
                 }
             }
             catch (Exception ex)
