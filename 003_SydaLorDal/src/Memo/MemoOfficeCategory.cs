@@ -325,9 +325,15 @@ namespace SydaLor.Dal.Memo
                             request2.AddParameter("added_by", PublicVariables.UserId);
                             IRestResponse response2 = client2.Execute(request2);
 
-                            // Each add response is read but never checked, so a failed add still
-                            // ends with SaveOfficesIsSuccessful set to true.
+                            // Each add response must contain "Success"; otherwise the remaining adds
+                            // are skipped and the response text becomes the error message.
                             var stringContent2 = response2.Content;
+                            if (stringContent2 == null || !stringContent2.Contains("Success"))
+                            {
+                                SaveOfficesIsSuccessful = false;
+                                SaveOfficesErrorMessage = stringContent2;
+                                return;
+                            }
                         }
 
                         // SaveOfficesErrorMessage is not cleared on this path.
