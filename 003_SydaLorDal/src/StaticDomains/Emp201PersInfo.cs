@@ -84,7 +84,8 @@ namespace SydaLor.Dal.StaticDomains
                     using (MySqlConnection conn = new MySqlConnection(ConnectionString()))
                     {
                         conn.Open();
-                        MySqlCommand cmd = new MySqlCommand("SELECT e.id, e.emp_id, UPPER(CONCAT(e.surname, ', ', e.fname))`name`, e.present_salary FROM emp_201_pers_info e WHERE e.separation_status = 'Active' ORDER BY `name` ASC;", conn);
+                        MySqlCommand cmd = new MySqlCommand("SELECT e.id, e.emp_id, UPPER(CONCAT(e.surname, ', ', e.fname))`name`, e.present_salary FROM emp_201_pers_info e WHERE e.separation_status = 'Active' AND (e.office_id2 = @OfficeId OR e.office_id = @OfficeId) ORDER BY `name` ASC;", conn);
+                        cmd.Parameters.AddWithValue("@OfficeId", OfficeId);
                         MySqlDataAdapter adp = new MySqlDataAdapter(cmd);
                         adp.Fill(ds);
                         conn.Close();
