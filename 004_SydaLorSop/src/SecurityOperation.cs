@@ -42,6 +42,7 @@ namespace SydaLor.Sop
                         if (message == "Yes")
                         {
                             DecryptionCrashed = "Yes";
+                            return stringInput;
                         }
                         else
                             result = decryptor.TransformFinalBlock(dataToEncrypt, 0, dataToEncrypt.Length);
