@@ -8,6 +8,7 @@ using System.Linq;
 
 using RestSharp;
 using System.Net;
+using System.Globalization;
 
 using Newtonsoft.Json;
 #endregion
@@ -430,7 +431,7 @@ namespace SydaLor.Dal.Domains
                                                         "\",\"" + EscapeValue(dr["FundType"]) +
                                                         "\",\"" + EscapeValue(dr["RespoDesc"]) +
                                                         "\",\"" + EscapeValue(dr["RespoCode"]) +
-                                                        "\",\"" + Convert.ToDecimal(dr["Amount"].ToString()) +
+                                                        "\",\"" + Convert.ToDecimal(dr["Amount"].ToString()).ToString(CultureInfo.InvariantCulture) +
                                                         "\",\"" + EscapeValue(dr["RespoType"]) +
                                                         "\")";
                         }
@@ -604,7 +605,7 @@ namespace SydaLor.Dal.Domains
                                                         "\", allot_type = \"" + EscapeValue(DTModified.Rows[x]["AllotType"]) +
                                                         "\", respo_desc = \"" + EscapeValue(DTModified.Rows[x]["RespoDesc"]) +
                                                         "\", respo_code = \"" + EscapeValue(DTModified.Rows[x]["RespoCode"]) +
-                                                        "\", amount = \"" + Convert.ToDecimal(DTModified.Rows[x]["Amount"].ToString()) +
+                                                        "\", amount = \"" + Convert.ToDecimal(DTModified.Rows[x]["Amount"].ToString()).ToString(CultureInfo.InvariantCulture) +
                                                         "\", respo_type = \"" + EscapeValue(DTModified.Rows[x]["RespoType"]) +
                                                         "\"";
 
@@ -653,7 +654,7 @@ namespace SydaLor.Dal.Domains
                                                 "\",\"" + EscapeValue(datatable.Rows[x]["AllotType"]) +
                                                 "\",\"" + EscapeValue(datatable.Rows[x]["RespoDesc"]) +
                                                 "\",\"" + EscapeValue(datatable.Rows[x]["RespoCode"]) +
-                                                "\",\"" + Convert.ToDecimal(datatable.Rows[x]["Amount"].ToString()) +
+                                                "\",\"" + Convert.ToDecimal(datatable.Rows[x]["Amount"].ToString()).ToString(CultureInfo.InvariantCulture) +
                                                 "\",\"" + EscapeValue(datatable.Rows[x]["RespoType"]) +
                                                 "\")";
 
