@@ -97,7 +97,7 @@ namespace SydaLor
 
         /// <summary>
         /// Builds the office key as "respo$ppa", e.g. ("101", "3000") gives "101$3000". When the
-        /// second part is null or empty, the result is that value rather than the first part.
+        /// second part is null or empty, the result is the first part alone.
         /// </summary>
         private string ConcatedRespo(string param1, string param2)
         {
@@ -105,7 +105,7 @@ namespace SydaLor
             if (!string.IsNullOrEmpty(param2))
                 concated_respo = param1 + "$" + param2;
             else
-                concated_respo = param2;
+                concated_respo = param1;
             return concated_respo;
         }
 
