@@ -646,7 +646,7 @@ namespace SydaLor
 
             foreach (string s in splitted)
             {
-                if (s.Equals("Certifications"))
+                if (Array.IndexOf(splitted, "Certifications") >= 0)
                 {
                     xtraTabPageCertContents.PageVisible = true;
                 }
