@@ -680,6 +680,7 @@ namespace SydaLor
                 // btnSave_Click reads row 0 of dtGetOfficeDetails when it builds the transaction,
                 // so the table must hold at least one row by then.
                 GetOfficeDetails();
+                dtGetOfficeDetails = Dal.StaticDomains.Offices.GetOfficeDetails(PublicVariables.UsersOfficeId);
                 GetDocSignatories(PublicVariables.UsersOfficeId);
                 adminOfficer = Signatories.GetAdminOfficer();
                 if (IsAdding)
