@@ -293,7 +293,6 @@ namespace SydaLor
             // Rows[0] requires at least one PAAS row. With an empty table this throws inside
             // DoWork, and the completed handler still closes the form.
             IncludedType = PaasData.Rows[0]["included_type"].ToString();
-            PreviewAllDocuments();
 
             bwPrint.CancelAsync();
         }
@@ -305,6 +304,7 @@ namespace SydaLor
             {
                 MsgBox.Error("Error printing documents!\nError message:\n\n" + e.Error.Message);
             }
+            else PreviewAllDocuments();
             Close();
         }
         #endregion
