@@ -168,7 +168,8 @@ namespace SydaLor
         private void bwGetSourcePaas_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Proceeds when a download succeeded or an existing zip only needs extracting. If
-            // neither this nor GetSourcePaasIsSuccess holds, bwInitialize is never started.
+            // neither this nor GetSourcePaasIsSuccess holds, bwInitialize is never started and the
+            // wait form is closed.
             if (IsDownloadIsGood || ToUnzip)
             {
             try
@@ -191,6 +192,10 @@ namespace SydaLor
             {
                 ShowLoading("Initializing form...");
                 bwInitialize.RunWorkerAsync();
+            }
+            else
+            {
+                HideLoading();
             }
         }
 
