@@ -40,13 +40,17 @@ namespace SydaLor
       // throws, RunWorkerCompleted still closes the form.
       PaasData = PaasTagging.GetPaasFilename(ClaimsId);
       IncludedType = PaasData.Rows[0]["included_type"].ToString();
-      PreviewAllDocuments();
       bwPrint.CancelAsync();
     }
 
     private void bwPrint_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       // The form closes once printing ends, whether DoWork finished or failed.
+      if (e.Error != null)
+      {
+        MsgBox.Error("Error printing documents!\nError message:\n\n" + e.Error.Message);
+      }
+      else PreviewAllDocuments();
       this.Close();
     }
 
