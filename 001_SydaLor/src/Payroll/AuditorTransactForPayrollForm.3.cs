@@ -613,7 +613,10 @@ namespace SydaLor.Payroll
                     dataTransPayments.Rows.Add(135, paymentName, paymentDescription, totalHdmfCalamity, paymentOperation, "hdmf_calamity");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Core.MsgBox.Error(ex.Message);
+            }
             bwInsertIndexItemJO.CancelAsync();
         }
 
@@ -748,7 +751,10 @@ namespace SydaLor.Payroll
                     dataTransPayments.Rows.Add(39, paymentName, paymentDescription, totalHdmfCalam, paymentOperation, "cfi_loan");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Core.MsgBox.Error(ex.Message);
+            }
             bwInsertIndexItemCOS.CancelAsync();
         }
 
