@@ -115,13 +115,15 @@ namespace SydaLor.Tests.App
         private class ClaimData
         {
             public int ClaimsId, PayeeId;
-            public string ClaimName, PayeeName, PaasFile;
+            public string ClaimName, PayeeName, PaasFile, Head;
         }
 
         private static ClaimData MakeClaim(int officeId, string requirements = "None")
         {
             ClaimData d = new ClaimData { ClaimName = Db.Unique("Claim "), PayeeName = Db.Unique("PAYEE "), PaasFile = Db.Unique("paas") + ".docx" };
             Query("obnetec_static_data", "INSERT INTO offices (office_id, office, office_abb) VALUES (?o, 'Test Office', 'TO');", "?o", officeId);
+            d.Head = Db.Unique("HEAD");
+            Db.Query("INSERT INTO signatories (lastname, firstname, designation, is_active, user_id) VALUES (?h, 'Ana', 'Head of Office', 'Y', ?u);", "?h", d.Head, "?u", PublicVariables.UserId);
             // The claim picker leaves out parent 45, so the parent gets an id far from it.
             int parentId = random.Next(1000000, int.MaxValue);
             Query("pacco", "INSERT INTO claim_types_parent (id, description) VALUES (?id, ?c);", "?id", parentId, "?c", d.ClaimName);
@@ -270,6 +272,7 @@ namespace SydaLor.Tests.App
             Assert.Equal(d.PayeeId, Convert.ToInt32(saved["payee_id"]));
             Assert.Equal(d.ClaimsId, Convert.ToInt32(saved["claims_id"]));
             Assert.Equal(1250.50m, Convert.ToDecimal(saved["amount"]));
+            Assert.Equal("ANA " + d.Head.ToUpper(), saved["office_head"]);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM transactions_checklist WHERE transaction_id = ?id;", "?id", saved["id"])));
             // The voucher (DISBVOUCHER2) pages and then the filled PAAS, whose claim has no period.
             Assert.Contains("Repair of the office printer", shown());
@@ -322,6 +325,7 @@ namespace SydaLor.Tests.App
             Assert.Equal(d.PayeeId, Convert.ToInt32(saved["payee_id"]));
             Assert.Equal("None", saved["get_source_status"]);
             Assert.Equal(3000m, Convert.ToDecimal(saved["amount"]));
+            Assert.Equal("ANA " + d.Head.ToUpper(), saved["office_head"]);
             DataRow line = Db.Query("SELECT * FROM transaction_accounts WHERE transaction_id = ?id;", "?id", saved["id"]).Rows.Cast<DataRow>().Single();
             Assert.Equal(3000m, Convert.ToDecimal(line["amount"]));
             // The OBR and voucher pages (the account line) and then the filled PAAS.
