@@ -924,7 +924,12 @@ namespace SydaLor.Tests.App
 
             Click(form, "btnAddDeductions_Click");
             Get<SearchLookUpEdit>(form, "cmbPaymentTypes").EditValue = "TAX(5%)";
-            Assert.Equal("500.00", Get<TextEdit>(form, "txtAmountPayment").Text);
+            TextEdit amount = Get<TextEdit>(form, "txtAmountPayment");
+            Assert.Equal("500.00", amount.Text);
+            amount.Text = "";
+            Click(form, "btnSavePayment_Click");
+            Assert.True(Ui.Shown("Please enter amount"));
+            amount.Text = "500.00";
             Click(form, "btnSavePayment_Click");
             Assert.Equal(1, payments.DataRowCount);
             Assert.Equal(500m, Convert.ToDecimal(payments.GetRowCellValue(0, "Amount")));
