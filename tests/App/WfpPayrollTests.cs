@@ -578,7 +578,8 @@ namespace SydaLor.Tests.App
         [Fact]
         public void RequestPayeeGrantsARequestAndAddsAndEditsPayeesDirectly()
         {
-            string granted = Db.Unique("GRANTED "), supplier = Db.Unique("SUPPLIER "), edited = supplier + " CORP";
+            string granted = Db.Unique("GRANTED "), supplier = Db.Unique("SUPPLIER "), edited = supplier + " CORP", office = Db.Unique("OFFICE ");
+            Db.Query("INSERT INTO obnetec_static_data.payee_names (payee_name, emp_id, payee_type) VALUES (@n, '0', 'Office')", "@n", office);
             int requestId = Id("INSERT INTO payee_requested (payee_name, office_id, emp_id, payee_type, office_requester_id) VALUES (@n, 0, '0', 'None', 1)", "@n", granted);
             Func<string, DataTable> payee = n => Db.Query("SELECT * FROM obnetec_static_data.payee_names WHERE payee_name = @n", "@n", n);
             RequestPayeeForm form = OpenRequestPayee();
@@ -613,6 +614,19 @@ namespace SydaLor.Tests.App
             Assert.Equal(0, payee(supplier).Rows.Count);
             Assert.Equal(77, Convert.ToInt32(payee(edited).Rows[0]["supplier_id"]));
             Assert.Equal("Supplier", payee(edited).Rows[0]["payee_type"]);
+
+            // An Office payee keeps its type when edited; a supplier id that is not a number is refused.
+            payees.FocusedRowHandle = RowOf(payees, "payee_name", office);
+            Click(form, "btnEditStatic_Click");
+            name.Text = office + " HALL";
+            var supplierId = Get<DevExpress.XtraEditors.TextEdit>(form, "txtSupplierId");
+            supplierId.Text = "";
+            Click(form, "btnSavePayee_Click");
+            Assert.True(Ui.Shown("Please fill in valid supplier id"));
+            supplierId.Text = "0";
+            Click(form, "btnSavePayee_Click");
+            Assert.True(Ui.Pump(() => Settled(form) && RowOf(payees, "payee_name", office + " HALL") >= 0), string.Join(" | ", Ui.Messages));
+            Assert.Equal("Office", payee(office + " HALL").Rows[0]["payee_type"]);
             form.Close();
         }
 
