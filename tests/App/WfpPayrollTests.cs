@@ -654,10 +654,12 @@ namespace SydaLor.Tests.App
         {
             int office = NewOfficeId();
             Office(office);
-            string a = Db.Unique("A"), b = Db.Unique("B");
+            string a = Db.Unique("A"), b = Db.Unique("B"), other = Db.Unique("C");
             Employee(office, a, Db.Unique("SANTOS"), "Permanent");
             Employee(office, b, Db.Unique("REYES"), "Permanent");
+            Employee(NewOfficeId(), other, Db.Unique("CRUZ"), "Permanent");
             OpenGroups(office);
+            bool otherOffered = true;
             SelectRegularEmployeeGroupForm form = new SelectRegularEmployeeGroupForm();
             form.Show();
             Assert.True(Ui.Pump(() => Idle(form)));
@@ -666,6 +668,7 @@ namespace SydaLor.Tests.App
                 && Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvRegEmp").DataRowCount > 0, f =>
             {
                 var all = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvRegEmp");
+                otherOffered = RowOf(all, "emp_id", other) >= 0;
                 all.ClearSelection();
                 all.SelectRow(RowOf(all, "emp_id", a));
                 all.SelectRow(RowOf(all, "emp_id", b));
@@ -680,6 +683,8 @@ namespace SydaLor.Tests.App
             groups.FocusedRowHandle = 0;
             Click(form, "btnSelect_Click");
 
+            // Only the office's own employees are offered.
+            Assert.False(otherOffered);
             Assert.True(SelectRegularEmployeeGroupForm.TransactionIsSuccessfull);
             Assert.Equal(new[] { a, b }.OrderBy(x => x), SelectRegularEmployeeGroupForm.DataEmployee.Rows.Cast<DataRow>().Select(r => r["emp_id"].ToString()).OrderBy(x => x));
         }
