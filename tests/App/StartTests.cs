@@ -830,6 +830,18 @@ namespace SydaLor.Tests.App
             PublicVariables.DefaultDirectory = directory;
             try
             {
+                // A release that cannot be downloaded (nothing listens on port 1) is not offered for installing.
+                Db.Query("UPDATE software_revisions SET project_link = 'http://127.0.0.1:1/dg.zip' WHERE id = ?i;", "?i", id);
+                SoftwareUpdater failing = new SoftwareUpdater { base_path = directory };
+                failing.Show();
+                SimpleButton failingUpdate = Get<SimpleButton>(failing, "btnUpdate");
+                LabelControl info = Get<LabelControl>(failing, "lblUpdateInfo");
+                Click(failing, "btnUpdate_Click");
+                Assert.True(Ui.Pump(() => info.Text.Contains("Unable to download") || failingUpdate.Text == "Install Now!", 30000));
+                Assert.NotEqual("Install Now!", failingUpdate.Text);
+                failing.Close();
+                Db.Query("UPDATE software_revisions SET project_link = ?p WHERE id = ?i;", "?p", uri + "dg.zip", "?i", id);
+
                 SoftwareUpdater form = new SoftwareUpdater { base_path = directory };
                 form.Show();
                 SimpleButton update = Get<SimpleButton>(form, "btnUpdate");
