@@ -494,10 +494,20 @@ namespace SydaLor.Tests.App
             columns.ClearSelection();
             columns.SelectRow(RowOf(columns, "COLUMN_NAME", "net_pay"));
             columns.SelectRow(RowOf(columns, "COLUMN_NAME", "gross"));
-            Ui.Answers.Enqueue(false); // do not add again
+            Ui.Answers.Enqueue(true); // add again
             Click(form, "btnSave_Click");
             Assert.Equal(new[] { "gross", "net_pay" }, tags().Rows.Cast<DataRow>().Select(r => r["hr_column"].ToString()));
             Assert.All(tags().Rows.Cast<DataRow>(), r => { Assert.Equal(account, r["reference_codes"]); Assert.Equal("COS", r["emp_type"]); Assert.Equal("N/A", r["payment_code"]); });
+
+            // Adding again asks for the account anew.
+            Get<ComboBox>(form, "cmbSelectClaimType").SelectedValue = key;
+            Get<ComboBox>(form, "cmbPaymentType").SelectedIndex = 0;
+            Get<ComboBox>(form, "cmbSelectEmpType").Text = "COS";
+            columns.SelectRow(RowOf(columns, "COLUMN_NAME", "gross"));
+            Click(form, "btnSave_Click");
+            Assert.True(Ui.Shown("Please select ACCOUNT Type"));
+            Assert.Equal(2, tags().Rows.Count);
+            Click(form, "btnCancel_Click");
 
             // Load the tags of the claim type, account and employee type.
             Get<ComboBox>(form, "cmbClaimType").SelectedValue = key;
