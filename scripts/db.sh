@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # The program's private MariaDB: initialises .db/ (first run), starts mariadbd on 127.0.0.1, port $SYDALOR_DB_PORT
-# (default 3307), creates the databases and the program's user and loads 003_SydaLorDal/sql. Running it again
+# (default 3307), creates the databases and the program's user and loads SydaLor.Dal/sql. Running it again
 # leaves a running server alone and reloads the schema (tables kept, procedures re-created, seed rows kept).
 #   bash scripts/db.sh         start (or reload)
 #   bash scripts/db.sh stop    stop the server
@@ -51,7 +51,7 @@ fi
 # The anonymous users mariadb-install-db makes would shadow the program's user when it connects from localhost.
 as_root -e "DELETE FROM mysql.global_priv WHERE User = ''; FLUSH PRIVILEGES;"
 
-for f in 003_SydaLorDal/sql/*.sql; do
+for f in SydaLor.Dal/sql/*.sql; do
   as_root < "$f"
 done
 

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # The documents' file server: vsftpd (Debian's package) on 127.0.0.1 port 21, with the local user that the seeded
-# FTP row (dg.ftp_servers, 003_SydaLorDal/sql/09_seed.sql) names: sydalor / sydalor, files in /var/lib/sydalor-ftp,
+# FTP row (dg.ftp_servers, SydaLor.Dal/sql/09_seed.sql) names: sydalor / sydalor, files in /var/lib/sydalor-ftp,
 # where it also puts the PAAS templates' zip, source_paas.zip.
 # Needs root. Running it again leaves a running server alone.
 #   bash scripts/ftp.sh         start
@@ -40,9 +40,9 @@ cat > /etc/pam.d/sydalor-ftp <<'PAM'
 @include common-account
 PAM
 
-# The PAAS templates (001_SydaLor/source_paas), zipped as the transaction forms download them from the running
+# The PAAS templates (SydaLor/source_paas), zipped as the transaction forms download them from the running
 # revision's paas_link (09_seed.sql): the .docx files at the zip's root.
-python3 - "$(dirname "$0")/../001_SydaLor/source_paas" "$HOME_DIR/source_paas.zip" <<'PY'
+python3 - "$(dirname "$0")/../SydaLor/source_paas" "$HOME_DIR/source_paas.zip" <<'PY'
 import os, sys, zipfile
 with zipfile.ZipFile(sys.argv[2], "w", zipfile.ZIP_DEFLATED) as z:
     for name in sorted(os.listdir(sys.argv[1])):

@@ -6,10 +6,10 @@ cd "$(dirname "$0")/.."
 bash scripts/db.sh
 bash scripts/ftp.sh || echo "The FTP server did not start (it needs root); document routing cannot transfer files."
 bash scripts/printer.sh || echo "The printer did not start (it needs root); the print preview shows no pages."
-dotnet build 001_SydaLor/SydaLor.csproj -v q -nologo
+dotnet build SydaLor/SydaLor.csproj -v q -nologo
 export MONO_IOMAP=all
 # The program is written for an en-US Windows (dates are told by their en-US text).
 export LANG=en_US.UTF-8
 unset LC_ALL
-cd 001_SydaLor/bin/Debug/net48
+cd SydaLor/bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then exec mono SydaLor.exe; else exec xvfb-run -a mono SydaLor.exe; fi

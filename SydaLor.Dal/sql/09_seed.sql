@@ -18,6 +18,6 @@ VALUES (1, 'admin', SHA1('password'), 'System', 'Administrator', '', '', 1, 0, 1
 INSERT IGNORE INTO dg.ftp_servers (id, host, username, `password`, port) VALUES (1, '127.0.0.1', 'sydalor', 'sydalor', 21);
 
 -- The running release (its id is the program's version, LoginReMaster's actualVersion, so the login offers no update):
--- it publishes the PAAS templates of 001_SydaLor/source_paas, which scripts/ftp.sh zips onto the local FTP server.
+-- it publishes the PAAS templates of SydaLor/source_paas, which scripts/ftp.sh zips onto the local FTP server.
 INSERT IGNORE INTO dg.software_revisions (id, paas_link, islatest, remarks)
 VALUES (44, 'ftp://sydalor:sydalor@127.0.0.1/source_paas.zip', 'Y', 'PAAS templates');
