@@ -16,7 +16,7 @@ using static SydaLor.Tests.App.Ui;
 namespace SydaLor.Tests.App
 {
     /// <summary>
-    /// Issue 12: document routing through the forms' own handlers, against the private database and the FTP server
+    /// Document routing through the forms' own handlers, against the private database and the FTP server
     /// that scripts/ftp.sh starts on 127.0.0.1:21 (the seeded FTP row names it).
     /// </summary>
     public class MemoTests : IDisposable

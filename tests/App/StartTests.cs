@@ -24,7 +24,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace SydaLor.Tests.App
 {
     /// <summary>
-    /// Issue 6: first run, login, change password and the main window's settings dialogs, through the forms' own
+    /// First run, login, change password and the main window's settings dialogs, through the forms' own
     /// handlers against the private database. Each test starts behind the Sop expiry check; a login sets ServerDate
     /// from the server (today), after which Sop refuses.
     /// </summary>

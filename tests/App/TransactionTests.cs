@@ -18,7 +18,7 @@ using static SydaLor.Tests.App.Ui;
 namespace SydaLor.Tests.App
 {
     /// <summary>
-    /// Issues 8 and 9: new transactions with and without WFP, and managing, approving and re-printing them, through
+    /// New transactions with and without WFP, and managing, approving and re-printing them, through
     /// the forms' own handlers against the private database. Each test logs in as a new user of a new office, so the
     /// lists hold only its own rows.
     /// </summary>
