@@ -24,13 +24,11 @@ namespace SydaLor
         private void btnViewDetailsTracking_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string StatusName = string.Empty;
-            // Inside this method the local named DateTime hides the System.DateTime type. Rename
-            // it before using that type here.
-            string DateTime = string.Empty;
+            string DateAndTime = string.Empty;
             string Office = string.Empty;
             string Division = string.Empty;
             string Person = string.Empty;
-            string Remarksz = string.Empty;
+            string Remarks = string.Empty;
 
             try
             {
@@ -42,7 +40,7 @@ namespace SydaLor
             {
                 // DATE and TIME are joined with a single space. If either cell is null, the whole
                 // date line stays empty, not half filled.
-                DateTime = "Date: " + gvTracking.GetRowCellValue(gvTracking.FocusedRowHandle, "DATE").ToString() + " " + gvTracking.GetRowCellValue(gvTracking.FocusedRowHandle, "TIME").ToString();
+                DateAndTime = "Date: " + gvTracking.GetRowCellValue(gvTracking.FocusedRowHandle, "DATE").ToString() + " " + gvTracking.GetRowCellValue(gvTracking.FocusedRowHandle, "TIME").ToString();
             }
             catch { }
 
@@ -68,13 +66,13 @@ namespace SydaLor
 
             try
             {
-                Remarksz = "Remarks: " + gvTracking.GetRowCellValue(gvTracking.FocusedRowHandle, "remarks").ToString();
+                Remarks = "Remarks: " + gvTracking.GetRowCellValue(gvTracking.FocusedRowHandle, "remarks").ToString();
             }
             catch { }
 
             // A blank line separates the status from the detail lines. An empty field still adds
             // its newline.
-            MsgBox.Information(StatusName + "\n \n" + DateTime + "\n" + Office + "\n" + Division + "\n" + Person + "\n" + Remarksz); 
+            MsgBox.Information(StatusName + "\n \n" + DateAndTime + "\n" + Office + "\n" + Division + "\n" + Person + "\n" + Remarks); 
         }
 
         private void btnCancelTransaction_Click(object sender, EventArgs e)
@@ -152,16 +150,16 @@ namespace SydaLor
                     if (MsgBox.IsYes)
                     {
                         ReenterPasswordForm.PasswordIsGood = false;
-                        var form3 = new ReenterPasswordForm();
-                        form3.ShowDialog();
+                        var reenterPasswordForm = new ReenterPasswordForm();
+                        reenterPasswordForm.ShowDialog();
 
                         if (ReenterPasswordForm.PasswordIsGood)
                         {
-                            string Wfptransaction = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                            string saltedNo = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
                             // salted_no is preferred as the reference. A DBNull cell turns into ""
                             // through ToString, so an unset salted_no falls back to
                             // transaction_no.
-                            TransactionReference = !string.IsNullOrEmpty(Wfptransaction) ? Wfptransaction : gvTransactions.GetFocusedRowCellValue("transaction_no").ToString();
+                            TransactionReference = !string.IsNullOrEmpty(saltedNo) ? saltedNo : gvTransactions.GetFocusedRowCellValue("transaction_no").ToString();
 
                             string transType = gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "trans_type").ToString();
 
@@ -174,25 +172,25 @@ namespace SydaLor
                                 isFromEdit = true;
                                 // Convert.ToInt32 throws InvalidCastException on a DBNull id, so
                                 // every listed row needs a non-null id.
-                                var form2 = new NewNoWFPTransactionsForm()
+                                var noWfpForm = new NewNoWFPTransactionsForm()
                                 {
                                     IsAdding = false,
                                     TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                                 };
-                                form2.ShowDialog();
+                                noWfpForm.ShowDialog();
 
                                 isFromEdit = false;
                             }
                             else
                             {
                                 isFromEdit = true;
-                                var form1 = new NewWithWFPTransactionRedesignedForm()
+                                var withWfpForm = new NewWithWFPTransactionRedesignedForm()
                                 {
                                     IsAdding = false,
                                     TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                                 };
 
-                                form1.ShowDialog();
+                                withWfpForm.ShowDialog();
                                 isFromEdit = false;
                             }
 
@@ -295,8 +293,8 @@ namespace SydaLor
             {
                 if (!PDFViewerForm.PDFViewerFormIsOpen)
                 {
-                    string Wfptransaction = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
-                    TransactionReference = !string.IsNullOrEmpty(Wfptransaction) ? Wfptransaction : gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                    string saltedNo = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                    TransactionReference = !string.IsNullOrEmpty(saltedNo) ? saltedNo : gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
 
                     // The same "No-WFP" routing as the full edit applies. Here the forms are
                     // limited to transaction details through IsEditTransactionDetails.
@@ -304,26 +302,26 @@ namespace SydaLor
                     if (transType.Equals("No-WFP"))
                     {
                         isFromEdit = true;
-                        var form2 = new NewNoWFPTransactionsForm()
+                        var noWfpForm = new NewNoWFPTransactionsForm()
                         {
                             IsAdding = false,
                             IsEditTransactionDetails = true,
                             TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                         };
-                        form2.ShowDialog();
+                        noWfpForm.ShowDialog();
 
                         isFromEdit = false;
                     }
                     else
                     {
                         isFromEdit = true;
-                        var form1 = new NewWithWFPTransactionRedesignedForm()
+                        var withWfpForm = new NewWithWFPTransactionRedesignedForm()
                         {
                             IsAdding = false,
                             IsEditTransactionDetails = true,
                             TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                         };
-                        form1.ShowDialog();
+                        withWfpForm.ShowDialog();
 
                         isFromEdit = false;
                     }
@@ -342,8 +340,8 @@ namespace SydaLor
             {
                 if (!PDFViewerForm.PDFViewerFormIsOpen)
                 {
-                    string Wfptransaction = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
-                    TransactionReference = !string.IsNullOrEmpty(Wfptransaction) ? Wfptransaction : gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                    string saltedNo = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                    TransactionReference = !string.IsNullOrEmpty(saltedNo) ? saltedNo : gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
 
                     // The flag differs by form: the no-WFP form takes
                     // IsEditTransactionAmountAndRespo, and the WFP form takes IsEditWFPRespo.
@@ -351,26 +349,26 @@ namespace SydaLor
                     if (transType.Equals("No-WFP"))
                     {
                         isFromEdit = true;
-                        var form2 = new NewNoWFPTransactionsForm()
+                        var noWfpForm = new NewNoWFPTransactionsForm()
                         {
                             IsAdding = false,
                             IsEditTransactionAmountAndRespo = true,
                             TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                         };
-                        form2.ShowDialog();
+                        noWfpForm.ShowDialog();
 
                         isFromEdit = false;
                     }
                     else
                     {
                         isFromEdit = true;
-                        var form1 = new NewWithWFPTransactionRedesignedForm()
+                        var withWfpForm = new NewWithWFPTransactionRedesignedForm()
                         {
                             IsAdding = false,
                             IsEditWFPRespo = true,
                             TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                         };
-                        form1.ShowDialog();
+                        withWfpForm.ShowDialog();
 
                         isFromEdit = false;
                     }
@@ -389,18 +387,18 @@ namespace SydaLor
             {
                 if (!PDFViewerForm.PDFViewerFormIsOpen)
                 {
-                    string Wfptransaction = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
-                    TransactionReference = !string.IsNullOrEmpty(Wfptransaction) ? Wfptransaction : gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                    string saltedNo = gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
+                    TransactionReference = !string.IsNullOrEmpty(saltedNo) ? saltedNo : gvTransactions.GetFocusedRowCellValue("salted_no").ToString();
                     isFromEdit = true;
 
                     // Payment editing always opens the WFP form, whatever trans_type the row has.
-                    var form2 = new NewWithWFPTransactionRedesignedForm()
+                    var withWfpForm = new NewWithWFPTransactionRedesignedForm()
                     {
                         IsAdding = false,
                         IsEditPayments = true,
                         TransactionId = Convert.ToInt32(gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "id"))
                     };
-                    form2.ShowDialog();
+                    withWfpForm.ShowDialog();
 
                     isFromEdit = false;
                 }
@@ -627,39 +625,39 @@ namespace SydaLor
                 {
                     // The display text is compared, not the raw value. A display format or a
                     // repository editor on the status column would change what matches here.
-                    string SType = view.GetRowCellDisplayText(e.RowHandle, view.Columns["status"]);
+                    string status = view.GetRowCellDisplayText(e.RowHandle, view.Columns["status"]);
 
-                    if (SType == "Pending")
+                    if (status == "Pending")
                     {
                         e.Appearance.BackColor = Color.FromArgb(150, 66, 139, 202);
                         e.Appearance.BackColor2 = Color.SeaShell;
                     }
                     else
-                        if (SType == "Cancelled")
+                        if (status == "Cancelled")
                         {
                             e.Appearance.BackColor = Color.FromArgb(150, 237, 51, 44);
                             e.Appearance.BackColor2 = Color.SeaShell;
                         }
                         else
-                            if (SType == "Earmarked")
+                            if (status == "Earmarked")
                             {
                                 e.Appearance.BackColor = Color.FromArgb(150, 240, 173, 78);
                                 e.Appearance.BackColor2 = Color.SeaShell;
                             }
                             else
-                                if (SType == "Obligated")
+                                if (status == "Obligated")
                                 {
                                     e.Appearance.BackColor = Color.FromArgb(150, 92, 184, 92);
                                     e.Appearance.BackColor2 = Color.SeaShell;
                                 }
                                 else
-                                    if (SType == "Created")
+                                    if (status == "Created")
                                     {
                                         e.Appearance.BackColor = Color.FromArgb(150, 250, 231, 19);
                                         e.Appearance.BackColor2 = Color.SeaShell;
                                     }
                                     else
-                                        if (SType == "Processing")
+                                        if (status == "Processing")
                                         {
                                             e.Appearance.BackColor = Color.FromArgb(150, 249, 82, 107);
                                             e.Appearance.BackColor2 = Color.SeaShell;
@@ -683,34 +681,34 @@ namespace SydaLor
                 {
                     if (e.Column.FieldName.Equals("status"))
                     {
-                        string SType = view.GetRowCellDisplayText(e.RowHandle, view.Columns["status"]);
+                        string status = view.GetRowCellDisplayText(e.RowHandle, view.Columns["status"]);
 
-                        if (SType == "Pending")
+                        if (status == "Pending")
                         {
                             e.Appearance.BackColor = Color.FromArgb(150, 66, 139, 202);
                         }
                         else
-                            if (SType == "Cancelled")
+                            if (status == "Cancelled")
                             {
                                 e.Appearance.BackColor = Color.FromArgb(150, 237, 51, 44);
                             }
                             else
-                                if (SType == "Earmarked")
+                                if (status == "Earmarked")
                                 {
                                     e.Appearance.BackColor = Color.FromArgb(150, 240, 173, 78);
                                 }
                                 else
-                                    if (SType == "Obligated")
+                                    if (status == "Obligated")
                                     {
                                         e.Appearance.BackColor = Color.FromArgb(150, 92, 184, 92);
                                     }
                                     else
-                                        if (SType == "Created")
+                                        if (status == "Created")
                                         {
                                             e.Appearance.BackColor = Color.FromArgb(150, 250, 231, 19);
                                         }
                                         else
-                                            if (SType == "Processing")
+                                            if (status == "Processing")
                                             {
                                                 e.Appearance.BackColor = Color.FromArgb(150, 249, 82, 107);
                                             }

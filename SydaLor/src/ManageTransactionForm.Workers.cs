@@ -37,8 +37,8 @@ namespace SydaLor {
                     // from an earlier prompt cannot let this change through without a new
                     // password.
                     ReenterPasswordForm.PasswordIsGood = false;
-                    ReenterPasswordForm f = new ReenterPasswordForm();
-                    f.ShowDialog();
+                    ReenterPasswordForm reenterPasswordForm = new ReenterPasswordForm();
+                    reenterPasswordForm.ShowDialog();
                     if (ReenterPasswordForm.PasswordIsGood == true) {
                         // devStatus must be set before RunWorkerAsync, because both the DoWork and
                         // the RunWorkerCompleted handlers read it.
@@ -56,8 +56,8 @@ namespace SydaLor {
                 MsgBox.Question("Are you sure you want to change status to 'EARMARKED' " + gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "salted_no").ToString() + " ?");
                 if (MsgBox.IsYes) {
                     ReenterPasswordForm.PasswordIsGood = false;
-                    ReenterPasswordForm f = new ReenterPasswordForm();
-                    f.ShowDialog();
+                    ReenterPasswordForm reenterPasswordForm = new ReenterPasswordForm();
+                    reenterPasswordForm.ShowDialog();
                     if (ReenterPasswordForm.PasswordIsGood == true) {
                         devStatus = "Earmarked";
                         ShowLoading("Updating transaction data...");
@@ -73,8 +73,8 @@ namespace SydaLor {
                 MsgBox.Question("Are you sure you want to change status to 'OBLIGATED' " + gvTransactions.GetRowCellValue(gvTransactions.FocusedRowHandle, "salted_no").ToString() + " ?");
                 if (MsgBox.IsYes) {
                     ReenterPasswordForm.PasswordIsGood = false;
-                    ReenterPasswordForm f = new ReenterPasswordForm();
-                    f.ShowDialog();
+                    ReenterPasswordForm reenterPasswordForm = new ReenterPasswordForm();
+                    reenterPasswordForm.ShowDialog();
                     if (ReenterPasswordForm.PasswordIsGood == true) {
                         devStatus = "Obligated";
                         ShowLoading("Updating transaction data...");
@@ -199,10 +199,10 @@ namespace SydaLor {
                 // throws a FormatException.
                 int OOEID = Convert.ToInt32(FinalOb.Rows[i]["Id"].ToString());
                 int wfpID = Convert.ToInt32(FinalOb.Rows[i]["WFPId"].ToString());
-                string funtType = FinalOb.Rows[i]["FundType"].ToString();
+                string fundType = FinalOb.Rows[i]["FundType"].ToString();
 
                 ob.FinalizedTransOOE(OOEID, "No");
-                wfp.EditEarmarkForApproval(wfpID, funtType);
+                wfp.EditEarmarkForApproval(wfpID, fundType);
             }
         }
 

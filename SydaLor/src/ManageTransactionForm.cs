@@ -276,12 +276,12 @@ namespace SydaLor
             MsgBox.QuestionWarning("Are you sure you want to re-print this document?\n\nConfirm action?");
             if (MsgBox.IsYes)
             {
-                ReenterPasswordForm priv = new ReenterPasswordForm();
+                ReenterPasswordForm reenterPasswordForm = new ReenterPasswordForm();
                 // PasswordIsGood is static and outlives the dialog, so it is cleared before
                 // ShowDialog. Otherwise a success from an earlier re-print would let this one
                 // through without a correct password.
                 ReenterPasswordForm.PasswordIsGood = false;
-                priv.ShowDialog();
+                reenterPasswordForm.ShowDialog();
                 if (ReenterPasswordForm.PasswordIsGood) PrintPreview();
             }
         }
