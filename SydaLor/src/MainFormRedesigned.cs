@@ -88,7 +88,7 @@ namespace SydaLor
         int requestPayeeCount = 0;
 
         private bool oneTimeUpdateVersionOnlyDone = false;
-        int CoutMemoNotif = 0;
+        int memoNotifCount = 0;
 
         bool PayrollMonitoringFormisOpen = false;
 
@@ -339,8 +339,8 @@ namespace SydaLor
 
         private void btnSoftwareSetting_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var Settings = new SoftwareSettingsForm();
-            Settings.ShowDialog();
+            var settingsForm = new SoftwareSettingsForm();
+            settingsForm.ShowDialog();
             // ShowDialog blocks until the settings form closes. Re-running FormInitialization then
             // applies the saved skin and chat setting.
             FormInitialization();
@@ -504,9 +504,9 @@ namespace SydaLor
                 // Used when the flag is already true. OpenForms is looked up by the form's Name,
                 // which must be "ManageTransactionForm". A form opened from this path is not
                 // maximized.
-                var formName = System.Windows.Forms.Application.OpenForms["ManageTransactionForm"];
+                var openForm = System.Windows.Forms.Application.OpenForms["ManageTransactionForm"];
 
-                if (formName == null)
+                if (openForm == null)
                 {
                     new ManageTransactionForm()
                     {
@@ -514,7 +514,7 @@ namespace SydaLor
                     }.Show();
                 }
                 else
-                    formName.Activate();
+                    openForm.Activate();
             }
         }
 
@@ -636,7 +636,7 @@ namespace SydaLor
         private void bwCountApproval_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Stored in a static field that the completed handler reads back on the UI thread.
-            ApprovalCount = Convert.ToInt32(tt.GetCountTransactionforApproval(Convert.ToInt32(PublicVariables.UsersOfficeId), "Waiting for Approval", 500, Properties.Settings.Default.SoftwareVersion));
+            ApprovalCount = tt.GetCountTransactionforApproval(PublicVariables.UsersOfficeId, "Waiting for Approval", 500, Properties.Settings.Default.SoftwareVersion);
             bwCountApproval.CancelAsync();
         }
 
@@ -862,9 +862,9 @@ namespace SydaLor
             }
             else //If form is already open
             {
-                var formName = System.Windows.Forms.Application.OpenForms["MemoUploaderForm"];
+                var openForm = System.Windows.Forms.Application.OpenForms["MemoUploaderForm"];
 
-                if (formName == null)
+                if (openForm == null)
                 {
                     new MemoFeature.MemoUploaderForm()
                     {
@@ -872,7 +872,7 @@ namespace SydaLor
                     }.Show();
                 }
                 else
-                    formName.Activate();
+                    openForm.Activate();
             }
         }
 
@@ -890,9 +890,9 @@ namespace SydaLor
             }
             else //If form is already open
             {
-                var formName = System.Windows.Forms.Application.OpenForms["OfficeMemorandumForm"];
+                var openForm = System.Windows.Forms.Application.OpenForms["OfficeMemorandumForm"];
 
-                if (formName == null)
+                if (openForm == null)
                 {
                     new MemoFeature.OfficeMemorandumForm()
                     {
@@ -900,7 +900,7 @@ namespace SydaLor
                     }.Show();
                 }
                 else
-                    formName.Activate();
+                    openForm.Activate();
             }
         }
 
@@ -912,7 +912,7 @@ namespace SydaLor
 
         private void bwGetNotif_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            CoutMemoNotif = SydaLor.Dal.Memo.MemoOffices.UnreadOFficeMemoCount(PublicVariables.UsersOfficeId);
+            memoNotifCount = SydaLor.Dal.Memo.MemoOffices.UnreadOFficeMemoCount(PublicVariables.UsersOfficeId);
             bwGetNotif.CancelAsync();
         }
 
@@ -920,14 +920,14 @@ namespace SydaLor
         {
             if (SydaLor.Dal.Memo.MemoOffices.UnreadOFficeMemoCountIsSuccessful)
             {
-                lblMemoNotif.Text = CoutMemoNotif > 0 ? "There is " + CoutMemoNotif.ToString() + " unread memo." : "There is no unread memo.";
+                lblMemoNotif.Text = memoNotifCount > 0 ? "There is " + memoNotifCount.ToString() + " unread memo." : "There is no unread memo.";
 
                 // The panel pops up only while MemoNotifFirstLoad is positive and there are unread
                 // memos. Resetting it to 0 makes this a one-time pop-up. The label above updates
                 // regardless.
                 if (MemoNotifFirstLoad > 0)
                 {
-                    if (CoutMemoNotif > 0)
+                    if (memoNotifCount > 0)
                     {
                         pnlMemoNotif.Visible = true;
                         pnlNotification.Visible = true;
@@ -965,9 +965,9 @@ namespace SydaLor
             }
             else //If form is already open
             {
-                var formName = System.Windows.Forms.Application.OpenForms["PayrollMonitoringForm"];
+                var openForm = System.Windows.Forms.Application.OpenForms["PayrollMonitoringForm"];
 
-                if (formName == null)
+                if (openForm == null)
                 {
                     new PayrollMonitoringForm()
                     {
@@ -975,7 +975,7 @@ namespace SydaLor
                     }.Show();
                 }
                 else
-                    formName.Activate();
+                    openForm.Activate();
             }
         }
     }

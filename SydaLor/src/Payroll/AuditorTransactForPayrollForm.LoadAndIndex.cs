@@ -9,7 +9,6 @@ namespace SydaLor.Payroll
         private System.ComponentModel.IContainer components = null;
         private DataTable dataOffices = new DataTable();
         private DataTable dataHrPayroll = new DataTable();
-        private DataTable dataHRPayroll => dataHrPayroll;
         private bool loadingIsAlreadyShowing = false;
         private int selectedOfficeId = 0;
         private string selectedQuincena = string.Empty;
@@ -22,7 +21,6 @@ namespace SydaLor.Payroll
         public string OfficeId = string.Empty;
         public DataTable dataTransPayments = new DataTable();
         private string paymentDescription = string.Empty;
-        private string paymentDescriptions => paymentDescription;
         private string paymentName = string.Empty;
         private string paymentOperation = string.Empty;
         private int insertIndexItemRecordCounter = 0;
@@ -437,9 +435,9 @@ namespace SydaLor.Payroll
         /// An exact match is required. One column more or fewer both disable the proceed button and
         /// show the sync error.
         /// </summary>
-        private void CheckHRColumnCount(int regularPayrollColumnCount, int expectedCount)
+        private void CheckHRColumnCount(int dataColumnCount, int expectedCount)
         {
-            if (regularPayrollColumnCount.Equals(expectedCount))
+            if (dataColumnCount.Equals(expectedCount))
                 btnProceedToIndex.Enabled = true;
             else
             {
@@ -650,7 +648,7 @@ namespace SydaLor.Payroll
                 decimal totalGross = 0;
                 decimal totalHdmfPremium = 0;
                 decimal totalHdmfLoan = 0;
-                decimal totalHdmfCalam = 0;
+                decimal totalCfiLoan = 0;
                 decimal totaltax8 = 0;
                 decimal totaltax3 = 0;
                 decimal totaltax2 = 0;
@@ -678,7 +676,7 @@ namespace SydaLor.Payroll
                     decimal hdmfLoan = Convert.ToDecimal(dataHrPayroll.Rows[i]["hdmf_loan"]);
                     // The Contractual calamity total is read from cfi_loan and stored as payment
                     // 39 with hr_column "cfi_loan".
-                    decimal hdmfCalam = Convert.ToDecimal(dataHrPayroll.Rows[i]["cfi_loan"]);
+                    decimal cfiLoan = Convert.ToDecimal(dataHrPayroll.Rows[i]["cfi_loan"]);
 
                     netPayOverAllCOS += netPay;
                     // As with Job Order, net pay and gross add every row, while the tax and HDMF
@@ -698,8 +696,8 @@ namespace SydaLor.Payroll
                         totalHdmfPremium += hdmfPremium;
                     if (hdmfLoan > 0)
                         totalHdmfLoan += hdmfLoan;
-                    if (hdmfCalam > 0)
-                        totalHdmfCalam += hdmfCalam;
+                    if (cfiLoan > 0)
+                        totalCfiLoan += cfiLoan;
                     insertIndexItemRecordCounter += 1;
                 }
 
@@ -745,10 +743,10 @@ namespace SydaLor.Payroll
                     getPaymentDetails(30);
                     dataTransPayments.Rows.Add(30, paymentName, paymentDescription, totalHdmfLoan, paymentOperation, "hdmf_loan");
                 }
-                if (totalHdmfCalam > 0)
+                if (totalCfiLoan > 0)
                 {
                     getPaymentDetails(39);
-                    dataTransPayments.Rows.Add(39, paymentName, paymentDescription, totalHdmfCalam, paymentOperation, "cfi_loan");
+                    dataTransPayments.Rows.Add(39, paymentName, paymentDescription, totalCfiLoan, paymentOperation, "cfi_loan");
                 }
             }
             catch (Exception ex)

@@ -64,11 +64,11 @@ namespace SydaLor.Payroll
                 hdmf_loan_jo.Visible = (Convert.ToDouble(valuesJO[View.GroupSummary[5]]) > 0);
                 hdmf_calamity_jo.Visible = (Convert.ToDouble(valuesJO[View.GroupSummary[6]]) > 0);
 
-                double h = Convert.ToDouble(valuesJO[View.GroupSummary[7]]);
+                double netPayTotal = Convert.ToDouble(valuesJO[View.GroupSummary[7]]);
                 // lblTotalNetPay is shared by the JO, COS and regular grids, so it shows the total
-                // from whichever grid last styled a group row. h.ToString() uses the current
+                // from whichever grid last styled a group row. netPayTotal.ToString() uses the current
                 // culture, e.g. 15250.5 becomes "15250.5" where the decimal separator is a period.
-                lblTotalNetPay.Text = StringManipulation.ToCurrencyCase(h.ToString());
+                lblTotalNetPay.Text = StringManipulation.ToCurrencyCase(netPayTotal.ToString());
             }
             catch
             {
@@ -105,8 +105,8 @@ namespace SydaLor.Payroll
                 hdmf_loan_cos.Visible = (Convert.ToDecimal(valuesCOS[View.GroupSummary[10]]) > 0);
                 cfi_loan_cos.Visible = (Convert.ToDecimal(valuesCOS[View.GroupSummary[11]]) > 0);
 
-                double h = Convert.ToDouble(valuesCOS[View.GroupSummary[13]]);
-                lblTotalNetPay.Text = StringManipulation.ToCurrencyCase(h.ToString());
+                double netPayTotal = Convert.ToDouble(valuesCOS[View.GroupSummary[13]]);
+                lblTotalNetPay.Text = StringManipulation.ToCurrencyCase(netPayTotal.ToString());
             }
             catch
             {
@@ -305,8 +305,8 @@ namespace SydaLor.Payroll
 
                 // Index 86 must stay the net pay summary; any other column's total would be
                 // written out in words instead.
-                double h = Convert.ToDouble(values[View.GroupSummary[86]]);
-                lblTotalNetPay.Text = StringManipulation.ToCurrencyCase(h.ToString());
+                double netPayTotal = Convert.ToDouble(values[View.GroupSummary[86]]);
+                lblTotalNetPay.Text = StringManipulation.ToCurrencyCase(netPayTotal.ToString());
             }
             catch
             {
