@@ -1810,22 +1810,22 @@ namespace SydaLor
             // The PNG is named after the code text and kept inside temp_paas, so ClonePaasFile and
             // DeleteAllFiles clear it with the rest.
             BarcodePath = Path.Combine(base_path, "temp_paas", Salted + ".png");
-            BarCode opati = new BarCode();
-            opati.Symbology = DevExpress.BarCodes.Symbology.Code128B;
+            BarCode barcode = new BarCode();
+            barcode.Symbology = DevExpress.BarCodes.Symbology.Code128B;
 
-            opati.CodeText = Salted;
-            opati.CodeTextFont = new Font(opati.CodeTextFont.FontFamily, 9.75f);
-            opati.Unit = GraphicsUnit.Pixel;
-            opati.CodeBinaryData = ASCIIEncoding.Default.GetBytes(opati.CodeText);
+            barcode.CodeText = Salted;
+            barcode.CodeTextFont = new Font(barcode.CodeTextFont.FontFamily, 9.75f);
+            barcode.Unit = GraphicsUnit.Pixel;
+            barcode.CodeBinaryData = ASCIIEncoding.Default.GetBytes(barcode.CodeText);
             // At 72 dpi with a module of 2, the narrowest bar is 2 pixels wide. AutoSize lets the
             // image width follow the length of the code text.
-            opati.DpiX = 72;
-            opati.DpiY = 72;
-            opati.Module = 2;
-            opati.AutoSize = true;
-            opati.BarHeight = 20;
-            opati.CodeTextHorizontalAlignment = StringAlignment.Far;
-            opati.BarCodeImage.Save(BarcodePath, ImageFormat.Png);
+            barcode.DpiX = 72;
+            barcode.DpiY = 72;
+            barcode.Module = 2;
+            barcode.AutoSize = true;
+            barcode.BarHeight = 20;
+            barcode.CodeTextHorizontalAlignment = StringAlignment.Far;
+            barcode.BarCodeImage.Save(BarcodePath, ImageFormat.Png);
         }
         #endregion
 

@@ -537,9 +537,9 @@ namespace SydaLor
                                                                 };
 
                                                             }
-                                                            catch (Exception exKain)
+                                                            catch (Exception ex)
                                                             {
-                                                                MsgBox.Error("Error: Transaction Class\n\n" + exKain.ToString());
+                                                                MsgBox.Error("Error: Transaction Class\n\n" + ex.ToString());
                                                                 return;
                                                             }
                                                             #endregion

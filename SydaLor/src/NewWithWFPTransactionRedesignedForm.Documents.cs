@@ -360,10 +360,10 @@ namespace SydaLor
 		}
 		void AddAccount()
 		{
-			int RowCount = NextId(TempDTableAccounts);
+			int nextId = NextId(TempDTableAccounts);
 
 			TempDTableAccounts.Rows.Add(new object[]{
-				RowCount,			
+				nextId,			
 				selectedSourceActCode.ToString(),
 				selectedSourceActParticulars.ToString(),
 				selectedSourceActPPADesc.ToString().Replace("\"", "'"),
@@ -412,15 +412,15 @@ namespace SydaLor
 					// payment type gives at most one row, in dTablePayments order.
 					for (int x = 0; x < dTablePayroll.Rows.Count; x++)
 					{
-						string parrapayrollPayment = Convert.ToString(dTablePayroll.Rows[x]["payment_name"]);
+						string payrollRowPaymentName = Convert.ToString(dTablePayroll.Rows[x]["payment_name"]);
 
-						if (parrapayrollPayment.Equals(payrollPayment))
+						if (payrollRowPaymentName.Equals(payrollPayment))
 						{
-							int RowCount = NextId(TempDTablePayments);
+							int nextId = NextId(TempDTablePayments);
 							decimal total = Convert.ToDecimal(dTablePayroll.Rows[x]["amount"]);
 
 							TempDTablePayments.Rows.Add(new object[]{
-							RowCount,			
+							nextId,			
 							dTablePayroll.Rows[x]["payment_name"].ToString(),
 							SecurityElement.Escape(dTablePayroll.Rows[x]["payment_description"].ToString()),
 							total,
@@ -488,9 +488,9 @@ namespace SydaLor
 								string AccountCodePerItem = dTableForPayroll.Rows[k]["reference_codes"].ToString();
 								if (GetAccountDetails(AccountCodePerItem))
 								{
-									int RowCount = NextId(TempDTableAccounts);
+									int nextId = NextId(TempDTableAccounts);
 									TempDTableAccounts.Rows.Add(new object[]{
-									RowCount,			
+									nextId,			
 									ActCode.ToString(),
 									ActParticulars.ToString(),
 									ActPPADesc.ToString(),
@@ -624,10 +624,10 @@ namespace SydaLor
 			total = 0;
 			if (gvAccounts.RowCount > 0)
 			{
-				for (int gv = 0; gv < gvAccounts.DataRowCount; gv++)
+				for (int rowHandle = 0; rowHandle < gvAccounts.DataRowCount; rowHandle++)
 				{
 					// Amounts pass through their string form into a double before summing.
-					total += Convert.ToDouble(gvAccounts.GetRowCellValue(gv, "Amount").ToString());
+					total += Convert.ToDouble(gvAccounts.GetRowCellValue(rowHandle, "Amount").ToString());
 				}
 				txtTotalAmountGross.Text = StringManipulation.ToCurrencyCase(total.ToString());
 			}
@@ -649,21 +649,21 @@ namespace SydaLor
 
 			if (gvPayments.RowCount > 0)
 			{
-				for (int gv = 0; gv < gvPayments.DataRowCount; gv++)
+				for (int rowHandle = 0; rowHandle < gvPayments.DataRowCount; rowHandle++)
 				{
-					currOperation = gvPayments.GetRowCellValue(gv, "Operation").ToString();
+					currOperation = gvPayments.GetRowCellValue(rowHandle, "Operation").ToString();
 
 					// Operations other than MINUS, PLUS and NONE add to no total.
 					switch (currOperation)
 					{
 						case "MINUS":
-							tempDeductTotal = tempDeductTotal + Convert.ToDouble(gvPayments.GetRowCellValue(gv, "Amount").ToString());
+							tempDeductTotal = tempDeductTotal + Convert.ToDouble(gvPayments.GetRowCellValue(rowHandle, "Amount").ToString());
 							break;
 						case "PLUS":
-							tempPlusTotal = tempPlusTotal + Convert.ToDouble(gvPayments.GetRowCellValue(gv, "Amount").ToString());
+							tempPlusTotal = tempPlusTotal + Convert.ToDouble(gvPayments.GetRowCellValue(rowHandle, "Amount").ToString());
 							break;
 						case "NONE":
-							tempNoneTotal = tempNoneTotal + Convert.ToDouble(gvPayments.GetRowCellValue(gv, "Amount").ToString());
+							tempNoneTotal = tempNoneTotal + Convert.ToDouble(gvPayments.GetRowCellValue(rowHandle, "Amount").ToString());
 							break;
 					}
 				}

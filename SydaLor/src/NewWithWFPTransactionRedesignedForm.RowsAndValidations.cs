@@ -174,18 +174,18 @@ namespace SydaLor
         /// </summary>
         private void UpdateRowAccount()
         {
-            var refCode = gvAccounts.GetFocusedRowCellValue("AccountCode").ToString();
-            var refCode2 = gvAccounts.GetFocusedRowCellValue("PPACode").ToString();
+            var focusedAccountCode = gvAccounts.GetFocusedRowCellValue("AccountCode").ToString();
+            var focusedPPACode = gvAccounts.GetFocusedRowCellValue("PPACode").ToString();
 
             // Rows that throw while being read are skipped without notice.
             for (int i = 0; i < TempDTableAccounts.Rows.Count; i++)
             {
                 try
                 {
-                    var refCode2222 = TempDTableAccounts.Rows[i]["AccountCode"].ToString();
-                    var refCode3 = TempDTableAccounts.Rows[i]["PPACode"].ToString();
+                    var rowAccountCode = TempDTableAccounts.Rows[i]["AccountCode"].ToString();
+                    var rowPPACode = TempDTableAccounts.Rows[i]["PPACode"].ToString();
 
-                    if (refCode2222 == refCode && refCode3 == refCode2)
+                    if (rowAccountCode == focusedAccountCode && rowPPACode == focusedPPACode)
                     {
                         TempDTableAccounts.Rows[i]["Amount"] = txtAmountChange.Text.Trim();
                         break;
@@ -572,11 +572,11 @@ namespace SydaLor
 
                             if (cmp.Equals(type))
                             {
-                                int ctr = NextId(TempDTablePayments);
+                                int nextId = NextId(TempDTablePayments);
                                 // The values are positional: Id, PaymentName, PaymentDescription,
                                 // Amount, Operation. They must follow the column order of
                                 // TempDTablePayments.
-                                TempDTablePayments.Rows.Add(ctr, dt.Rows[i]["name"].ToString(), dt.Rows[i]["description"].ToString(), amount_payment, dt.Rows[i]["operation"].ToString());
+                                TempDTablePayments.Rows.Add(nextId, dt.Rows[i]["name"].ToString(), dt.Rows[i]["description"].ToString(), amount_payment, dt.Rows[i]["operation"].ToString());
                                 break;
                             }
                         }

@@ -759,22 +759,22 @@ namespace SydaLor
             Form mainForm = Application.OpenForms["MainFormRedesigned"];
             mainForm.Activate();
 
-            NewWithWFPTransactionRedesignedForm forms = new NewWithWFPTransactionRedesignedForm();
+            NewWithWFPTransactionRedesignedForm copyForm = new NewWithWFPTransactionRedesignedForm();
 
             // The static flags on ObjectsOfExpenditures and WorkFinancialFunds are shared by every
             // form, so they must be set before ShowDialog for the new form to load as a copy.
             // ClearInputs sets them back to adding mode.
-            forms.IsCopying = true;
+            copyForm.IsCopying = true;
             IsCopying = true;
             ObjectsOfExpenditures.IsCopying = true;
             WorkFinancialFunds.IsCopying = true;
 
-            forms.IsAdding = false;
+            copyForm.IsAdding = false;
             IsAdding = false;
             WorkFinancialFunds.IsAdding = false;
 
-            forms.TransactionId = ReferTransactionsForm.TransactionId;
-            forms.ShowDialog();
+            copyForm.TransactionId = ReferTransactionsForm.TransactionId;
+            copyForm.ShowDialog();
 
             // This runs only after the copy dialog closes, because ShowDialog blocks until then.
             this.Close();

@@ -317,13 +317,13 @@ namespace SydaLor
             if (counterTick <= 20)
             {
                 Random rnd = new Random();
-                int A = rnd.Next(0, 255);
-                int B = rnd.Next(0, 255);
-                int C = rnd.Next(0, 255);
-                int D = rnd.Next(0, 255);
+                int alpha = rnd.Next(0, 255);
+                int red = rnd.Next(0, 255);
+                int green = rnd.Next(0, 255);
+                int blue = rnd.Next(0, 255);
                 // The first argument of FromArgb is alpha, so transparency is random as well.
                 // Next(0, 255) yields 0 to 254.
-                lblNote.ForeColor = Color.FromArgb(A, B, C, D);
+                lblNote.ForeColor = Color.FromArgb(alpha, red, green, blue);
                 counterTick++;
             }
             else
@@ -735,21 +735,21 @@ namespace SydaLor
                         lblAccountCodeFound2.Text = no + " account code/s found";
 
                         string nonOfficeStr = chkIsNonOfficeEnable ? " (NON - OFFICE)" : string.Empty;
-                        string acro = string.Empty;
+                        string officeNamePrefix = string.Empty;
                         try
                         {
                             // Substring(0, 20) throws when the office text is shorter than 20
                             // characters; the catch then uses the whole text. A 13-character name
                             // shows in full plus "...", and a 40-character name shows its first 20
                             // characters plus "...".
-                            acro = cmbOffice.Text.ToString().Substring(0, 20);
+                            officeNamePrefix = cmbOffice.Text.ToString().Substring(0, 20);
                         }
                         catch
                         {
-                            acro = cmbOffice.Text.ToString();
+                            officeNamePrefix = cmbOffice.Text.ToString();
                         }
                         lblOfficeName.Text = !string.IsNullOrEmpty(cmbOffice.Text.ToString()) ?
-                                                acro + "..." + nonOfficeStr
+                                                officeNamePrefix + "..." + nonOfficeStr
                                                 : "";
 
                         timerNo.Start();
@@ -808,12 +808,12 @@ namespace SydaLor
             if (counterTick <= 10)
             {
                 Random rnd = new Random();
-                int A = rnd.Next(0, 255);
-                int B = rnd.Next(0, 255);
-                int C = rnd.Next(0, 255);
-                int D = rnd.Next(0, 255);
-                lblAccountCodeFound.ForeColor = Color.FromArgb(A, B, C, D);
-                lblAccountCodeFound2.ForeColor = Color.FromArgb(A, B, C, D);
+                int alpha = rnd.Next(0, 255);
+                int red = rnd.Next(0, 255);
+                int green = rnd.Next(0, 255);
+                int blue = rnd.Next(0, 255);
+                lblAccountCodeFound.ForeColor = Color.FromArgb(alpha, red, green, blue);
+                lblAccountCodeFound2.ForeColor = Color.FromArgb(alpha, red, green, blue);
                 counterTick++;
             }
             else
