@@ -763,8 +763,8 @@ namespace SydaLor
                 cmbAccountSource.Properties.DataSource = null;
 
                 #region Normal View
-                lblAccountCodeFound.Text = "0".ToString() + " account code/s found";
-                lblAccountCodeFound2.Text = "0".ToString() + " account code/s found";
+                lblAccountCodeFound.Text = "0" + " account code/s found";
+                lblAccountCodeFound2.Text = "0" + " account code/s found";
 
                 timerNo.Start();
                 #endregion

@@ -921,7 +921,7 @@ namespace SydaLor
         private DevExpress.XtraEditors.SimpleButton btnCancelCertification;
         private DevExpress.XtraEditors.SimpleButton btnSaveCertification;
         private System.Windows.Forms.RichTextBox txtCertificateContents;
-        private bool IsAdding = true;
+        private bool IsEditing = true;
         private System.String exportDest = System.String.Empty;
         public System.String sourcePath = System.String.Empty;
         public System.String destPath = System.String.Empty;

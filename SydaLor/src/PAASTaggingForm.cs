@@ -331,13 +331,13 @@ namespace SydaLor
                     // Otherwise a new record is added.
                     if (claimsHavePaas)
                     {
-                        IsAdding = true;
+                        IsEditing = true;
                         ShowLoading("Updating the tagged PAAS...");
                         bwUpdatePAASTagging.RunWorkerAsync();
                     }
                     else
                     {
-                        IsAdding = false;
+                        IsEditing = false;
                         ShowLoading("Creating new PAAS Tag record...");
                         bwAddPAASTagging.RunWorkerAsync();
                     }

@@ -383,7 +383,7 @@ namespace SydaLor
         {
             // This is -1 when nothing is selected, otherwise 0, 1 or 2 in the designer's item
             // order.
-            this.indexPicked = Convert.ToInt32(cmbPayeeType.SelectedIndex);
+            this.indexPicked = cmbPayeeType.SelectedIndex;
         }
 
         private void dtClaimType_FocusedViewChanged(object sender, DevExpress.XtraGrid.ViewFocusEventArgs e)

@@ -18,7 +18,7 @@ namespace SydaLor
         Uri PAASLink;
         Uri ProjectLink;
         string currentlyDownloading = null;
-        int SoftwareVersion = 0;
+        int latestVersion = 0;
         bool paasIsDone = false;
         bool projectIsDone = false;
         public bool AutoUpdate = false;
@@ -26,7 +26,7 @@ namespace SydaLor
         SoftwareRevisions sr = new SoftwareRevisions();
         bool softwareIsInstalling = false;
         bool loadingIsAlreadyShowing = false;
-        string softwareVersion = string.Empty;
+        string installedVersion = string.Empty;
         string currentVersionLatestStatus = string.Empty;
         #endregion
 
@@ -211,8 +211,7 @@ namespace SydaLor
                 DirectoryInfo nDirectory = new DirectoryInfo(PublicVariables.DefaultDirectory + PublicVariables.UpdateFolder);
                 foreach (FileInfo f in nDirectory.GetFiles())
                 {
-                    FileInfo fileInfo = f;
-                    fileInfo.Delete();
+                    f.Delete();
                 }
             }
             catch
@@ -293,10 +292,10 @@ namespace SydaLor
                 if (latestVersionDetails.Rows.Count > 0)
                 {
 
-                    int serVer = Convert.ToInt32(latestVersionDetails.Rows[0]["id"]);
+                    int latestVersionId = Convert.ToInt32(latestVersionDetails.Rows[0]["id"]);
 
-                    string localprojlink = string.Empty;
-                    string localpaaslink = string.Empty;
+                    string projectUrl = string.Empty;
+                    string paasUrl = string.Empty;
 
 
                     string projlink = latestVersionDetails.Rows[0]["project_link"].ToString();
@@ -307,22 +306,22 @@ namespace SydaLor
                         projlink = projlink.Replace("http://192.168.100.38/", "");
                         paaslink = paaslink.Replace("http://192.168.100.38/", "");
 
-                        localprojlink = PublicVariables.APIBaseURL + projlink;
-                        localpaaslink = PublicVariables.APIBaseURL + paaslink;
+                        projectUrl = PublicVariables.APIBaseURL + projlink;
+                        paasUrl = PublicVariables.APIBaseURL + paaslink;
                     }
                     else
                     {
-                        localprojlink = projlink;
-                        localpaaslink = paaslink;
+                        projectUrl = projlink;
+                        paasUrl = paaslink;
                     }
 
-                    projectIsDone = string.IsNullOrEmpty(localprojlink) ? true : false;
-                    paasIsDone = string.IsNullOrEmpty(localpaaslink) ? true : false;
+                    projectIsDone = string.IsNullOrEmpty(projectUrl) ? true : false;
+                    paasIsDone = string.IsNullOrEmpty(paasUrl) ? true : false;
 
-                    SoftwareVersion = serVer;
+                    latestVersion = latestVersionId;
 
-                    if (!projectIsDone) ProjectLink = new Uri(localprojlink);  
-                    if (!paasIsDone)PAASLink = new Uri(localpaaslink);
+                    if (!projectIsDone) ProjectLink = new Uri(projectUrl);  
+                    if (!paasIsDone)PAASLink = new Uri(paasUrl);
 
                     PickNextDownload();
                 }
@@ -341,7 +340,7 @@ namespace SydaLor
         #region[BW 2.0] BACKGROUND_WORKER_2
         private void bwCheckCurrentVersion_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            currentVersionLatestStatus = SoftwareRevisions.GETIslatest(Convert.ToInt32(softwareVersion));
+            currentVersionLatestStatus = SoftwareRevisions.GETIslatest(Convert.ToInt32(installedVersion));
             bwCheckCurrentVersion.CancelAsync();
         }
 
@@ -401,7 +400,7 @@ namespace SydaLor
                 if (softwareIsInstalling)
                 {
                     //save settings to properties file..
-                    SydaLor.Properties.Settings.Default.SoftwareVersion = SoftwareVersion;
+                    SydaLor.Properties.Settings.Default.SoftwareVersion = latestVersion;
                     SydaLor.Properties.Settings.Default.Save();
                 }
 
@@ -424,7 +423,7 @@ namespace SydaLor
         {
             HideLoading();
 
-            softwareVersion = SydaLor.Properties.Settings.Default.SoftwareVersion.ToString();
+            installedVersion = SydaLor.Properties.Settings.Default.SoftwareVersion.ToString();
 
             if (FileHandling.IsValidFTPConnection && !bwCheckValidFTPConnection.IsBusy)
             {
@@ -437,12 +436,12 @@ namespace SydaLor
 
         private void bwDownloadLatestVersion_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            Settings();
+            DownloadSettings();
             FileHandling.DownloadFile();
             bwDownloadLatestVersion.CancelAsync();
         }
 
-        private void Settings()
+        private void DownloadSettings()
         {
             Settings CurrentSettings = SydaLor.Properties.Settings.Default;
             try

@@ -701,7 +701,7 @@ namespace SydaLor
         private DevExpress.XtraEditors.LabelControl labelControl7;
         DevExpress.XtraGrid.Columns.GridColumn payment_code;
 
-        System.Collections.Generic.Dictionary<string, string> test = new System.Collections.Generic.Dictionary<string, string>();
+        System.Collections.Generic.Dictionary<string, string> payrollClaimTypes = new System.Collections.Generic.Dictionary<string, string>();
         private int[] selectedRowHandles;
     }
 }

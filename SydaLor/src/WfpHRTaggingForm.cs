@@ -90,14 +90,14 @@ namespace SydaLor
                 for (int j = 0; j < dTableClaimsIsPayroll.Rows.Count; j++)
                 {
                     String claimTypeId = dTableClaimType.Rows[i]["id"].ToString();
-                    String claimTypedTableClaimsIsPayroll = dTableClaimsIsPayroll.Rows[j]["claims_id"].ToString();
+                    String payrollClaimId = dTableClaimsIsPayroll.Rows[j]["claims_id"].ToString();
 
-                    if (claimTypedTableClaimsIsPayroll.Equals(claimTypeId))
+                    if (payrollClaimId.Equals(claimTypeId))
                     {
                         String claimTypeName = dTableClaimType.Rows[i]["byu_name"].ToString();
                         // Keyed by claim type id. A repeated id in dTableClaimType makes
                         // Dictionary.Add throw.
-                        test.Add(claimTypeId, claimTypeName);
+                        payrollClaimTypes.Add(claimTypeId, claimTypeName);
 
                         cmbClaimType.DisplayMember = "Value";
                         cmbClaimType.ValueMember = "Key";
@@ -114,8 +114,8 @@ namespace SydaLor
             // A BindingSource over the dictionary yields KeyValuePair<string, string> items, which
             // is why the selected items are cast and their Key is read as the claim type id. Each
             // combo gets its own BindingSource, so their selections are independent.
-            cmbClaimType.DataSource = new System.Windows.Forms.BindingSource(test, null);
-            cmbSelectClaimType.DataSource = new System.Windows.Forms.BindingSource(test, null);
+            cmbClaimType.DataSource = new System.Windows.Forms.BindingSource(payrollClaimTypes, null);
+            cmbSelectClaimType.DataSource = new System.Windows.Forms.BindingSource(payrollClaimTypes, null);
         }
 
         private void LoadClaimType()
@@ -340,7 +340,7 @@ namespace SydaLor
         private void AddSelectedHrCol()
         {
             Boolean isSuccess = false;
-            String and = String.Empty;
+            String separator = String.Empty;
             hrCol_query = String.Empty;
 
             try
@@ -361,13 +361,13 @@ namespace SydaLor
                         if (ValidateDuplicate(colString))
                         {
                             // A comma goes before every tuple except the first.
-                            and = string.IsNullOrEmpty(hrCol_query) ? "" : ",";
+                            separator = string.IsNullOrEmpty(hrCol_query) ? "" : ",";
 
                             // Builds one tuple per new column: claim type id, account code,
                             // column, employee type and payment name, with single quotes doubled.
                             // For example, columns X and Y give
                             // ('k','a','X','REG','N/A'),('k','a','Y','REG','N/A').
-                            hrCol_query += and + "('" + ((KeyValuePair<string, string>)cmbSelectClaimType.SelectedItem).Key.Replace("'", "''")
+                            hrCol_query += separator + "('" + ((KeyValuePair<string, string>)cmbSelectClaimType.SelectedItem).Key.Replace("'", "''")
                                 + "','" + cmbSelectWFP.EditValue.ToString().Replace("'", "''") + "','" + colString.Replace("'", "''") + "','"
                                 + cmbSelectEmpType.SelectedItem.ToString().Replace("'", "''") + "','" + cmbPaymentType.SelectedValue.ToString().Replace("'", "''") + "')";
 

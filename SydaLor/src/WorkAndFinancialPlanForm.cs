@@ -184,13 +184,13 @@ namespace SydaLor
                             decimal runningBalanceTotal = Convert.ToDecimal(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "running_total")),    //Running balance total
                                 wfpAmountTotal = Convert.ToDecimal(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "initial_amount_total")),          //OOE amount
                                 amountEarmarkTotal = Convert.ToDecimal(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "amount_earmark_total")),      //Earmark total
-                                amountObliagtedTotal = Convert.ToDecimal(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "amount_obligated_total"));  //Obligated funds total
+                                amountObligatedTotal = Convert.ToDecimal(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "amount_obligated_total"));  //Obligated funds total
 
                             // A fund counts as unused only when its running balance still equals
                             // its initial total and nothing is earmarked or obligated. Example:
                             // initial 50000.00, running 50000.00, earmark 0, obligated 0 allows
                             // the delete; a running balance of 48000.00 or any earmark refuses it.
-                            if (runningBalanceTotal.Equals(wfpAmountTotal) && amountEarmarkTotal.Equals(0) && amountObliagtedTotal.Equals(0))
+                            if (runningBalanceTotal.Equals(wfpAmountTotal) && amountEarmarkTotal.Equals(0) && amountObligatedTotal.Equals(0))
                             {
                                 selectedWFPId = Convert.ToInt32(gvWFP.GetRowCellValue(gvWFP.FocusedRowHandle, "id"));
                                 ShowLoading("Deleting the selected work and financial fund...");
