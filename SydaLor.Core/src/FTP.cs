@@ -142,8 +142,8 @@ namespace SydaLor.Core
 
         public bool UploadFile(string localFilePath, out string uploadedFilename)
         {
-            string fileName = Path.GetExtension(localFilePath);
-            if (fileName.Contains("pdf"))
+            string extension = Path.GetExtension(localFilePath);
+            if (extension.Contains("pdf"))
             {
 
                 string ftpFolder = string.Empty;
@@ -156,7 +156,7 @@ namespace SydaLor.Core
                     + DateTime.Now.Minute.ToString("00")
                     + DateTime.Now.Second.ToString("00")
                     + DateTime.Now.Millisecond.ToString("00")
-                    + RandomString() + fileName;
+                    + RandomString() + extension;
 
                 if (PublicVariables.FIleUploadTechUsed.Equals("api"))
                 {

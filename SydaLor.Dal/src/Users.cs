@@ -477,7 +477,7 @@ namespace SydaLor.Dal
         public static DataTable whoIsHead()
         {
             DataSet ds = new DataSet();
-            string des ="'Head of Office'";
+            string designation ="'Head of Office'";
             try
             {
 
@@ -487,7 +487,7 @@ namespace SydaLor.Dal
                     using (MySqlConnection mySqlConnection = new MySqlConnection(ConnectionString()))
                     {
                         mySqlConnection.Open();
-                        string command = "SELECT users.firstname,users.`middlename`,users.lastname,signatories.`designation` FROM users INNER JOIN signatories ON users.`username`=signatories.`signatoryid` WHERE office_id=?_user_ofc_id AND designation =" +des + " ;";
+                        string command = "SELECT users.firstname,users.`middlename`,users.lastname,signatories.`designation` FROM users INNER JOIN signatories ON users.`username`=signatories.`signatoryid` WHERE office_id=?_user_ofc_id AND designation =" +designation + " ;";
                         MySqlCommand mySqlCommand = new MySqlCommand(command, mySqlConnection);
                         mySqlCommand.Parameters.Add(new MySqlParameter("_user_ofc_id", PublicVariables.UsersOfficeId));
                         MySqlDataAdapter mySqlDataAdapter = new MySqlDataAdapter(mySqlCommand);
@@ -503,7 +503,7 @@ namespace SydaLor.Dal
                 else
                 {
 
-                     string command = "SELECT users.firstname,users.`middlename`,users.lastname,signatories.`designation` FROM users INNER JOIN signatories ON users.`username`=signatories.`signatoryid` WHERE office_id=" + PublicVariables.UsersOfficeId + " AND designation=" + des + ";";
+                     string command = "SELECT users.firstname,users.`middlename`,users.lastname,signatories.`designation` FROM users INNER JOIN signatories ON users.`username`=signatories.`signatoryid` WHERE office_id=" + PublicVariables.UsersOfficeId + " AND designation=" + designation + ";";
 
                     RestClient restClient = new RestClient(PublicVariables.APIBaseURL + "dg/wfp/data_for_wfp_graph");
 

@@ -142,7 +142,7 @@ namespace DevExpress.Pdf
                 }
                 bodies.Add(Stream("<<", Latin1.GetBytes(content.ToString())));
                 int contents = bodies.Count;
-                bodies.Add(Latin1.GetBytes("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 792] /Contents " + contents +
+                bodies.Add(Latin1.GetBytes("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + PageWidth + " " + PageHeight + "] /Contents " + contents +
                     " 0 R /Resources << /Font << /F1 3 0 R >> /XObject << " + xobjects + ">> >> >>"));
                 kids.Add(bodies.Count);
             }

@@ -90,11 +90,11 @@ namespace SydaLor.Dal.AccountingDomains
                         return null;
                     }
 
-                    DataTable DatasetTable = StringManipulation.JsonStringToDatatable(JSONString);
+                    DataTable claimTypes = StringManipulation.JsonStringToDatatable(JSONString);
 
                     GetIsSuccessfull = true;
 
-                    return DatasetTable;
+                    return claimTypes;
                 }
 
 

@@ -129,9 +129,9 @@ namespace SydaLor.Dal.Domains
                         {
                             if (conn.State == ConnectionState.Closed) conn.Open();
 
-                            MySqlCommand addCMD = new MySqlCommand("DELETE FROM transaction_payments_breakdown WHERE (id) IN " + Stmt, conn);
+                            MySqlCommand deleteCMD = new MySqlCommand("DELETE FROM transaction_payments_breakdown WHERE (id) IN " + Stmt, conn);
 
-                            int addResult = addCMD.ExecuteNonQuery();
+                            int deleteResult = deleteCMD.ExecuteNonQuery();
 
                             AddPaymentIsSuccessfull = true;
                             AddPaymentErrorMessage = string.Empty;
@@ -180,15 +180,15 @@ namespace SydaLor.Dal.Domains
                             {
                                 if (conn.State == ConnectionState.Closed) conn.Open();
 
-                                MySqlCommand addCMD = new MySqlCommand("UPDATE transaction_payments_breakdown SET payment_name = ?_payment_name, payment_description = ?_payment_description, amount = ?_amount, operation = ?_operation WHERE id = ?Id ", conn);
+                                MySqlCommand editCMD = new MySqlCommand("UPDATE transaction_payments_breakdown SET payment_name = ?_payment_name, payment_description = ?_payment_description, amount = ?_amount, operation = ?_operation WHERE id = ?Id ", conn);
 
-                                addCMD.Parameters.Add(new MySqlParameter("_payment_name", EarningsDataTable.Rows[x]["PaymentName"].ToString()));
-                                addCMD.Parameters.Add(new MySqlParameter("_payment_description", EarningsDataTable.Rows[x]["PaymentDescription"].ToString()));
-                                addCMD.Parameters.Add(new MySqlParameter("_amount", Convert.ToDecimal(EarningsDataTable.Rows[x]["Amount"].ToString())));
-                                addCMD.Parameters.Add(new MySqlParameter("_operation", EarningsDataTable.Rows[x]["Operation"].ToString()));
-                                addCMD.Parameters.Add(new MySqlParameter("Id", Convert.ToInt32(EarningsDataTable.Rows[x]["Id"].ToString())));
+                                editCMD.Parameters.Add(new MySqlParameter("_payment_name", EarningsDataTable.Rows[x]["PaymentName"].ToString()));
+                                editCMD.Parameters.Add(new MySqlParameter("_payment_description", EarningsDataTable.Rows[x]["PaymentDescription"].ToString()));
+                                editCMD.Parameters.Add(new MySqlParameter("_amount", Convert.ToDecimal(EarningsDataTable.Rows[x]["Amount"].ToString())));
+                                editCMD.Parameters.Add(new MySqlParameter("_operation", EarningsDataTable.Rows[x]["Operation"].ToString()));
+                                editCMD.Parameters.Add(new MySqlParameter("Id", Convert.ToInt32(EarningsDataTable.Rows[x]["Id"].ToString())));
 
-                                int addResult = addCMD.ExecuteNonQuery();
+                                int editResult = editCMD.ExecuteNonQuery();
 
                                 AddPaymentIsSuccessfull = true;
                                 AddPaymentErrorMessage = string.Empty;
@@ -414,9 +414,9 @@ namespace SydaLor.Dal.Domains
                     using (MySqlConnection conn = new MySqlConnection(ConnectionString()))
                     {
                         if (conn.State == ConnectionState.Closed) conn.Open();
-                        MySqlCommand getCMD = new MySqlCommand("DELETE FROM transaction_payments_breakdown WHERE transaction_id = ?_trans_id", conn);
-                        getCMD.Parameters.Add(new MySqlParameter("_trans_id", trans_id));
-                        int result = getCMD.ExecuteNonQuery();
+                        MySqlCommand deleteCMD = new MySqlCommand("DELETE FROM transaction_payments_breakdown WHERE transaction_id = ?_trans_id", conn);
+                        deleteCMD.Parameters.Add(new MySqlParameter("_trans_id", trans_id));
+                        int result = deleteCMD.ExecuteNonQuery();
                         conn.Close();
                     }
                 }

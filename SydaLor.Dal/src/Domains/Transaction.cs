@@ -96,49 +96,49 @@ namespace SydaLor.Dal.Domains
                     using (var conn = new MySqlConnection(ConnectionString()))
                     {
                         if (conn.State == ConnectionState.Closed) conn.Open();
-                        var sqlcon = new MySqlCommand("sp_transactions_add", conn);
-                        sqlcon.CommandType = CommandType.StoredProcedure;
+                        var command = new MySqlCommand("sp_transactions_add", conn);
+                        command.CommandType = CommandType.StoredProcedure;
 
 
                         // The local path passes raw text and lets the MySQL parameters handle
                         // quoting, so no encoding is applied here.
-                        sqlcon.Parameters.Add(new MySqlParameter("_user_id", PublicVariables.UserId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_trans_no", TransactNo));
-                        sqlcon.Parameters.Add(new MySqlParameter("_particulars", ParticularsDV));
-                        sqlcon.Parameters.Add(new MySqlParameter("_amount", Amount));
-                        sqlcon.Parameters.Add(new MySqlParameter("_payee_id", PayeeId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_id", OfficeId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_claims_id", ClaimsId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_emp_id", EmpId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_po_no", PoNo));
-                        sqlcon.Parameters.Add(new MySqlParameter("_from", PeriodFrom));
-                        sqlcon.Parameters.Add(new MySqlParameter("_to", PeriodTo));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_name", OfficeName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_abb", OfficeAbb));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_head", OfficeHead));
-                        sqlcon.Parameters.Add(new MySqlParameter("_payee_name", PayeeName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_payee_address", PayeeAddress));
-                        sqlcon.Parameters.Add(new MySqlParameter("_claims_desc", ClaimsDesc));
-                        sqlcon.Parameters.Add(new MySqlParameter("_doc_name", DocName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_from_other_office", Source_from_other));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_status", GetSourceStatus));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_id", GetSourceOfficeId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_abb", GetSourceOfficeAbb));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_name", GetSourceOfficeName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_head", GetSourceOfficeHead));
-                        sqlcon.Parameters.Add(new MySqlParameter("_finalamount", FinalAmount));
-                        sqlcon.Parameters.Add(new MySqlParameter("_transtype", TransType));
-                        sqlcon.Parameters.Add(new MySqlParameter("_particulars_obr", ParticularsOBR));
-                        sqlcon.Parameters.Add(new MySqlParameter("_particulars_paas", ParticularsPAAS));
-                        sqlcon.Parameters.Add(new MySqlParameter("_certification_contents", CertificationContents));
-                        sqlcon.Parameters.Add(new MySqlParameter("_supplier_mobile", SupplierMobile)); 
+                        command.Parameters.Add(new MySqlParameter("_user_id", PublicVariables.UserId));
+                        command.Parameters.Add(new MySqlParameter("_trans_no", TransactNo));
+                        command.Parameters.Add(new MySqlParameter("_particulars", ParticularsDV));
+                        command.Parameters.Add(new MySqlParameter("_amount", Amount));
+                        command.Parameters.Add(new MySqlParameter("_payee_id", PayeeId));
+                        command.Parameters.Add(new MySqlParameter("_office_id", OfficeId));
+                        command.Parameters.Add(new MySqlParameter("_claims_id", ClaimsId));
+                        command.Parameters.Add(new MySqlParameter("_emp_id", EmpId));
+                        command.Parameters.Add(new MySqlParameter("_po_no", PoNo));
+                        command.Parameters.Add(new MySqlParameter("_from", PeriodFrom));
+                        command.Parameters.Add(new MySqlParameter("_to", PeriodTo));
+                        command.Parameters.Add(new MySqlParameter("_office_name", OfficeName));
+                        command.Parameters.Add(new MySqlParameter("_office_abb", OfficeAbb));
+                        command.Parameters.Add(new MySqlParameter("_office_head", OfficeHead));
+                        command.Parameters.Add(new MySqlParameter("_payee_name", PayeeName));
+                        command.Parameters.Add(new MySqlParameter("_payee_address", PayeeAddress));
+                        command.Parameters.Add(new MySqlParameter("_claims_desc", ClaimsDesc));
+                        command.Parameters.Add(new MySqlParameter("_doc_name", DocName));
+                        command.Parameters.Add(new MySqlParameter("_get_source_from_other_office", Source_from_other));
+                        command.Parameters.Add(new MySqlParameter("_get_source_status", GetSourceStatus));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_id", GetSourceOfficeId));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_abb", GetSourceOfficeAbb));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_name", GetSourceOfficeName));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_head", GetSourceOfficeHead));
+                        command.Parameters.Add(new MySqlParameter("_finalamount", FinalAmount));
+                        command.Parameters.Add(new MySqlParameter("_transtype", TransType));
+                        command.Parameters.Add(new MySqlParameter("_particulars_obr", ParticularsOBR));
+                        command.Parameters.Add(new MySqlParameter("_particulars_paas", ParticularsPAAS));
+                        command.Parameters.Add(new MySqlParameter("_certification_contents", CertificationContents));
+                        command.Parameters.Add(new MySqlParameter("_supplier_mobile", SupplierMobile)); 
                         Salt = SaltedNo(TransactNo);
-                        sqlcon.Parameters.Add(new MySqlParameter("_salted_no", Salt));
+                        command.Parameters.Add(new MySqlParameter("_salted_no", Salt));
 
                         // ExecuteScalar returns the first column of the first row that the
                         // procedure selects. The procedure's final SELECT must therefore yield the
                         // new id.
-                        LastId = Convert.ToInt32(sqlcon.ExecuteScalar());
+                        LastId = Convert.ToInt32(command.ExecuteScalar());
 
                         conn.Close();
                         AddIsSuccessfull = true;
@@ -254,42 +254,42 @@ namespace SydaLor.Dal.Domains
                         if (conn.State == ConnectionState.Closed) conn.Open();
                         // Edit sends no user id, transaction number or transaction type. Those
                         // values are written only by Add and stay as they were.
-                        var sqlcon = new MySqlCommand("sp_transactions_edit", conn);
-                        sqlcon.CommandType = CommandType.StoredProcedure;
+                        var command = new MySqlCommand("sp_transactions_edit", conn);
+                        command.CommandType = CommandType.StoredProcedure;
 
-                        sqlcon.Parameters.Add(new MySqlParameter("_id", Id));
-                        sqlcon.Parameters.Add(new MySqlParameter("_particulars", ParticularsDV));
-                        sqlcon.Parameters.Add(new MySqlParameter("_amount", Amount));
-                        sqlcon.Parameters.Add(new MySqlParameter("_payee_id", PayeeId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_id", OfficeId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_claims_id", ClaimsId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_emp_id", EmpId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_po_no", PoNo));
-                        sqlcon.Parameters.Add(new MySqlParameter("_from", PeriodFrom));
-                        sqlcon.Parameters.Add(new MySqlParameter("_to", PeriodTo));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_name", OfficeName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_abb", OfficeAbb));
-                        sqlcon.Parameters.Add(new MySqlParameter("_office_head", OfficeHead));
-                        sqlcon.Parameters.Add(new MySqlParameter("_payee_name", PayeeName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_payee_address", PayeeAddress));
-                        sqlcon.Parameters.Add(new MySqlParameter("_claims_desc", ClaimsDesc));
-                        sqlcon.Parameters.Add(new MySqlParameter("_doc_name", DocName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_from_other_office", Source_from_other));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_status", GetSourceStatus));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_id", GetSourceOfficeId));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_abb", GetSourceOfficeAbb));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_name", GetSourceOfficeName));
-                        sqlcon.Parameters.Add(new MySqlParameter("_get_source_office_head", GetSourceOfficeHead));
-                        sqlcon.Parameters.Add(new MySqlParameter("_finalamount", FinalAmount));
-                        sqlcon.Parameters.Add(new MySqlParameter("_particulars_obr", ParticularsOBR));
-                        sqlcon.Parameters.Add(new MySqlParameter("_particulars_paas", ParticularsPAAS));
-                        sqlcon.Parameters.Add(new MySqlParameter("_certification_contents", CertificationContents));
-                        sqlcon.Parameters.Add(new MySqlParameter("_supplier_mobile", SupplierMobile));
+                        command.Parameters.Add(new MySqlParameter("_id", Id));
+                        command.Parameters.Add(new MySqlParameter("_particulars", ParticularsDV));
+                        command.Parameters.Add(new MySqlParameter("_amount", Amount));
+                        command.Parameters.Add(new MySqlParameter("_payee_id", PayeeId));
+                        command.Parameters.Add(new MySqlParameter("_office_id", OfficeId));
+                        command.Parameters.Add(new MySqlParameter("_claims_id", ClaimsId));
+                        command.Parameters.Add(new MySqlParameter("_emp_id", EmpId));
+                        command.Parameters.Add(new MySqlParameter("_po_no", PoNo));
+                        command.Parameters.Add(new MySqlParameter("_from", PeriodFrom));
+                        command.Parameters.Add(new MySqlParameter("_to", PeriodTo));
+                        command.Parameters.Add(new MySqlParameter("_office_name", OfficeName));
+                        command.Parameters.Add(new MySqlParameter("_office_abb", OfficeAbb));
+                        command.Parameters.Add(new MySqlParameter("_office_head", OfficeHead));
+                        command.Parameters.Add(new MySqlParameter("_payee_name", PayeeName));
+                        command.Parameters.Add(new MySqlParameter("_payee_address", PayeeAddress));
+                        command.Parameters.Add(new MySqlParameter("_claims_desc", ClaimsDesc));
+                        command.Parameters.Add(new MySqlParameter("_doc_name", DocName));
+                        command.Parameters.Add(new MySqlParameter("_get_source_from_other_office", Source_from_other));
+                        command.Parameters.Add(new MySqlParameter("_get_source_status", GetSourceStatus));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_id", GetSourceOfficeId));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_abb", GetSourceOfficeAbb));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_name", GetSourceOfficeName));
+                        command.Parameters.Add(new MySqlParameter("_get_source_office_head", GetSourceOfficeHead));
+                        command.Parameters.Add(new MySqlParameter("_finalamount", FinalAmount));
+                        command.Parameters.Add(new MySqlParameter("_particulars_obr", ParticularsOBR));
+                        command.Parameters.Add(new MySqlParameter("_particulars_paas", ParticularsPAAS));
+                        command.Parameters.Add(new MySqlParameter("_certification_contents", CertificationContents));
+                        command.Parameters.Add(new MySqlParameter("_supplier_mobile", SupplierMobile));
                          
 
                         // The affected-row count is not checked. Edit reports success even when no
                         // row matches Id.
-                        int status = sqlcon.ExecuteNonQuery();
+                        int status = command.ExecuteNonQuery();
 
 
                         conn.Close();
@@ -382,12 +382,12 @@ namespace SydaLor.Dal.Domains
                     {
 
                         if (conn.State == ConnectionState.Closed) conn.Open();
-                        var sqlcon = new MySqlCommand("sp_transactions_get", conn);
-                        sqlcon.Parameters.Add(new MySqlParameter("_id", TransId));
-                        sqlcon.CommandType = CommandType.StoredProcedure;
+                        var command = new MySqlCommand("sp_transactions_get", conn);
+                        command.Parameters.Add(new MySqlParameter("_id", TransId));
+                        command.CommandType = CommandType.StoredProcedure;
                         // The adapter runs the command on the connection that is already open and
                         // leaves it open. The explicit Close below and the using block release it.
-                        MySqlDataAdapter mda = new MySqlDataAdapter(sqlcon);
+                        MySqlDataAdapter mda = new MySqlDataAdapter(command);
                         mda.Fill(ds);
 
                         conn.Close();
@@ -463,18 +463,18 @@ namespace SydaLor.Dal.Domains
                         // ?_ppa_code is MySql.Data's parameter marker, so the parameter added
                         // below must carry the matching name "_ppa_code". Only the first matching
                         // row's respo_code is returned.
-                        var sqlcon = new MySqlCommand("SELECT respo_code from accounts_balances where ppa_code = ?_ppa_code;", conn);
-                        sqlcon.Parameters.Add(new MySqlParameter("_ppa_code", ppa_code));
-                        Object returnValue = sqlcon.ExecuteScalar();
+                        var command = new MySqlCommand("SELECT respo_code from accounts_balances where ppa_code = ?_ppa_code;", conn);
+                        command.Parameters.Add(new MySqlParameter("_ppa_code", ppa_code));
+                        Object returnValue = command.ExecuteScalar();
 
                         // ExecuteScalar gives null when no row matches, and the cast keeps it
                         // null. A NULL column comes back as DBNull, which the cast rejects, so it
                         // ends in the catch and returns an empty string.
-                        string mm = (string)returnValue;
+                        string respoCode = (string)returnValue;
 
                         conn.Close();
 
-                        return mm;
+                        return respoCode;
 
                     }
                 }

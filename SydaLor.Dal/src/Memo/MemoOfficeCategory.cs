@@ -278,9 +278,8 @@ namespace SydaLor.Dal.Memo
                             mysComm = new MySqlCommand("sp_memo_office_categorized_add", mysconn);
                             mysComm.CommandType = System.Data.CommandType.StoredProcedure;
                             mysComm.Parameters.Add(new MySqlParameter("_office_category_id", CategoryId));
-                            // Convert.ToInt32 on an int returns the same value; duplicate ids in
-                            // Offices are each sent to the add procedure.
-                            mysComm.Parameters.Add(new MySqlParameter("_office_id", Convert.ToInt32(Offices[o])));
+                            // Duplicate ids in Offices are each sent to the add procedure.
+                            mysComm.Parameters.Add(new MySqlParameter("_office_id", Offices[o]));
                             mysComm.Parameters.Add(new MySqlParameter("_added_by", PublicVariables.UserId));
                             mysComm.ExecuteNonQuery();
                         }
@@ -321,7 +320,7 @@ namespace SydaLor.Dal.Memo
                             request2.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
                             request2.AddHeader("content-type", "application/x-www-form-urlencoded");
                             request2.AddParameter("office_category_id", CategoryId);
-                            request2.AddParameter("office_id", Convert.ToInt32(Offices[o]));
+                            request2.AddParameter("office_id", Offices[o]);
                             request2.AddParameter("added_by", PublicVariables.UserId);
                             IRestResponse response2 = client2.Execute(request2);
 

@@ -314,15 +314,15 @@ namespace SydaLor.Dal.Memo
 
                         for (int i = 0; i < Offices.Length; i++)
                         {
-                            var count = Convert.ToInt32(Offices[i]);
+                            int officeId = Offices[i];
                             // Entries of zero or below are skipped, so the array may carry unused
                             // slots.
-                            if (count > 0)
+                            if (officeId > 0)
                             {
                                 MySqlCommand cmd = new MySqlCommand("sp_memo_offices_save", mcon);
                                 cmd.CommandType = CommandType.StoredProcedure;
                                 cmd.Parameters.Add(new MySqlParameter("_memo_id", MemoId));
-                                cmd.Parameters.Add(new MySqlParameter("_office_id", Convert.ToInt32(Offices[i])));
+                                cmd.Parameters.Add(new MySqlParameter("_office_id", officeId));
                                 cmd.ExecuteNonQuery();
                             }
 

@@ -307,7 +307,7 @@ namespace SydaLor.Dal.StaticDomains
             }
         }
 
-        public static string GetRespoCodeByOfficeId(string respo_code)
+        public static string GetRespoCodeByOfficeId(string officeId)
         {
             try
             {
@@ -324,7 +324,7 @@ namespace SydaLor.Dal.StaticDomains
                                             " WHERE o.office_id = ?_respo_code;";
 
                         MySqlCommand _Command = new MySqlCommand(_SQLCommand, _Conn);
-                        _Command.Parameters.Add(new MySqlParameter("_respo_code", respo_code));
+                        _Command.Parameters.Add(new MySqlParameter("_respo_code", officeId));
 
                         string _Result = (string)_Command.ExecuteScalar();
                         _Conn.Close();
@@ -335,7 +335,7 @@ namespace SydaLor.Dal.StaticDomains
                 {
                     // is online
 
-                    RestClient _Client = new RestClient(PublicVariables.APIBaseURL + "dg/offices/get_respo_by_officeid/" + respo_code);
+                    RestClient _Client = new RestClient(PublicVariables.APIBaseURL + "dg/offices/get_respo_by_officeid/" + officeId);
                     _Client.Authenticator = new HttpBasicAuthenticator(PublicVariables.APIAuthUsername, PublicVariables.APIAuthPassword);
                     var _Request = new RestRequest(Method.GET);
                     _Request.AddHeader(PublicVariables.APIKeyHeader, PublicVariables.APIKey);
