@@ -568,19 +568,19 @@ namespace SydaLor
                     frmViewBal.lblObTF.Text = StringManipulation.ToCurrencyCase(loopAmountTFObligated.ToString());
                     frmViewBal.lblObTotal.Text = StringManipulation.ToCurrencyCase(Convert.ToString(totalObligated));
 
-                    decimal forEarmarked = (ObligatedGF + ObligatedTf + ObligatedNonOffice + Obligated20);
+                    decimal forObligated = (ObligatedGF + ObligatedTf + ObligatedNonOffice + Obligated20);
                     frmViewBal.lblOb20earmarked.Text = StringManipulation.ToCurrencyCase(Obligated20.ToString());
                     frmViewBal.lblObGFearmarked.Text = StringManipulation.ToCurrencyCase(ObligatedGF.ToString());
                     frmViewBal.lblObNOearmarked.Text = StringManipulation.ToCurrencyCase(ObligatedNonOffice.ToString());
                     frmViewBal.lblObTFearmarked.Text = StringManipulation.ToCurrencyCase(ObligatedTf.ToString());
-                    frmViewBal.lblObTotalearmarked.Text = StringManipulation.ToCurrencyCase(forEarmarked.ToString());
+                    frmViewBal.lblObTotalearmarked.Text = StringManipulation.ToCurrencyCase(forObligated.ToString());
 
-                    decimal forObAmount = (EarmarkedGF + EarmarkedTf + EarmarkedNonOffice + Earmarked20);
+                    decimal forEarmarked = (EarmarkedGF + EarmarkedTf + EarmarkedNonOffice + Earmarked20);
                     frmViewBal.lblEar20earmarked.Text = StringManipulation.ToCurrencyCase(Earmarked20.ToString());
                     frmViewBal.lblEarGFearmarked.Text = StringManipulation.ToCurrencyCase(EarmarkedGF.ToString());
                     frmViewBal.lblEarNonOfficeearmarked.Text = StringManipulation.ToCurrencyCase(EarmarkedNonOffice.ToString());
                     frmViewBal.lblEarTFearmarked.Text = StringManipulation.ToCurrencyCase(EarmarkedTf.ToString());
-                    frmViewBal.lblEarTotalearmarked.Text = StringManipulation.ToCurrencyCase(forObAmount.ToString());
+                    frmViewBal.lblEarTotalearmarked.Text = StringManipulation.ToCurrencyCase(forEarmarked.ToString());
 
                     decimal forCreated = (CreatedGF + Created20 + CreatedNonOffice + CreatedTf);
                     frmViewBal.lblCreatedGF.Text = StringManipulation.ToCurrencyCase(CreatedGF.ToString());

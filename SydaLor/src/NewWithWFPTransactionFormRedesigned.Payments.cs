@@ -72,14 +72,14 @@ namespace SydaLor
         // Negative handles, such as group rows, keep the default appearance.
         if (e.RowHandle >= 0)
         {
-          string humanresource = View.GetRowCellDisplayText(e.RowHandle, View.Columns["is_optional"]);
+          string isOptional = View.GetRowCellDisplayText(e.RowHandle, View.Columns["is_optional"]);
           // Rows whose is_optional shows "No" get a semi-transparent red and rows showing "Yes"
           // get green. Any other text keeps the default colour.
-          if (humanresource.Equals("No"))
+          if (isOptional.Equals("No"))
           {
             e.Appearance.BackColor = Color.FromArgb(150, 217, 83, 79);
           }
-          else if (humanresource.Equals("Yes"))
+          else if (isOptional.Equals("Yes"))
           {
             e.Appearance.BackColor = Color.FromArgb(150, 92, 184, 92);
           }
@@ -191,8 +191,8 @@ namespace SydaLor
         {
             // A row is added only when this check returns true. Otherwise nothing is added and the
             // panel stays open.
-            bool isDataExists = ValidateDuplicateInPayments(this.cmbPaymentTypes.EditValue.ToString());
-            if (isDataExists)
+            bool isNewPaymentType = ValidateDuplicateInPayments(this.cmbPaymentTypes.EditValue.ToString());
+            if (isNewPaymentType)
             {
               string txtPaymentDescripiton = Convert.ToString(this.cmbPaymentTypes.EditValue);
               DataTable sourceTable = dTablePayments;
