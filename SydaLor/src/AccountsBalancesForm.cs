@@ -99,13 +99,13 @@ namespace SydaLor
         /// Builds the office key as "respo$ppa", e.g. ("101", "3000") gives "101$3000". When the
         /// second part is null or empty, the result is the first part alone.
         /// </summary>
-        private string ConcatedRespo(string param1, string param2)
+        private string ConcatedRespo(string respoCode, string ppaCode)
         {
             string concated_respo = string.Empty;
-            if (!string.IsNullOrEmpty(param2))
-                concated_respo = param1 + "$" + param2;
+            if (!string.IsNullOrEmpty(ppaCode))
+                concated_respo = respoCode + "$" + ppaCode;
             else
-                concated_respo = param1;
+                concated_respo = respoCode;
             return concated_respo;
         }
 
@@ -113,14 +113,14 @@ namespace SydaLor
         /// Drops everything from the last "$", e.g. "101$3000" gives "101" and "1$2$3" gives "1$2".
         /// Input without "$" is returned unchanged.
         /// </summary>
-        private string FilteredRespo(string param1)
+        private string FilteredRespo(string officeKey)
         {
-            if (param1.Contains("$"))
+            if (officeKey.Contains("$"))
             {
-                return param1.Substring(0, param1.LastIndexOf("$"));
+                return officeKey.Substring(0, officeKey.LastIndexOf("$"));
             }
             else
-                return param1;
+                return officeKey;
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace SydaLor
             // This must run after InitializeDataTable so that the count sees the rows copied from
             // the caller.
             CountRespo();
-            RefreshLabel();
+            RefreshSelectedRespoLabel();
 
             txtAmount.Enabled = false;
             ckRemainingBalance.Enabled = false;
@@ -104,7 +104,7 @@ namespace SydaLor
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            RefreshLabel();
+            RefreshSelectedRespoLabel();
         }
 
         private bool ValidateDuplicate(string filter)
@@ -147,7 +147,7 @@ namespace SydaLor
             else MsgBox.Error("No data found.Please search again.");
 
 
-            RefreshLabel2();
+            RefreshSelectedTotal();
         }
 
         private void CountRespo()
@@ -302,7 +302,7 @@ namespace SydaLor
                 DeleteRow();
             }
 
-            RefreshLabel2();
+            RefreshSelectedTotal();
         }
 
         private void ClearAllRow()
@@ -334,11 +334,11 @@ namespace SydaLor
                     {
                         // Convert in the filter compares the column numerically, whatever type the
                         // column stores.
-                        DataRow[] drow = dataTableSelRespo.Select("Convert(Id,'System.Int32') = " + gvSelectedRespo.GetRowCellValue(rowHandle, "Id").ToString());
+                        DataRow[] rowsWithId = dataTableSelRespo.Select("Convert(Id,'System.Int32') = " + gvSelectedRespo.GetRowCellValue(rowHandle, "Id").ToString());
 
-                        DataRow[] drow1 = dataTableSelRespo.Select("Convert(Amount,'System.Decimal') = " + gvSelectedRespo.GetRowCellValue(rowHandle, "Amount").ToString());
+                        DataRow[] rowsWithAmount = dataTableSelRespo.Select("Convert(Amount,'System.Decimal') = " + gvSelectedRespo.GetRowCellValue(rowHandle, "Amount").ToString());
 
-                        foreach (DataRow row in drow1)
+                        foreach (DataRow row in rowsWithAmount)
                         {
                             // Each matched row's amount is credited back, and the caller's counter
                             // is lowered once per row.
@@ -350,9 +350,9 @@ namespace SydaLor
                             NewNoWFPTransactionsForm.hasRespoCounter--;
                         }
 
-                        for (int i = 0; i < drow.Length; i++)
+                        for (int i = 0; i < rowsWithId.Length; i++)
                         {
-                            drow[i].Delete();
+                            rowsWithId[i].Delete();
                         }
 
                         rgRespo.Enabled = true;
@@ -370,10 +370,10 @@ namespace SydaLor
         {
             rgRespo.Enabled = gvSelectedRespo.RowCount > 0 ? false : true;
 
-            RefreshLabel2();
+            RefreshSelectedTotal();
         }
 
-        private void RefreshLabel2()
+        private void RefreshSelectedTotal()
         {
             decimal totalAmountRespo = new decimal(0);
             // This rebuilds the table from the grid's visible rows, so deleted rows are left out
@@ -461,10 +461,10 @@ namespace SydaLor
 
         private void gvRespo_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            RefreshLabel();
+            RefreshSelectedRespoLabel();
         }
 
-        private void RefreshLabel()
+        private void RefreshSelectedRespoLabel()
         {
             if (gvRespo.SelectedRowsCount > 0)
             {

@@ -30,8 +30,8 @@ namespace SydaLor
         {
             pnlAddress.Height = 500 - height;
             pnlPayee.Height = 500;
-            int typesize = 270;
-            xtraTabControlParticulars.Height = payee ? typesize - 120 : typesize - height + 50;
+            int particularsBaseHeight = 270;
+            xtraTabControlParticulars.Height = payee ? particularsBaseHeight - 120 : particularsBaseHeight - height + 50;
         }
 
         private void TabController()
@@ -441,16 +441,16 @@ namespace SydaLor
         }
 
         /// <summary>
-        /// Joins with "$" only when param2 has text, e.g. ("A", "B") gives "A$B".
+        /// Joins with "$" only when ppaCode has text, e.g. ("A", "B") gives "A$B".
         /// </summary>
-        private string ConcatedRespo(string param1, string param2)
+        private string ConcatedRespo(string respoCode, string ppaCode)
         {
             string concatted = string.Empty;
 
-            if (!string.IsNullOrEmpty(param2))
-                concatted = param1 + "$" + param2;
+            if (!string.IsNullOrEmpty(ppaCode))
+                concatted = respoCode + "$" + ppaCode;
             else
-                concatted = param1;
+                concatted = respoCode;
 
             return concatted;
         }
@@ -459,13 +459,13 @@ namespace SydaLor
         /// Strips everything from the last "$", undoing ConcatedRespo: "A$B" gives "A", and "A$B$C"
         /// gives "A$B". Text without "$" is returned unchanged.
         /// </summary>
-        private string FilteredRespo(string param1)
+        private string FilteredRespo(string officeKey)
         {
-            if (param1.Contains("$"))
+            if (officeKey.Contains("$"))
             {
-                return param1.Substring(0, param1.LastIndexOf("$"));
+                return officeKey.Substring(0, officeKey.LastIndexOf("$"));
             }
-            return param1;
+            return officeKey;
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace SydaLor
         bool fromToolStripAdd = false;
 
         RequestPayee rp = new RequestPayee();
-        Payee emp = new Payee();
+        Payee payee = new Payee();
 
         //For adding or editing requested payee variable
         string RequestedPayeeName = string.Empty;
@@ -947,7 +947,7 @@ namespace SydaLor
 
         private void bwEditPayee_DoWork(object sender, DoWorkEventArgs e)
         {
-            emp.EditPayee(StaticPayeeName, StaticPayeeOffice, StaticPayeeSupplierId, StaticPayeeEmpIdFromHRIS, StaticPayeeType, idfromStaticEdit);
+            payee.EditPayee(StaticPayeeName, StaticPayeeOffice, StaticPayeeSupplierId, StaticPayeeEmpIdFromHRIS, StaticPayeeType, idfromStaticEdit);
             bwEditPayee.CancelAsync();
         }
 
@@ -971,7 +971,7 @@ namespace SydaLor
 
         private void bwAddPayee_DoWork(object sender, DoWorkEventArgs e)
         {
-            emp.AddPayee(StaticPayeeName, StaticPayeeOffice, StaticPayeeSupplierId, StaticPayeeEmpIdFromHRIS, StaticPayeeType);
+            payee.AddPayee(StaticPayeeName, StaticPayeeOffice, StaticPayeeSupplierId, StaticPayeeEmpIdFromHRIS, StaticPayeeType);
             bwAddPayee.CancelAsync();
         }
 
