@@ -644,17 +644,14 @@ namespace SydaLor
             char[] separator = { ',' };
             string[] splitted = type.Split(separator);
 
-            foreach (string s in splitted)
+            if (Array.IndexOf(splitted, "Certifications") >= 0)
             {
-                if (Array.IndexOf(splitted, "Certifications") >= 0)
-                {
-                    xtraTabPageCertContents.PageVisible = true;
-                }
-                else
-                {
-                    txtCertificationContents.Text = string.Empty;
-                    xtraTabPageCertContents.PageVisible = false;
-                }
+                xtraTabPageCertContents.PageVisible = true;
+            }
+            else
+            {
+                txtCertificationContents.Text = string.Empty;
+                xtraTabPageCertContents.PageVisible = false;
             }
 
         }

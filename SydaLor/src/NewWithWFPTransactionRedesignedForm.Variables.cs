@@ -307,17 +307,14 @@ namespace SydaLor
             char[] delimitedChars = { ',' };
             string[] words = type.Split(delimitedChars);
 
-            foreach (var ctype in words)
+            if (Array.IndexOf(words, "Certifications") >= 0)
             {
-                if (Array.IndexOf(words, "Certifications") >= 0)
-                {
-                    xtraTabPageCertContents.PageVisible = true;
-                }
-                else
-                {
-                    txtCertificationContents.Text = String.Empty;
-                    xtraTabPageCertContents.PageVisible = false;
-                }
+                xtraTabPageCertContents.PageVisible = true;
+            }
+            else
+            {
+                txtCertificationContents.Text = String.Empty;
+                xtraTabPageCertContents.PageVisible = false;
             }
         }
 
