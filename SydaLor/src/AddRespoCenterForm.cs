@@ -116,7 +116,7 @@ namespace SydaLor
                 {
                     foreach (DataRow row in dataTableSelRespo.Rows)
                     {
-                        if (row["FPP"].ToString() == filter)
+                        if (row.RowState != DataRowState.Deleted && row["FPP"].ToString() == filter)
                         {
                             MsgBox.Error("FPP ALREADY EXIST.");
                             return false;
@@ -336,9 +336,7 @@ namespace SydaLor
                         // column stores.
                         DataRow[] rowsWithId = dataTableSelRespo.Select("Convert(Id,'System.Int32') = " + gvSelectedRespo.GetRowCellValue(rowHandle, "Id").ToString());
 
-                        DataRow[] rowsWithAmount = dataTableSelRespo.Select("Convert(Amount,'System.Decimal') = " + gvSelectedRespo.GetRowCellValue(rowHandle, "Amount").ToString());
-
-                        foreach (DataRow row in rowsWithAmount)
+                        foreach (DataRow row in rowsWithId)
                         {
                             // Each matched row's amount is credited back, and the caller's counter
                             // is lowered once per row.

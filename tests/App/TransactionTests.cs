@@ -412,6 +412,51 @@ namespace SydaLor.Tests.App
         }
 
         [Fact]
+        public void RespoCentersOfANoWFPTransactionAreRemovedOneAtATimeAndNotAddedTwice()
+        {
+            LogIn();
+            string tag = Db.Unique("Respo");
+            string[] centers = { tag + "A", tag + "B" };
+            foreach (string code in centers)
+                Db.Query("INSERT INTO obnetec_static_data.respo (RespoCode, OfficeCode, Acronym, Description) VALUES (?c, ?c, 'R', ?d);", "?c", code, "?d", tag + " center");
+            // Two centers of 500.00 each, already chosen for a transaction of 1,000.00 and nothing left to share.
+            DataTable chosen = new DataTable();
+            chosen.Columns.Add("Id", typeof(int));
+            foreach (string column in new[] { "TransactionId", "RespoId", "RespoCode", "FPP" }) chosen.Columns.Add(column);
+            chosen.Columns.Add("Amount", typeof(decimal));
+            chosen.Rows.Add(1, "0", "1", centers[0], centers[0], 500m);
+            chosen.Rows.Add(2, "0", "2", centers[1], centers[1], 500m);
+            NewNoWFPTransactionsForm.IsNonWFPTransaction = true;
+            NewNoWFPTransactionsForm.IsReset = false;
+            NewNoWFPTransactionsForm.total = 1000;
+            NewNoWFPTransactionsForm.RespoDataTable = chosen;
+            NewNoWFPTransactionsForm.hasRespoCounter = 2;
+            NewNoWFPTransactionsForm.FinalBalance = 0m;
+
+            AddRespoCenterForm form = new AddRespoCenterForm();
+            form.Show();
+            GridView respo = Get<GridView>(form, "gvRespo"), selected = Get<GridView>(form, "gvSelectedRespo");
+            Assert.True(Ui.Pump(() => !Get<BackgroundWorker>(form, "bwViewRespo").IsBusy && selected.DataRowCount == 2));
+            respo.FindFilterText = tag;
+            Assert.True(Ui.Pump(() => respo.DataRowCount == 2));
+
+            // Removing the first center gives back its own 500.00 only.
+            selected.FocusedRowHandle = 0;
+            Click(form, "removeToolStripMenuItem_Click");
+            Assert.Equal(500m, Get<decimal>(form, "RemainingBalance"));
+            Assert.Equal(1, NewNoWFPTransactionsForm.hasRespoCounter);
+
+            // The second center is still chosen, though the removed row comes first in the table.
+            Get<TextEdit>(form, "txtAmount").Text = "500.00";
+            for (int i = 0; i < respo.DataRowCount; i++)
+                if (Convert.ToString(respo.GetRowCellValue(i, "OfficeCode")) == centers[1]) respo.FocusedRowHandle = i;
+            Click(form, "btnAddRespo_Click");
+            Assert.True(Ui.Shown("FPP ALREADY EXIST"));
+            Assert.Equal(1, selected.DataRowCount);
+            form.Close();
+        }
+
+        [Fact]
         public void ReferCopiesAnEarlierNoWFPTransactionIntoANewOne()
         {
             int officeId = LogIn();
