@@ -828,7 +828,7 @@ namespace SydaLor
         /// <param name="e">Default</param>
         private void bwLoadOfficeWorkAndFinancialPlan_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            dataWFP = WorkFinancialFunds.Get("101109");
+            dataWFP = WorkFinancialFunds.Get(PublicVariables.UsersFPPCode.ToString());
             bwLoadOfficeWorkAndFinancialPlan.CancelAsync();
         }
 

@@ -25,6 +25,7 @@ namespace SydaLor.Tests.App
             PublicVariables.ServerDate = new DateTime(2020, 6, 15);
             PublicVariables.UserId = 1;
             PublicVariables.UsersOfficeId = 1;
+            PublicVariables.UsersFPPCode = 101109;
             PublicVariables.UserPassword = "password";
             PublicVariables.PrivilegeName = "Administrator";
         }
@@ -266,6 +267,23 @@ namespace SydaLor.Tests.App
             Assert.True(Ui.Shown("successfully deleted"), string.Join(" | ", Ui.Messages));
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM work_financial_funds WHERE reference_codes = @c", "@c", edited)));
             Assert.Equal(-1, RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP"), "reference_codes", edited));
+            form.Close();
+        }
+
+        [Fact]
+        public void WorkAndFinancialPlanListsTheUsersOfficeOnly()
+        {
+            int office = NewOfficeId();
+            Db.Query("INSERT INTO obnetec_static_data.offices (office_id, office, office_abb, fpp, r_center, used_dg, head) VALUES (@o, 'Other Office', 'OO', @o, '2022', 'YES', 'Head')", "@o", office);
+            string own = Db.Unique("O"), other = Db.Unique("N");
+            Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_amount_total, running_total, office_id, year) VALUES (@c, 'Own', 100, 100, @o, 2020)", "@c", own, "@o", office);
+            Db.Query("INSERT INTO work_financial_funds (reference_codes, object_of_expenditure, initial_amount_total, running_total, office_id, year) VALUES (@c, 'Other', 100, 100, 1, 2020)", "@c", other);
+            PublicVariables.UsersOfficeId = PublicVariables.UsersFPPCode = office;
+
+            WorkAndFinancialPlanForm form = OpenPlan();
+            var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvWFP");
+            Assert.True(RowOf(view, "reference_codes", own) >= 0);
+            Assert.Equal(-1, RowOf(view, "reference_codes", other));
             form.Close();
         }
 
