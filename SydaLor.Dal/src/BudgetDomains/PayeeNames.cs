@@ -231,11 +231,10 @@ namespace SydaLor.Dal.BudgetDomains
 
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
+                        GetPayeeNameIsSuccessfull = true;
+                        GetPayeeNameErrorMessage = string.Empty;
                         if (!response.Content.Contains("No data found"))
                         {
-                            GetPayeeNameIsSuccessfull = true;
-                            GetPayeeNameErrorMessage = string.Empty;
-
                             // The service returns the name as a JSON string literal, so stripping
                             // the quotes turns "\"ABC\"" into ABC. Any quote inside the name is
                             // removed as well.
