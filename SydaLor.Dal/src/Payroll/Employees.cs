@@ -142,8 +142,8 @@ namespace SydaLor.Dal.Payroll
                         this.OfficeId = Convert.ToInt32(reader["office_id"]);
                         this.Designation = reader["designation"].ToString();
                         this.OfficeName = reader["office"].ToString();
+                        returnVal = true;
                     }
-                    returnVal = true;
                     conn.Close();
                 }
                 catch (Exception ex)
