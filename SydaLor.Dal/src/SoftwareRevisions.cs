@@ -101,6 +101,7 @@ namespace SydaLor.Dal
                     request.AddParameter("dal_download_link", DalDownloadLink);
                     request.AddParameter("sop_download_link", SopDownloadLink);
                     request.AddParameter("paas_link", PAASLink);
+                    request.AddParameter("project_link", ProjectLink);
                     request.AddParameter("islatest", Islatest);
                     request.AddParameter("remarks", Remarks);
 
