@@ -138,6 +138,10 @@ namespace SydaLor {
                 } else if (FinalOb.Rows.Count == 0) {
                     WFPStructure();
                 }
+            } else {
+                MsgBox.Error("Error getting the fund lines from database!\n\nError code:\n" + ObjectsOfExpenditures.GetErrorMessage);
+                ErrorLogs.StoreToErrorLogs(ObjectsOfExpenditures.GetErrorMessage, this);
+                FinalOb = new DataTable();
             }
         }
 
