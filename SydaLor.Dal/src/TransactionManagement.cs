@@ -688,7 +688,7 @@ namespace SydaLor.Dal
 
                     var dataTable = (DataTable)(JsonConvert.DeserializeObject(response.Content, typeof(DataTable)));
 
-                    return Convert.ToInt32(dataTable.Rows[0]["_count"]);
+                    return Convert.ToInt32(dataTable.Rows[0]["count_approval"]);
                 }
 
             }
