@@ -792,6 +792,7 @@ namespace SydaLor
                     }
 
                 }
+                ShowLoading("Approving the selected work and financial funds...");
                 bwEditOfficeWFPStatus.RunWorkerAsync();
             }
         }

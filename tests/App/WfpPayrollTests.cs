@@ -310,7 +310,10 @@ namespace SydaLor.Tests.App
                 Assert.Equal(2, view.DataRowCount);
 
                 view.SelectRow(RowOf(view, "reference_codes", approved));
-                Click(form, "btnApproveSelected_Click");
+                // A double click: the second click finds the button disabled while the first approval runs.
+                var approve = Get<DevExpress.XtraEditors.SimpleButton>(form, "btnApproveSelected");
+                approve.PerformClick();
+                approve.PerformClick();
                 Assert.True(Ui.Pump(() => !approving.IsBusy && !loadOffice.IsBusy && Idle(form)));
 
                 Assert.True(Ui.Shown("successfully approved"));
