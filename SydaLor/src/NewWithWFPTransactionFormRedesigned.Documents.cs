@@ -685,8 +685,8 @@ namespace SydaLor
         /// </summary>
         private void AddAccount()
         {
-            // Both branches give the row count plus one, so 3 rows give id 4.
-            int id = gvAccounts.DataRowCount == 0 ? 1 : gvAccounts.DataRowCount + 1;            
+            // One past the highest Id left, so a removed row's number is not given again.
+            int id = (FinalOb.Compute("MAX(Id)", "") as int? ?? 0) + 1;            
             FinalOb.Rows.Add(new object[] {
                             id,
                             selectedSourceActCode.ToString(), //account_code
@@ -736,7 +736,7 @@ namespace SydaLor
 
                         if (nameT.Equals(name))
                         {
-                            int id = gvPayments.DataRowCount == 0 ? 1 : gvPayments.DataRowCount + 1;
+                            int id = (FinalPayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
                             decimal amount = Convert.ToDecimal(dTablePayroll.Rows[j]["amount"]);
 
                             FinalPayments.Rows.Add(new object[] {
@@ -810,7 +810,7 @@ namespace SydaLor
                         string refcodes = dTableForPayroll.Rows[j]["reference_codes"].ToString();
                         GetWFPDetails(refcodes);
 
-                        int id = gvAccounts.DataRowCount == 0 ? 1 : gvAccounts.DataRowCount + 1;
+                        int id = (FinalOb.Compute("MAX(Id)", "") as int? ?? 0) + 1;
                         // The fund is always GF. The last column is Yes when the object of
                         // expenditure contains GENERAL or PROFESSIONAL in any case.
                         FinalOb.Rows.Add(new object[] {

@@ -201,9 +201,9 @@ namespace SydaLor
                 String retrievedPaymentDescription = Convert.ToString(sourceTable.Rows[i]["description"]);
                 if (retrievedPaymentDescription.Equals(txtPaymentDescripiton))
                 {
-                  // Each new row is numbered one past the current grid count, so with 3 rows the
-                  // new row gets 4. An empty grid gives 1 either way.
-                  int rows = gvPayments.DataRowCount == 0 ? 1 : gvPayments.DataRowCount + 1;
+                  // Each new row is numbered one past the highest Id left, so a removed row's
+                  // number is not given again while a later row still holds it.
+                  int rows = (FinalPayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
                   FinalPayments.Rows.Add(
                        rows,
                        sourceTable.Rows[i]["name"].ToString(),
