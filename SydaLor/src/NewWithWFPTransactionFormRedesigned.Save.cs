@@ -751,7 +751,8 @@ namespace SydaLor
         private void Add()
         {
             // Checklist rows are written only when there are any, while accounts and payments are
-            // always passed on.
+            // always passed on, under the transaction's id even when there is no checklist.
+            LastId = (IsAdding || IsCopying) ? trans.LastId : EditTransId;
             if (gv.DataRowCount > 0)
             {
                 AddDeleteSelectedCheckList();
