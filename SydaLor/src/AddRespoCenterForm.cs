@@ -497,9 +497,13 @@ namespace SydaLor
 
         private void txtAmount_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter runs the same validation path as the Add button.
+            // Enter runs the same validation path as the Add button, whose click first takes the
+            // focus from the amount and so tidies it.
             if (e.KeyCode == Keys.Return)
+            {
+                txtAmount_Leave(sender, e);
                 btnAddRespo_Click(sender, e);
+            }
         }
 
         private void bwViewRespo_DoWork(object sender, DoWorkEventArgs e)

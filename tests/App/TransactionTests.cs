@@ -453,6 +453,11 @@ namespace SydaLor.Tests.App
             Click(form, "btnAddRespo_Click");
             Assert.True(Ui.Shown("FPP ALREADY EXIST"));
             Assert.Equal(1, selected.DataRowCount);
+
+            // Enter on an emptied amount asks for one, as the Add button does.
+            Get<TextEdit>(form, "txtAmount").Text = "";
+            Click(form, "txtAmount_KeyDown", new KeyEventArgs(Keys.Return));
+            Assert.True(Ui.Shown("Please enter amount"));
             form.Close();
         }
 
