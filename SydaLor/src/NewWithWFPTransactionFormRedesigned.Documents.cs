@@ -685,8 +685,7 @@ namespace SydaLor
         /// </summary>
         private void AddAccount()
         {
-            // One past the highest Id left, so a removed row's number is not given again.
-            int id = (FinalOb.Compute("MAX(Id)", "") as int? ?? 0) + 1;            
+            int id = NextId(FinalOb);            
             FinalOb.Rows.Add(new object[] {
                             id,
                             selectedSourceActCode.ToString(), //account_code
@@ -736,7 +735,7 @@ namespace SydaLor
 
                         if (nameT.Equals(name))
                         {
-                            int id = (FinalPayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+                            int id = NextId(FinalPayments);
                             decimal amount = Convert.ToDecimal(dTablePayroll.Rows[j]["amount"]);
 
                             FinalPayments.Rows.Add(new object[] {
@@ -810,7 +809,7 @@ namespace SydaLor
                         string refcodes = dTableForPayroll.Rows[j]["reference_codes"].ToString();
                         GetWFPDetails(refcodes);
 
-                        int id = (FinalOb.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+                        int id = NextId(FinalOb);
                         // The fund is always GF. The last column is Yes when the object of
                         // expenditure contains GENERAL or PROFESSIONAL in any case.
                         FinalOb.Rows.Add(new object[] {

@@ -201,9 +201,7 @@ namespace SydaLor
                 String retrievedPaymentDescription = Convert.ToString(sourceTable.Rows[i]["description"]);
                 if (retrievedPaymentDescription.Equals(txtPaymentDescripiton))
                 {
-                  // Each new row is numbered one past the highest Id left, so a removed row's
-                  // number is not given again while a later row still holds it.
-                  int rows = (FinalPayments.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+                  int rows = NextId(FinalPayments);
                   FinalPayments.Rows.Add(
                        rows,
                        sourceTable.Rows[i]["name"].ToString(),

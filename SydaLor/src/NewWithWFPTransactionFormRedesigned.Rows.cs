@@ -446,6 +446,15 @@ namespace SydaLor
             }
         }
 
+        /// <summary>
+        /// The Id of a new line of the table: one above the highest Id left, so that DeleteRow, which deletes by Id,
+        /// never takes a line still in use. For example, Ids 1 and 3 give Id 4.
+        /// </summary>
+        private static int NextId(DataTable table)
+        {
+            return (table.Compute("MAX(Id)", "") as int? ?? 0) + 1;
+        }
+
         #endregion
 
         #region Source
