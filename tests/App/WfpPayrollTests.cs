@@ -864,11 +864,12 @@ namespace SydaLor.Tests.App
             foreach (var row in new[] { new { Maker = makerA, Emp = Db.Unique("E") }, new { Maker = makerA, Emp = Db.Unique("E") }, new { Maker = makerB, Emp = Db.Unique("E") } })
             {
                 Employee(office, row.Emp, Db.Unique("COS"), "Contract of Services");
-                Db.Query("INSERT INTO hris.payroll_cos_2nd_quincena (emp_id, `date`, office_id, group_id, user_id, salary, gross, net_pay) VALUES (@e, '2020-03-01', @o, 1, @m, 8000, 8000, 7500)",
+                Db.Query("INSERT INTO hris.payroll_cos_1st_quincena (emp_id, `date`, office_id, group_id, user_id, salary, gross, net_pay) VALUES (@e, '2020-03-01', @o, 2, @m, 8000, 8000, 7500)",
                     "@e", row.Emp, "@o", office, "@m", row.Maker);
             }
-            AuditorTransactForPayrollForm form = OpenPayroll(office, "Contractual", "2nd Quincena");
-            Get<ComboBox>(form, "cmbGroup").Text = "1";
+            AuditorTransactForPayrollForm form = OpenPayroll(office, "Contractual", "1st Quincena");
+            // The makers are looked up in the chosen quincena's table and group.
+            Get<ComboBox>(form, "cmbGroup").Text = "2";
             OnDialog<MultiplePayrollSelectOneForm>(f => true, f =>
             {
                 var makers = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvPayrollMakers");
@@ -996,8 +997,8 @@ namespace SydaLor.Tests.App
             // In the HR payroll and 201 file, but not in the static 201 records that Proceed reads each employee from.
             Db.Query("INSERT INTO hris.emp_201_pers_info (emp_id, surname, fname, employment, office_id, office_id2) VALUES (@e, @s, 'ANA', 'Job Order', @o, @o)", "@e", unknown, "@s", Db.Unique("JO"), "@o", office);
             foreach (string e in new[] { known, unknown })
-                Db.Query("INSERT INTO hris.payroll_jo_1st_quincena (emp_id, `date`, office_id, group_id, user_id, salary, total_gross, hdmf_premium, net_pay) VALUES (@e, '2020-03-01', @o, 1, @e, 6000, 6000, 100, 5900)",
-                    "@e", e, "@o", office);
+                Db.Query("INSERT INTO hris.payroll_jo_1st_quincena (emp_id, `date`, office_id, group_id, user_id, salary, total_gross, hdmf_premium, net_pay) VALUES (@e, '2020-03-01', @o, 1, @m, 6000, 6000, 100, 5900)",
+                    "@e", e, "@o", office, "@m", known);
             AuditorTransactForPayrollForm form = OpenPayroll(office, "Job Order", "1st Quincena");
             Get<ComboBox>(form, "cmbGroup").Text = "1";
             Click(form, "btnLoadData_Click");

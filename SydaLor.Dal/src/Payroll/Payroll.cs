@@ -91,12 +91,13 @@ namespace SydaLor.Dal.Payroll
             DataSet ds = new DataSet();
             try
             {
+                if (!System.Text.RegularExpressions.Regex.IsMatch(tableName, "^[A-Za-z0-9_]+$")) throw new ArgumentException("Invalid table name.");
                 if (SydaLor.Core.PublicVariables.ConnectionType.Equals("local"))
                 {
                     using (MySqlConnection db = new MySqlConnection(ConnectionString()))
                     {
                         string strcmd = string.Empty;
-                        strcmd = "SELECT p.user_id, UPPER(CONCAT(e.surname, ', ', e.fname))`name` FROM payroll_cos_2nd_quincena p INNER JOIN emp_201_pers_info e ON e.emp_id = p.user_id WHERE DATE(p.date) = DATE(?_date) AND group_id = 1 AND p.office_id = ?_office_id AND (e.office_id2  = ?_office_id OR e.office_id = ?_office_id) GROUP BY p.user_id ORDER BY `name` ASC;";
+                        strcmd = "SELECT p.user_id, UPPER(CONCAT(e.surname, ', ', e.fname))`name` FROM " + tableName + " p INNER JOIN emp_201_pers_info e ON e.emp_id = p.user_id WHERE DATE(p.date) = DATE(?_date) AND group_id = ?_group_id AND p.office_id = ?_office_id AND (e.office_id2  = ?_office_id OR e.office_id = ?_office_id) GROUP BY p.user_id ORDER BY `name` ASC;";
                         db.Open();
                         MySqlCommand cmd = new MySqlCommand(strcmd, db);
                         cmd.Parameters.Add(new MySqlParameter("_date", date));
@@ -113,7 +114,7 @@ namespace SydaLor.Dal.Payroll
                 else
                 {
                     string strcmd = string.Empty;
-                    strcmd = "SELECT p.user_id, UPPER(CONCAT(e.surname, ', ', e.fname))`name` FROM payroll_cos_2nd_quincena p INNER JOIN emp_201_pers_info e ON e.emp_id = p.user_id WHERE DATE(p.date) = DATE('" + SydaLor.Core.StringManipulation.ToMySQLDateFormat(date) + "') AND group_id = 1 AND p.office_id = " + officeId.ToString() + " AND (e.office_id2  = " + officeId.ToString() + " OR e.office_id = " + officeId.ToString() + ") GROUP BY p.user_id ORDER BY `name` ASC;";
+                    strcmd = "SELECT p.user_id, UPPER(CONCAT(e.surname, ', ', e.fname))`name` FROM " + tableName + " p INNER JOIN emp_201_pers_info e ON e.emp_id = p.user_id WHERE DATE(p.date) = DATE('" + SydaLor.Core.StringManipulation.ToMySQLDateFormat(date) + "') AND group_id = " + groupId.ToString() + " AND p.office_id = " + officeId.ToString() + " AND (e.office_id2  = " + officeId.ToString() + " OR e.office_id = " + officeId.ToString() + ") GROUP BY p.user_id ORDER BY `name` ASC;";
 
                     var client = new RestClient(SydaLor.Core.PublicVariables.APIBaseURL + "hris/payroll/get_payroll_makers");
                     client.Authenticator = new HttpBasicAuthenticator(SydaLor.Core.PublicVariables.APIAuthUsername, SydaLor.Core.PublicVariables.APIAuthPassword);
