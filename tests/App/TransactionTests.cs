@@ -448,8 +448,7 @@ namespace SydaLor.Tests.App
 
             // The second center is still chosen, though the removed row comes first in the table.
             Get<TextEdit>(form, "txtAmount").Text = "500.00";
-            for (int i = 0; i < respo.DataRowCount; i++)
-                if (Convert.ToString(respo.GetRowCellValue(i, "OfficeCode")) == centers[1]) respo.FocusedRowHandle = i;
+            respo.FocusedRowHandle = RowOf(respo, "OfficeCode", centers[1]);
             Click(form, "btnAddRespo_Click");
             Assert.True(Ui.Shown("FPP ALREADY EXIST"));
             Assert.Equal(1, selected.DataRowCount);

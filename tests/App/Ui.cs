@@ -53,6 +53,14 @@ namespace SydaLor.Tests.App
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>The handle of the first row whose field holds the value, or -1.</summary>
+        public static int RowOf(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object value)
+        {
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (Convert.ToString(view.GetRowCellValue(i, field)) == Convert.ToString(value)) return i;
+            return -1;
+        }
+
         /// <summary>Calls an event handler of a form, as its control would.</summary>
         public static void Click(object form, string handler, EventArgs args = null)
         {

@@ -61,13 +61,6 @@ namespace SydaLor.Tests.App
             timer.Start();
         }
 
-        static int RowOf(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object value)
-        {
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (Convert.ToString(view.GetRowCellValue(i, field)) == Convert.ToString(value)) return i;
-            return -1;
-        }
-
         static int Id(string sql, params object[] nameValuePairs)
         {
             return Convert.ToInt32(Db.Scalar(sql + "; SELECT LAST_INSERT_ID();", nameValuePairs));
